@@ -4,12 +4,43 @@ using Android.Runtime;
 using Com.Cylera.Sdk.V3.Apps;
 using Com.Cylera.Sdk.V3.Base;
 using Java.Lang;
-using Java.Security;
 
 
 namespace Com.Cylera.Sdk.V3.Apps
 {
-	public partial class AndroidVersion : global::Com.Cylera.Sdk.V3.Apps.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class AndroidVersion : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_clearMerchantGroups;
+		static Delegate cb_clearMinSdkVersion;
+		static IntPtr id_clearMinSdkVersion;
+		static Delegate cb_clearPermissions;
+		static IntPtr id_clearPermissions;
+		static Delegate cb_clearReleaseNote;
+		static IntPtr id_clearReleaseNote;
+		static Delegate cb_clearScanId;
+		static IntPtr id_clearScanId;
+		static Delegate cb_clearScanStatus;
+		static IntPtr id_clearScanStatus;
+		static Delegate cb_clearVersion;
+		static IntPtr id_clearVersion;
+		static Delegate cb_clearVersionName;
+		static IntPtr id_clearVersionName;
+		static Delegate cb_containsChanges;
+		static IntPtr id_containsChanges;
+		static Delegate cb_copyChanges;
+		static IntPtr id_copyChanges;
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_apps_AndroidVersion_;
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_apps_AndroidVersion_;
+		static Delegate cb_resetChangeLog;
+		static IntPtr id_resetChangeLog;
+		static Delegate cb_setApkUrl_Ljava_lang_String_;
+		static IntPtr id_setApkUrl_Ljava_lang_String_;
+		static Delegate cb_setApp_Lcom_cylera_sdk_v3_base_Reference_;
+		static IntPtr id_setApp_Lcom_cylera_sdk_v3_base_Reference_;
+		static Delegate cb_setApprovalStatus_Lcom_cylera_sdk_v3_base_ApprovalStatus_;
+		static IntPtr id_setApprovalStatus_Lcom_cylera_sdk_v3_base_ApprovalStatus_;
+		static Delegate cb_setApproved_Ljava_lang_Boolean_;
+		static IntPtr id_setApproved_Ljava_lang_Boolean_;
+		static Delegate cb_setCreatedAt_Ljava_lang_Long_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.apps']/class[@name='AndroidVersion']/method[@name='clearMerchantGroups' and count(parameter)=0]"
 		[global::Android.Runtime.RegisterAttribute ("clearMerchantGroups", "()V", "GetClearMerchantGroupsHandler")]

@@ -10,6 +10,28 @@ namespace Com.Cylera.Sdk.V3.Apps
 {
     public partial class AndroidVersion : GenericParcelable, IJSONifiable, IJavaObject, IDisposable, IValidator
     {
+        static IntPtr id_setCreatedAt_Ljava_lang_Long_;
+        static Delegate cb_setDeviceInstallCount_Ljava_lang_Long_;
+        static IntPtr id_setDeviceInstallCount_Ljava_lang_Long_;
+        static Delegate cb_setDigestAlg_Ljava_lang_String_;
+        static IntPtr id_setDigestAlg_Ljava_lang_String_;
+        static Delegate cb_setHash_Ljava_lang_String_;
+        static IntPtr id_setHash_Ljava_lang_String_;
+        static Delegate cb_setHashOriginal_Ljava_lang_String_;
+        static IntPtr id_setHashOriginal_Ljava_lang_String_;
+        static Delegate cb_setId_Ljava_lang_String_;
+        static IntPtr id_setId_Ljava_lang_String_;
+        static Delegate cb_setMerchantGroups_Ljava_util_List_;
+        static IntPtr id_setMerchantGroups_Ljava_util_List_;
+        static Delegate cb_setMinSdkVersion_Ljava_lang_Long_;
+        static IntPtr id_setMinSdkVersion_Ljava_lang_Long_;
+        static Delegate cb_setPermissions_Ljava_util_List_;
+        static IntPtr id_setPermissions_Ljava_util_List_;
+        static Delegate cb_setReleaseNote_Lcom_cylera_sdk_v3_base_Reference_;
+        static IntPtr id_setReleaseNote_Lcom_cylera_sdk_v3_base_Reference_;
+        static Delegate cb_setScanId_Ljava_lang_String_;
+        static IntPtr id_setScanId_Ljava_lang_String_;
+        static Delegate cb_setScanStatus_Lcom_cylera_sdk_v3_apps_ScanStatus_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.apps']/class[@name='AndroidVersion']/method[@name='setCreatedAt' and count(parameter)=1 and parameter[1][@type='java.lang.Long']]"
         [Register("setCreatedAt", "(Ljava/lang/Long;)Lcom/cylera/sdk/v3/apps/AndroidVersion;", "GetSetCreatedAt_Ljava_lang_Long_Handler")]
         public virtual unsafe AndroidVersion SetCreatedAt(Java.Lang.Long p0)

@@ -2,7 +2,77 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Apps {
-	public partial class AndroidVersion : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class AndroidVersion : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/apps/AndroidVersion", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (AndroidVersion); }
+	}
+
+	protected AndroidVersion (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe AndroidVersion () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (AndroidVersion), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe AndroidVersion (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (AndroidVersion), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static Delegate cb_getId;
+		static Delegate cb_isNotEmptyMerchantGroups;
+		static Delegate cb_isNotEmptyPermissions;
+		static Delegate cb_isNotNullApkUrl;
+		static Delegate cb_isNotNullApp;
+		static Delegate cb_isNotNullApprovalStatus;
+		static Delegate cb_isNotNullApproved;
+		static Delegate cb_isNotNullCreatedAt;
+		static Delegate cb_isNotNullDeviceInstallCount;
+		static Delegate cb_isNotNullDigestAlg;
+		static Delegate cb_isNotNullHash;
+		static Delegate cb_isNotNullHashOriginal;
+		static Delegate cb_isNotNullId;
+		static Delegate cb_isNotNullMerchantGroups;
+		static Delegate cb_isNotNullMinSdkVersion;
+		static Delegate cb_isNotNullPermissions;
+		static Delegate cb_isNotNullReleaseNote;
+		static Delegate cb_isNotNullScanId;
+		static Delegate cb_isNotNullScanStatus;
+		static Delegate cb_isNotNullVersion;
+		static Delegate cb_isNotNullVersionName;
+		static IntPtr id_getId;
+		static IntPtr id_isNotEmptyMerchantGroups;
+		static IntPtr id_isNotEmptyPermissions;
+		static IntPtr id_isNotNullApkUrl;
+		static IntPtr id_isNotNullApp;
+		static IntPtr id_isNotNullApprovalStatus;
+		static IntPtr id_isNotNullApproved;
+		static IntPtr id_isNotNullCreatedAt;
+		static IntPtr id_isNotNullDeviceInstallCount;
+		static IntPtr id_isNotNullDigestAlg;
+		static IntPtr id_isNotNullHash;
+		static IntPtr id_isNotNullHashOriginal;
+		static IntPtr id_isNotNullId;
+		static IntPtr id_isNotNullMerchantGroups;
+		static IntPtr id_isNotNullMinSdkVersion;
+		static IntPtr id_isNotNullPermissions;
+		static IntPtr id_isNotNullReleaseNote;
+		static IntPtr id_isNotNullScanId;
+		static IntPtr id_isNotNullScanStatus;
+		static IntPtr id_isNotNullVersion;
 
 #pragma warning disable 0169
 		/// <summary>

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Apps
 {
-	public partial class App : global::Com.Cylera.Sdk.V3.Apps.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.IValidator {
 
 		/// <summary>
 		/// Each field below is bound through the same three members: a cached callback delegate, a

@@ -10,7 +10,7 @@ namespace Com.Cylera.Sdk.V3.Apps {
 	/// <java-name>
 	/// com/cylera/sdk/v3/apps/App
 	/// </java-name>
-	public partial class App : global::Com.Cylera.Sdk.V3.GenericParcelable {
+	public partial class App : global::Com.Cylera.Sdk.GenericParcelable {
 
 #pragma warning disable 0169
 		/// <summary>

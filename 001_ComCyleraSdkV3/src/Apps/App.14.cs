@@ -9,7 +9,7 @@ namespace Com.Cylera.Sdk.V3.Apps
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.apps']/class[@name='App']"
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/apps/App", DoNotGenerateAcw=true)]
-	public partial class App : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 #pragma warning disable 0169
 		static IntPtr n_SetFilenameIconLarge_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{

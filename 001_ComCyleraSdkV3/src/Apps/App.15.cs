@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 
 namespace Com.Cylera.Sdk.V3.Apps {
-    public partial class App : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.Util.IJSONifiable, global::Com.Cylera.Sdk.Util.IValidator {
+    public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
         /// <summary>
         /// Register ties this member to the Java method: its name, its JNI signature (one
         /// java.util.List in, an App out) and the connector that supplies the callback delegate.

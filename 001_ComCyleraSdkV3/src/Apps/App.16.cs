@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Apps
 {
-	public partial class App : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V1.IJSONifiable, global::Com.Cylera.Sdk.IValidator {
+	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 
 		/// <summary>
 		/// <para>Permissions define the app's ability to read and write restricted data. A true value indicates that the app has the ability to write to inventory data such as items and categories without any UI input from the merchant. </para>

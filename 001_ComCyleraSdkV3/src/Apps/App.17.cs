@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Apps {
-	public partial class App : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 
 		static IntPtr n_SetProductType_Lcom_cylera_sdk_v3_apps_ProductType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{

@@ -8,6 +8,55 @@ namespace Com.Cylera.Sdk.V3.Apps
     {
         public abstract partial class CacheKey : Java.Lang.Enum
         {
+        	internal static IntPtr java_class_handle;
+
+            static IntPtr appSecret_jfieldId;
+            static IntPtr applicationId_jfieldId;
+            static IntPtr approvalStatus_jfieldId;
+            static IntPtr approvalStatusModifiedTime_jfieldId;
+            static IntPtr approved_jfieldId;
+            static IntPtr availableMetereds_jfieldId;
+            static IntPtr availableSubscriptions_jfieldId;
+            static IntPtr billingStartTime_jfieldId;
+            static IntPtr businessTypes_jfieldId;
+            static IntPtr charge_jfieldId;
+            static IntPtr currentSubscription_jfieldId;
+            static IntPtr defaultResponseType_jfieldId;
+            static IntPtr description_jfieldId;
+            static IntPtr developer_jfieldId;
+            static IntPtr deviceTypes_jfieldId;
+            static IntPtr editorPick_jfieldId;
+            static IntPtr equipmentCode_jfieldId;
+            static IntPtr equipmentName_jfieldId;
+            static IntPtr eula_jfieldId;
+            static IntPtr filenameIcon_jfieldId;
+            static IntPtr filenameIconLarge_jfieldId;
+            static IntPtr filenameIconSmall_jfieldId;
+            static IntPtr firstApprovalTime_jfieldId;
+            static IntPtr firstPublishedTime_jfieldId;
+            static IntPtr hidden_jfieldId;
+            static IntPtr id_jfieldId;
+            static IntPtr installCount_jfieldId;
+            static IntPtr installed_jfieldId;
+            static IntPtr installedTime_jfieldId;
+            static IntPtr isMerchantInTrial_jfieldId;
+            static IntPtr merchant_jfieldId;
+            static IntPtr metereds_jfieldId;
+            static IntPtr modules_jfieldId;
+            static IntPtr name_jfieldId;
+            static IntPtr nonCyleraBilling_jfieldId;
+            static IntPtr packageName_jfieldId;
+            static IntPtr paidAppHasTrial_jfieldId;
+            static IntPtr permissionCustomersRead_jfieldId;
+            static IntPtr permissionCustomersWrite_jfieldId;
+            static IntPtr permissionEmployeesRead_jfieldId;
+            static IntPtr permissionEmployeesWrite_jfieldId;
+            static IntPtr permissionInventoryRead_jfieldId;
+            static IntPtr permissionInventoryWrite_jfieldId;
+            static IntPtr permissionMerchantRead_jfieldId;
+            static IntPtr permissionMerchantWrite_jfieldId;
+            static IntPtr permissionMidRead_jfieldId;
+            static IntPtr permissionOrdersRead_jfieldId;
             /// <summary>
             /// Shared reader behind every key below: it resolves the named static field of the Java
             /// CacheKey enum once per key, then hands back the wrapper for that field's current

@@ -2,11 +2,35 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Apps {
-	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator {
+	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 		/// <java-name>
 		/// com/cylera/sdk/v3/apps/App$CacheKey
 		/// </java-name>
 		public abstract partial class CacheKey : global::Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum {
+			static IntPtr permissionOrdersWrite_jfieldId;
+			static IntPtr permissionPaymentsRead_jfieldId;
+			static IntPtr permissionPaymentsWrite_jfieldId;
+			static IntPtr permissionProcessCards_jfieldId;
+			static IntPtr popularity_jfieldId;
+			static IntPtr privacyPolicy_jfieldId;
+			static IntPtr productType_jfieldId;
+			static IntPtr published_jfieldId;
+			static IntPtr screenshots_jfieldId;
+			static IntPtr siteUrl_jfieldId;
+			static IntPtr smartReceiptText_jfieldId;
+			static IntPtr smartReceiptUrl_jfieldId;
+			static IntPtr sortOrder_jfieldId;
+			static IntPtr subscriptions_jfieldId;
+			static IntPtr supportEmail_jfieldId;
+			static IntPtr supportPhone_jfieldId;
+			static IntPtr supportPhoneHours_jfieldId;
+			static IntPtr supportUrl_jfieldId;
+			static IntPtr systemApp_jfieldId;
+			static IntPtr tagline_jfieldId;
+			static IntPtr taxClassificationCode_jfieldId;
+			static IntPtr usbDevices_jfieldId;
+			static IntPtr videoUrl_jfieldId;
+			static IntPtr webhook_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.cylera.sdk.v3.apps']/class[@name='App.CacheKey']/field[@name='permissionOrdersWrite']"
 			[global::Android.Runtime.Register ("permissionOrdersWrite")]

@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Apps;
 
-public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.Util.IValidator
+public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 {
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.apps']/class[@name='App']/method[@name='hasDefaultResponseType' and count(parameter)=0]"
 	[global::Android.Runtime.Register ("hasDefaultResponseType", "()Z", "GetHasDefaultResponseTypeHandler")]

@@ -4,8 +4,7 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Apps
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.apps']/class[@name='App']"
-	[global::Android.Runtime.Register("com/cylera/sdk/v3/apps/App", DoNotGenerateAcw=true)]
-	public partial class App : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
+	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.apps']/class[@name='App']/method[@name='hasNonCyleraBilling' and count(parameter)=0]"
 		public unsafe virtual bool HasNonCyleraBilling {

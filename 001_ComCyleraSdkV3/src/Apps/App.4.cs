@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Apps {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.apps']/class[@name='App']"
-	public partial class App : global::Com.Cylera.Sdk.V1.GenericParcelable, global::Com.Cylera.Sdk.Internal.V3.IJSONifiable, global::Com.Cylera.Sdk.Internal.V3.IValidator {
+	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.apps']/class[@name='App']/method[@name='hasScreenshots' and count(parameter)=0]"
 		public virtual unsafe bool HasScreenshots {
 			// The name and JNI signature must match the Java method exactly. "()Z" means no

@@ -1,8 +1,6 @@
 using System;
 using Android.Runtime;
-using Com.Cylera.Sdk.Util;
 using Java.Lang;
-using Java.Util;
 
 namespace Com.Cylera.Sdk.V3.Apps
 {

@@ -2,7 +2,7 @@ using System;
 
 namespace Com.Cylera.Sdk.V3.Apps {
 
-	public partial class App : global::Com.Cylera.Sdk.V3.Apps.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 		/// <summary>
 		/// <para>Returns whether the permissionInventoryRead field is set.</para>
 		/// </summary>

@@ -6,7 +6,7 @@ namespace Com.Cylera.Sdk.V3.Apps
 	using Java.Lang;
 
 
-	public partial class App : GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class App : GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 		/// <summary>
 		/// This is Java.Lang.Boolean rather than bool, so an unset value can arrive as a Java null
 		/// instead of false.

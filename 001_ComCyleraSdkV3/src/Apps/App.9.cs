@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Apps
 {
 	// Generated from 'com.cylera.sdk.v3.apps.App'
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/apps/App", DoNotGenerateAcw=true)]
 	public partial class App : GenericParcelable, IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, IValidator {
 		/// <summary>
 		/// Each Java clear method below is bound by the same set of members: a cached delegate, a

@@ -4,8 +4,33 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Apps
 {
 
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/apps/App", DoNotGenerateAcw=true)]
-	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.Json.IJSONifiable, global::Com.Cylera.Sdk.Validator.IValidator {
+	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/apps/App", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (App); }
+	}
+
+	protected App (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	[Register (".ctor", "()V", "")]
+	public unsafe App () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (App), class_ref, ref id_ctor, "()V", null);
+	}
+
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe App (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (App), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
 
 		/// <summary>
 		/// Holds the JNI field ID of the Java class's static CREATOR field. A static IntPtr starts
@@ -212,48 +237,6 @@ namespace Com.Cylera.Sdk.V3.Apps
 		static Delegate cb_hasName;
 		static IntPtr id_hasName;
 		static Delegate cb_hasNonCyleraBilling;
-		static IntPtr id_hasNonCyleraBilling;
-		static Delegate cb_hasPackageName;
-		static IntPtr id_hasPackageName;
-		static Delegate cb_hasPaidAppHasTrial;
-		static IntPtr id_hasPaidAppHasTrial;
-		static Delegate cb_hasPermissionCustomersRead;
-		static IntPtr id_hasPermissionCustomersRead;
-		static Delegate cb_hasPermissionCustomersWrite;
-		static IntPtr id_hasPermissionCustomersWrite;
-		static Delegate cb_hasPermissionEmployeesRead;
-		static IntPtr id_hasPermissionEmployeesRead;
-		static Delegate cb_hasPermissionEmployeesWrite;
-		static IntPtr id_hasPermissionEmployeesWrite;
-		static Delegate cb_hasPermissionInventoryRead;
-		static IntPtr id_hasPermissionInventoryRead;
-		static Delegate cb_hasPermissionInventoryWrite;
-		static IntPtr id_hasPermissionInventoryWrite;
-		static Delegate cb_hasPermissionMerchantRead;
-		static IntPtr id_hasPermissionMerchantRead;
-		static Delegate cb_hasPermissionMerchantWrite;
-		static IntPtr id_hasPermissionMerchantWrite;
-		static Delegate cb_hasPermissionMidRead;
-		static IntPtr id_hasPermissionMidRead;
-		static Delegate cb_hasPermissionOrdersRead;
-		static IntPtr id_hasPermissionOrdersRead;
-		static Delegate cb_hasPermissionOrdersWrite;
-		static IntPtr id_hasPermissionOrdersWrite;
-		static Delegate cb_hasPermissionPaymentsRead;
-		static IntPtr id_hasPermissionPaymentsRead;
-		static Delegate cb_hasPermissionPaymentsWrite;
-		static IntPtr id_hasPermissionPaymentsWrite;
-		static Delegate cb_hasPermissionProcessCards;
-		static IntPtr id_hasPermissionProcessCards;
-		static Delegate cb_hasPopularity;
-		static IntPtr id_hasPopularity;
-		static Delegate cb_hasPrivacyPolicy;
-		static IntPtr id_hasPrivacyPolicy;
-		static Delegate cb_hasProductType;
-		static IntPtr id_hasProductType;
-		static Delegate cb_hasPublished;
-		static IntPtr id_hasPublished;
-		static Delegate cb_hasScreenshots;
 		static IntPtr id_hasScreenshots;
 		static Delegate cb_hasSiteUrl;
 		static IntPtr id_hasSiteUrl;
@@ -586,97 +569,28 @@ namespace Com.Cylera.Sdk.V3.Apps
 		static IntPtr id_clearActivationUrl;
 		static Delegate cb_clearAllowUninstall;
 		static IntPtr id_clearAllowUninstall;
-		static Delegate cb_clearAndroidPermissions;
-		static IntPtr id_clearAndroidPermissions;
-		static Delegate cb_clearAndroidVersion;
-		static IntPtr id_clearAndroidVersion;
-		static Delegate cb_clearAndroidVersions;
-		static IntPtr id_clearAndroidVersions;
-		static Delegate cb_clearAppBundle;
-		static IntPtr id_clearAppBundle;
-		static Delegate cb_clearAppDomain;
-		static IntPtr id_clearAppDomain;
-		static Delegate cb_clearAppSecret;
-		static IntPtr id_clearAppSecret;
-		static Delegate cb_clearApplicationId;
-		static IntPtr id_clearApplicationId;
-		static Delegate cb_clearApprovalStatus;
-		static IntPtr id_clearApprovalStatus;
-		static Delegate cb_clearApprovalStatusModifiedTime;
-		static IntPtr id_clearApprovalStatusModifiedTime;
-		static Delegate cb_clearApproved;
-		static IntPtr id_clearApproved;
-		static Delegate cb_clearAvailableMetereds;
-		static IntPtr id_clearAvailableMetereds;
-		static Delegate cb_clearAvailableSubscriptions;
-		static IntPtr id_clearAvailableSubscriptions;
-		static Delegate cb_clearBillingStartTime;
-		static IntPtr id_clearBillingStartTime;
-		static Delegate cb_clearBusinessTypes;
-		static IntPtr id_clearBusinessTypes;
-		static Delegate cb_clearCharge;
-		static IntPtr id_clearCharge;
-		static Delegate cb_clearCurrentSubscription;
-		static IntPtr id_clearCurrentSubscription;
-		static Delegate cb_clearDefaultResponseType;
-		static IntPtr id_clearDefaultResponseType;
-		static Delegate cb_clearDescription;
-		static IntPtr id_clearDescription;
-		static Delegate cb_clearDeveloper;
-		static IntPtr id_clearDeveloper;
-		static Delegate cb_clearDeviceTypes;
-		static IntPtr id_clearDeviceTypes;
-		static Delegate cb_clearEditorPick;
-		static IntPtr id_clearEditorPick;
-		static Delegate cb_clearEquipmentCode;
-		static IntPtr id_clearEquipmentCode;
-		static Delegate cb_clearEquipmentName;
-		static IntPtr id_clearEquipmentName;
-		static Delegate cb_clearEula;
 		static IntPtr id_clearEula;
-		static Delegate cb_clearFilenameIcon;
 		static IntPtr id_clearFilenameIcon;
-		static Delegate cb_clearFilenameIconLarge;
 		static IntPtr id_clearFilenameIconLarge;
-		static Delegate cb_clearFilenameIconSmall;
 		static IntPtr id_clearFilenameIconSmall;
-		static Delegate cb_clearFirstApprovalTime;
 		static IntPtr id_clearFirstApprovalTime;
-		static Delegate cb_clearFirstPublishedTime;
 		static IntPtr id_clearFirstPublishedTime;
-		static Delegate cb_clearHidden;
 		static IntPtr id_clearHidden;
-		static Delegate cb_clearId;
 		static IntPtr id_clearId;
-		static Delegate cb_clearInstallCount;
 		static IntPtr id_clearInstallCount;
-		static Delegate cb_clearInstalled;
 		static IntPtr id_clearInstalled;
-		static Delegate cb_clearInstalledTime;
 		static IntPtr id_clearInstalledTime;
-		static Delegate cb_clearIsMerchantInTrial;
 		static IntPtr id_clearIsMerchantInTrial;
-		static Delegate cb_clearMerchant;
 		static IntPtr id_clearMerchant;
-		static Delegate cb_clearMetereds;
 		static IntPtr id_clearMetereds;
-		static Delegate cb_clearModules;
 		static IntPtr id_clearModules;
-		static Delegate cb_clearName;
 		static IntPtr id_clearName;
-		static Delegate cb_clearNonCyleraBilling;
 		static IntPtr id_clearNonCyleraBilling;
-		static Delegate cb_clearPackageName;
 		static IntPtr id_clearPackageName;
-		static Delegate cb_clearPaidAppHasTrial;
 		static IntPtr id_clearPaidAppHasTrial;
-		static Delegate cb_clearPermissionCustomersRead;
 		static IntPtr id_clearPermissionCustomersRead;
-		static Delegate cb_clearPermissionCustomersWrite;
 		static IntPtr id_clearPermissionCustomersWrite;
-		static Delegate cb_clearPermissionEmployeesRead;
 		static IntPtr id_clearPermissionEmployeesRead;
-		static Delegate cb_clearPermissionEmployeesWrite;
 		static IntPtr id_clearPermissionEmployeesWrite;
 		static Delegate cb_clearPermissionInventoryRead;
 		static IntPtr id_clearPermissionInventoryRead;

@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Apps {
 
-	public partial class App : global::Com.Cylera.Sdk.Util.GenericParcelable, global::Com.Cylera.Sdk.Internal.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 
 		/// <summary>
 		/// The small icon file name is checked on its own, independent of the other fields.

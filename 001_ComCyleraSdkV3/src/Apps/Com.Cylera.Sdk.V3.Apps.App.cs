@@ -4,7 +4,7 @@ using System.Text;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Apps {
-	public partial class App : global::Com.Cylera.Sdk.V3.Generic.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 
 		#pragma warning disable 0169
 		/// <summary>

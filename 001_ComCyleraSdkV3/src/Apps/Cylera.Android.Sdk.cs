@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Apps
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.apps']/class[@name='App']"
-	public partial class App : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.IValidator
+	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.IValidator
 	{
 #pragma warning disable 0169
 		/// <summary>

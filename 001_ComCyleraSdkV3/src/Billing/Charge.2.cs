@@ -8,6 +8,28 @@ namespace Com.Cylera.Sdk.V3.Billing
 {
 	public partial class Charge
 	{
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_billing_Charge_;
+		static Delegate cb_resetChangeLog;
+		static IntPtr id_resetChangeLog;
+		static Delegate cb_setAmount_Ljava_lang_Long_;
+		static IntPtr id_setAmount_Ljava_lang_Long_;
+		static Delegate cb_setCreatedTime_Ljava_lang_Long_;
+		static IntPtr id_setCreatedTime_Ljava_lang_Long_;
+		static Delegate cb_setCurrency_Ljava_lang_String_;
+		static IntPtr id_setCurrency_Ljava_lang_String_;
+		static Delegate cb_setDeveloperPortion_Ljava_lang_Long_;
+		static IntPtr id_setDeveloperPortion_Ljava_lang_Long_;
+		static Delegate cb_setEndDate_Ljava_lang_Long_;
+		static IntPtr id_setEndDate_Ljava_lang_Long_;
+		static Delegate cb_setExportMonth_Ljava_lang_Long_;
+		static IntPtr id_setExportMonth_Ljava_lang_Long_;
+		static Delegate cb_setId_Ljava_lang_String_;
+		static IntPtr id_setId_Ljava_lang_String_;
+		static Delegate cb_setInfoleaseChargeAttempts_Ljava_util_List_;
+		static IntPtr id_setInfoleaseChargeAttempts_Ljava_util_List_;
+		static Delegate cb_setMerchantAppCharge_Lcom_cylera_sdk_v3_base_Reference_;
+		static IntPtr id_setMerchantAppCharge_Lcom_cylera_sdk_v3_base_Reference_;
+		static Delegate cb_setMerchantPlanCharge_Lcom_cylera_sdk_v3_base_Reference_;
 		/// <summary>
 		/// Java calls this entry point when mergeChanges runs on a Java object whose peer is a
 		/// managed Charge. It forwards to the virtual MergeChanges so a managed override runs. Both

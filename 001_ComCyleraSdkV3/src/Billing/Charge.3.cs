@@ -5,10 +5,20 @@ using Object = Java.Lang.Object;
 
 namespace Com.Cylera.Sdk.V3.Billing
 {
-	public partial class Charge : Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator
+	public partial class Charge : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
 		public abstract partial class CacheKey : Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum
 		{
+			internal static IntPtr java_class_handle;
+
+			static IntPtr modifiedTime_jfieldId;
+			static IntPtr startDate_jfieldId;
+			static IntPtr status_jfieldId;
+			static IntPtr tax_jfieldId;
+			static IntPtr taxClassificationCode_jfieldId;
+			static IntPtr type_jfieldId;
+			static Delegate cb_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
+			static IntPtr id_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
 
 			/// <summary>
 			/// Each key reads the Java enum constant of the same name. The descriptor string must

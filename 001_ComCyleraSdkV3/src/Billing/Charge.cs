@@ -6,12 +6,82 @@ using Android.App;
 using Android.Content;
 using Android.Runtime;
 using Android.Views;
-using Android.Webkit;
-using Android.Widget;
 using Android.OS;
 
 namespace Com.Cylera.Sdk.V3.Billing {
-	public partial class Charge : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class Charge : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/billing/Charge", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (Charge); }
+	}
+
+	protected Charge (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe Charge () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Charge), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe Charge (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Charge), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static Delegate cb_hasAmount;
+		static IntPtr id_hasAmount;
+		static Delegate cb_hasCreatedTime;
+		static IntPtr id_hasCreatedTime;
+		static Delegate cb_hasCurrency;
+		static IntPtr id_hasCurrency;
+		static Delegate cb_hasDeveloperPortion;
+		static IntPtr id_hasDeveloperPortion;
+		static Delegate cb_hasEndDate;
+		static IntPtr id_hasEndDate;
+		static Delegate cb_hasExportMonth;
+		static IntPtr id_hasExportMonth;
+		static Delegate cb_hasId;
+		static IntPtr id_hasId;
+		static Delegate cb_hasInfoleaseChargeAttempts;
+		static IntPtr id_hasInfoleaseChargeAttempts;
+		static Delegate cb_hasMerchantAppCharge;
+		static IntPtr id_hasMerchantAppCharge;
+		static Delegate cb_hasMerchantPlanCharge;
+		static IntPtr id_hasMerchantPlanCharge;
+		static Delegate cb_hasModifiedTime;
+		static IntPtr id_hasModifiedTime;
+		static Delegate cb_hasStartDate;
+		static IntPtr id_hasStartDate;
+		static Delegate cb_hasStatus;
+		static IntPtr id_hasStatus;
+		static Delegate cb_hasTax;
+		static IntPtr id_hasTax;
+		static Delegate cb_hasTaxClassificationCode;
+		static IntPtr id_hasTaxClassificationCode;
+		static Delegate cb_hasType;
+		static IntPtr id_hasType;
+		static Delegate cb_getId;
+		static IntPtr id_getId;
+		static Delegate cb_getInfoleaseChargeAttempts;
+		static IntPtr id_getInfoleaseChargeAttempts;
+		static Delegate cb_isNotEmptyInfoleaseChargeAttempts;
+		static IntPtr id_isNotEmptyInfoleaseChargeAttempts;
+		static Delegate cb_isNotNullAmount;
+		static IntPtr id_isNotNullAmount;
+		static Delegate cb_isNotNullCreatedTime;
+		static IntPtr id_isNotNullCreatedTime;
+		static Delegate cb_isNotNullCurrency;
 
 #pragma warning disable 0169
 		/// <summary>

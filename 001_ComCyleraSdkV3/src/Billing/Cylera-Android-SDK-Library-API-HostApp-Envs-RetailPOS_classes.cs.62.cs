@@ -3,6 +3,50 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Billing {
 	public partial class Charge : GenericParcelable, IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, IValidator {
+		static IntPtr id_getStatus;
+		static Delegate cb_getTax;
+		static IntPtr id_getTax;
+		static Delegate cb_getTaxClassificationCode;
+		static IntPtr id_getTaxClassificationCode;
+		static Delegate cb_getType;
+		static IntPtr id_getType;
+		static Delegate cb_clearAmount;
+		static IntPtr id_clearAmount;
+		static Delegate cb_clearCreatedTime;
+		static IntPtr id_clearCreatedTime;
+		static Delegate cb_clearCurrency;
+		static IntPtr id_clearCurrency;
+		static Delegate cb_clearDeveloperPortion;
+		static IntPtr id_clearDeveloperPortion;
+		static Delegate cb_clearEndDate;
+		static IntPtr id_clearEndDate;
+		static Delegate cb_clearExportMonth;
+		static IntPtr id_clearExportMonth;
+		static Delegate cb_clearId;
+		static IntPtr id_clearId;
+		static Delegate cb_clearInfoleaseChargeAttempts;
+		static IntPtr id_clearInfoleaseChargeAttempts;
+		static Delegate cb_clearMerchantAppCharge;
+		static IntPtr id_clearMerchantAppCharge;
+		static Delegate cb_clearMerchantPlanCharge;
+		static IntPtr id_clearMerchantPlanCharge;
+		static Delegate cb_clearModifiedTime;
+		static IntPtr id_clearModifiedTime;
+		static Delegate cb_clearStartDate;
+		static IntPtr id_clearStartDate;
+		static Delegate cb_clearStatus;
+		static IntPtr id_clearStatus;
+		static Delegate cb_clearTax;
+		static IntPtr id_clearTax;
+		static Delegate cb_clearTaxClassificationCode;
+		static IntPtr id_clearTaxClassificationCode;
+		static Delegate cb_clearType;
+		static IntPtr id_clearType;
+		static Delegate cb_containsChanges;
+		static IntPtr id_containsChanges;
+		static Delegate cb_copyChanges;
+		static IntPtr id_copyChanges;
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_billing_Charge_;
 		
 		/// <summary>
 		/// Wraps the Java getStatus result as a ChargeStatus. A null Java reference comes back as

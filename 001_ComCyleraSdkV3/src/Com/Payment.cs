@@ -12,6 +12,13 @@ namespace Com {
 						// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='Payment.CacheKey']"
 						[global::Android.Runtime.Register ("com/cylera/sdk/v3/payments/Payment$CacheKey", DoNotGenerateAcw=true)]
 						public abstract partial class CacheKey : global::Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum {
+							internal static new IntPtr java_class_handle;
+
+							static IntPtr tipAmount_jfieldId;
+							static IntPtr transactionSettings_jfieldId;
+							static IntPtr voidReason_jfieldId;
+							static Delegate cb_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
+							static IntPtr id_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
 
 							// Metadata.xml XPath field reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='Payment.CacheKey']/field[@name='tipAmount']"
 							[Register ("tipAmount")]

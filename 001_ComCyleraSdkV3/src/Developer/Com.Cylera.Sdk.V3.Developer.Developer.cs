@@ -5,6 +5,30 @@ namespace Com.Cylera.Sdk.V3.Developer
 {
 	public partial class Developer
 	{
+		static IntPtr id_clearEmergencyEmail;
+		static IntPtr id_clearFirstName;
+		static IntPtr id_clearId;
+		static IntPtr id_clearInfoleaseGlCode;
+		static IntPtr id_clearInfoleaseVendorCode;
+		static IntPtr id_clearLastName;
+		static IntPtr id_clearModifiedTime;
+		static IntPtr id_clearName;
+		static IntPtr id_clearOwner;
+		static IntPtr id_clearPhone;
+		static IntPtr id_clearPostalCode;
+		static IntPtr id_clearPrEmail;
+		static IntPtr id_clearPrName;
+		static IntPtr id_clearPrPhone;
+		static IntPtr id_clearReferralSubmissionTime;
+		static IntPtr id_clearSignorName;
+		static IntPtr id_clearSignorTitle;
+		static IntPtr id_clearSsn;
+		static IntPtr id_clearState;
+		static IntPtr id_clearTin;
+		static IntPtr id_clearVatRegisterNumber;
+		static IntPtr id_clearWebsite;
+		static IntPtr id_containsChanges;
+		static IntPtr id_copyChanges;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.developer']/class[@name='Developer']/method[@name='clearEmergencyEmail' and count(parameter)=0]"
 		[Register ("clearEmergencyEmail", "()V", "GetClearEmergencyEmailHandler")]
 		public virtual unsafe void ClearEmergencyEmail ()

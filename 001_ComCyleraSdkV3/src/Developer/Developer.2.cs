@@ -3,7 +3,49 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Developer
 {
-	public partial class Developer : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class Developer : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_isNotNullCountry;
+		static Delegate cb_isNotNullCounty;
+		static IntPtr id_isNotNullCounty;
+		static Delegate cb_isNotNullDob;
+		static IntPtr id_isNotNullDob;
+		static Delegate cb_isNotNullEmail;
+		static IntPtr id_isNotNullEmail;
+		static Delegate cb_isNotNullEmergencyEmail;
+		static IntPtr id_isNotNullEmergencyEmail;
+		static Delegate cb_isNotNullFirstName;
+		static IntPtr id_isNotNullFirstName;
+		static Delegate cb_isNotNullId;
+		static IntPtr id_isNotNullId;
+		static Delegate cb_isNotNullInfoleaseGlCode;
+		static IntPtr id_isNotNullInfoleaseGlCode;
+		static Delegate cb_isNotNullInfoleaseVendorCode;
+		static IntPtr id_isNotNullInfoleaseVendorCode;
+		static Delegate cb_isNotNullLastName;
+		static IntPtr id_isNotNullLastName;
+		static Delegate cb_isNotNullModifiedTime;
+		static IntPtr id_isNotNullModifiedTime;
+		static Delegate cb_isNotNullName;
+		static IntPtr id_isNotNullName;
+		static Delegate cb_isNotNullOwner;
+		static IntPtr id_isNotNullOwner;
+		static Delegate cb_isNotNullPhone;
+		static IntPtr id_isNotNullPhone;
+		static Delegate cb_isNotNullPostalCode;
+		static IntPtr id_isNotNullPostalCode;
+		static Delegate cb_isNotNullPrEmail;
+		static IntPtr id_isNotNullPrEmail;
+		static Delegate cb_isNotNullPrName;
+		static IntPtr id_isNotNullPrName;
+		static Delegate cb_isNotNullPrPhone;
+		static IntPtr id_isNotNullPrPhone;
+		static Delegate cb_isNotNullReferralSubmissionTime;
+		static IntPtr id_isNotNullReferralSubmissionTime;
+		static Delegate cb_isNotNullSignorName;
+		static IntPtr id_isNotNullSignorName;
+		static Delegate cb_isNotNullSignorTitle;
+		static IntPtr id_isNotNullSignorTitle;
+		static Delegate cb_isNotNullSsn;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.developer']/class[@name='Developer']/method[@name='isNotNullCountry' and count(parameter)=0]"
 		public virtual unsafe bool IsNotNullCountry {
 			// "()Z" is the JNI signature: no parameters, boolean return, and it must match the

@@ -4,6 +4,51 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Developer
 {
     public partial class Developer : GenericParcelable, IJSONifiable, IValidator {
+        static Delegate cb_getTin;
+        static IntPtr id_getTin;
+        static Delegate cb_getVatRegisterNumber;
+        static IntPtr id_getVatRegisterNumber;
+        static Delegate cb_getWebsite;
+        static IntPtr id_getWebsite;
+        static Delegate cb_clearAcceptedAgreement;
+        static IntPtr id_clearAcceptedAgreement;
+        static Delegate cb_clearAddress;
+        static IntPtr id_clearAddress;
+        static Delegate cb_clearAppBillingSystem;
+        static IntPtr id_clearAppBillingSystem;
+        static Delegate cb_clearApprovalStatus;
+        static IntPtr id_clearApprovalStatus;
+        static Delegate cb_clearBankAccountNumber;
+        static IntPtr id_clearBankAccountNumber;
+        static Delegate cb_clearBankRoutingNumber;
+        static IntPtr id_clearBankRoutingNumber;
+        static Delegate cb_clearBillingStatus;
+        static IntPtr id_clearBillingStatus;
+        static Delegate cb_clearBillingStatusMessage;
+        static IntPtr id_clearBillingStatusMessage;
+        static Delegate cb_clearBusinessAddress;
+        static IntPtr id_clearBusinessAddress;
+        static Delegate cb_clearBusinessCity;
+        static IntPtr id_clearBusinessCity;
+        static Delegate cb_clearBusinessCountry;
+        static IntPtr id_clearBusinessCountry;
+        static Delegate cb_clearBusinessLegalName;
+        static IntPtr id_clearBusinessLegalName;
+        static Delegate cb_clearBusinessPostalCode;
+        static IntPtr id_clearBusinessPostalCode;
+        static Delegate cb_clearBusinessState;
+        static IntPtr id_clearBusinessState;
+        static Delegate cb_clearCity;
+        static IntPtr id_clearCity;
+        static Delegate cb_clearCountry;
+        static IntPtr id_clearCountry;
+        static Delegate cb_clearCounty;
+        static IntPtr id_clearCounty;
+        static Delegate cb_clearDob;
+        static IntPtr id_clearDob;
+        static Delegate cb_clearEmail;
+        static IntPtr id_clearEmail;
+        static Delegate cb_clearEmergencyEmail;
 #pragma warning disable 0169
         /// <summary>
         /// Returns the connector Java binds to getTin when a managed subclass overrides Tin. The

@@ -4,6 +4,29 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Developer
 {
 	public partial class Developer : GenericParcelable, IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_developer_Developer_;
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_developer_Developer_;
+		static Delegate cb_resetChangeLog;
+		static IntPtr id_resetChangeLog;
+		static Delegate cb_setAcceptedAgreement_Ljava_lang_Boolean_;
+		static IntPtr id_setAcceptedAgreement_Ljava_lang_Boolean_;
+		static Delegate cb_setAddress_Ljava_lang_String_;
+		static IntPtr id_setAddress_Ljava_lang_String_;
+		static Delegate cb_setAppBillingSystem_Ljava_lang_String_;
+		static IntPtr id_setAppBillingSystem_Ljava_lang_String_;
+		static Delegate cb_setApprovalStatus_Lcom_cylera_sdk_v3_base_ApprovalStatus_;
+		static IntPtr id_setApprovalStatus_Lcom_cylera_sdk_v3_base_ApprovalStatus_;
+		static Delegate cb_setBankAccountNumber_Ljava_lang_String_;
+		static IntPtr id_setBankAccountNumber_Ljava_lang_String_;
+		static Delegate cb_setBankRoutingNumber_Ljava_lang_String_;
+		static IntPtr id_setBankRoutingNumber_Ljava_lang_String_;
+		static Delegate cb_setBillingStatus_Lcom_cylera_sdk_v3_developer_DeveloperBillingStatus_;
+		static IntPtr id_setBillingStatus_Lcom_cylera_sdk_v3_developer_DeveloperBillingStatus_;
+		static Delegate cb_setBillingStatusMessage_Ljava_lang_String_;
+		static IntPtr id_setBillingStatusMessage_Ljava_lang_String_;
+		static Delegate cb_setBusinessAddress_Ljava_lang_String_;
+		static IntPtr id_setBusinessAddress_Ljava_lang_String_;
+		static Delegate cb_setBusinessCity_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This name is the connector string in the Register attribute, so renaming it breaks the

@@ -4,7 +4,31 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Developer
 {
-	public partial class Developer : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V2.IJSONifiable, global::Com.Cylera.Sdk.V2.IValidator {
+	public partial class Developer : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_setBusinessCity_Ljava_lang_String_;
+		static Delegate cb_setBusinessCountry_Ljava_lang_String_;
+		static IntPtr id_setBusinessCountry_Ljava_lang_String_;
+		static Delegate cb_setBusinessLegalName_Ljava_lang_String_;
+		static IntPtr id_setBusinessLegalName_Ljava_lang_String_;
+		static Delegate cb_setBusinessPostalCode_Ljava_lang_String_;
+		static IntPtr id_setBusinessPostalCode_Ljava_lang_String_;
+		static Delegate cb_setBusinessState_Ljava_lang_String_;
+		static IntPtr id_setBusinessState_Ljava_lang_String_;
+		static Delegate cb_setCity_Ljava_lang_String_;
+		static IntPtr id_setCity_Ljava_lang_String_;
+		static Delegate cb_setCountry_Ljava_lang_String_;
+		static IntPtr id_setCountry_Ljava_lang_String_;
+		static Delegate cb_setCounty_Ljava_lang_String_;
+		static IntPtr id_setCounty_Ljava_lang_String_;
+		static Delegate cb_setDob_Ljava_lang_String_;
+		static IntPtr id_setDob_Ljava_lang_String_;
+		static Delegate cb_setEmail_Ljava_lang_String_;
+		static IntPtr id_setEmail_Ljava_lang_String_;
+		static Delegate cb_setEmergencyEmail_Ljava_lang_String_;
+		static IntPtr id_setEmergencyEmail_Ljava_lang_String_;
+		static Delegate cb_setFirstName_Ljava_lang_String_;
+		static IntPtr id_setFirstName_Ljava_lang_String_;
+		static Delegate cb_setId_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.developer']/class[@name='Developer']/method[@name='setBusinessCity' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("setBusinessCity", "(Ljava/lang/String;)Lcom/cylera/sdk/v3/developer/Developer;", "GetSetBusinessCity_Ljava_lang_String_Handler")]
 		public virtual unsafe global::Com.Cylera.Sdk.V3.Developer.Developer SetBusinessCity (string p0)

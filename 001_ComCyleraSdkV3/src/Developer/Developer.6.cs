@@ -3,8 +3,30 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Developer
 {
-	public partial class Developer : global::Com.Cylera.Sdk.V3.Base.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.IValidator
+	public partial class Developer : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
+		static IntPtr id_setId_Ljava_lang_String_;
+		static Delegate cb_setInfoleaseGlCode_Ljava_lang_String_;
+		static IntPtr id_setInfoleaseGlCode_Ljava_lang_String_;
+		static Delegate cb_setInfoleaseVendorCode_Ljava_lang_String_;
+		static IntPtr id_setInfoleaseVendorCode_Ljava_lang_String_;
+		static Delegate cb_setLastName_Ljava_lang_String_;
+		static IntPtr id_setLastName_Ljava_lang_String_;
+		static Delegate cb_setModifiedTime_Ljava_lang_Long_;
+		static IntPtr id_setModifiedTime_Ljava_lang_Long_;
+		static Delegate cb_setName_Ljava_lang_String_;
+		static IntPtr id_setName_Ljava_lang_String_;
+		static Delegate cb_setOwner_Lcom_cylera_sdk_v3_base_Reference_;
+		static IntPtr id_setOwner_Lcom_cylera_sdk_v3_base_Reference_;
+		static Delegate cb_setPhone_Ljava_lang_String_;
+		static IntPtr id_setPhone_Ljava_lang_String_;
+		static Delegate cb_setPostalCode_Ljava_lang_String_;
+		static IntPtr id_setPostalCode_Ljava_lang_String_;
+		static Delegate cb_setPrEmail_Ljava_lang_String_;
+		static IntPtr id_setPrEmail_Ljava_lang_String_;
+		static Delegate cb_setPrName_Ljava_lang_String_;
+		static IntPtr id_setPrName_Ljava_lang_String_;
+		static Delegate cb_setPrPhone_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Java calls this entry point for setId on a Java object backed by a managed instance.

@@ -7,13 +7,55 @@ namespace Com.Cylera.Sdk.V3.Developer
     /// <summary>
 	/// Represents the Java type com.cylera.sdk.v3.developer.Developer.
 	/// </summary>
-    public partial class Developer : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator
+    public partial class Developer : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
     {
         /// <summary>
         /// Represents the Java type com.cylera.sdk.v3.developer.Developer.CacheKey.
         /// </summary>
         public abstract partial class CacheKey : global::Java.Lang.Enum, IValueExtractorEnum
         {
+        	internal static IntPtr java_class_handle;
+
+            static Delegate cb_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
+            static IntPtr approvalStatus_jfieldId;
+            static IntPtr bankAccountNumber_jfieldId;
+            static IntPtr bankRoutingNumber_jfieldId;
+            static IntPtr billingStatus_jfieldId;
+            static IntPtr billingStatusMessage_jfieldId;
+            static IntPtr businessAddress_jfieldId;
+            static IntPtr businessCity_jfieldId;
+            static IntPtr businessCountry_jfieldId;
+            static IntPtr businessLegalName_jfieldId;
+            static IntPtr businessPostalCode_jfieldId;
+            static IntPtr businessState_jfieldId;
+            static IntPtr city_jfieldId;
+            static IntPtr country_jfieldId;
+            static IntPtr county_jfieldId;
+            static IntPtr dob_jfieldId;
+            static IntPtr email_jfieldId;
+            static IntPtr emergencyEmail_jfieldId;
+            static IntPtr firstName_jfieldId;
+            static IntPtr id_jfieldId;
+            static IntPtr infoleaseGlCode_jfieldId;
+            static IntPtr infoleaseVendorCode_jfieldId;
+            static IntPtr lastName_jfieldId;
+            static IntPtr modifiedTime_jfieldId;
+            static IntPtr name_jfieldId;
+            static IntPtr owner_jfieldId;
+            static IntPtr phone_jfieldId;
+            static IntPtr postalCode_jfieldId;
+            static IntPtr prEmail_jfieldId;
+            static IntPtr prName_jfieldId;
+            static IntPtr prPhone_jfieldId;
+            static IntPtr referralSubmissionTime_jfieldId;
+            static IntPtr signorName_jfieldId;
+            static IntPtr signorTitle_jfieldId;
+            static IntPtr ssn_jfieldId;
+            static IntPtr state_jfieldId;
+            static IntPtr tin_jfieldId;
+            static IntPtr vatRegisterNumber_jfieldId;
+            static IntPtr website_jfieldId;
+            static IntPtr id_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
             #pragma warning disable 0169
             /// <summary>
             /// The Register attribute on ExtractValue names this method, and the runtime calls it

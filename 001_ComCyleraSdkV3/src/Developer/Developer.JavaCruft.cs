@@ -3,7 +3,47 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Developer {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.developer']/class[@name='Developer']"
-	public partial class Developer : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class Developer : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_hasVatRegisterNumber;
+		static Delegate cb_hasWebsite;
+		static IntPtr id_hasWebsite;
+		static Delegate cb_getId;
+		static IntPtr id_getId;
+		static Delegate cb_getInfoleaseGlCode;
+		static IntPtr id_getInfoleaseGlCode;
+		static Delegate cb_getInfoleaseVendorCode;
+		static IntPtr id_getInfoleaseVendorCode;
+		static Delegate cb_isNotNullAcceptedAgreement;
+		static IntPtr id_isNotNullAcceptedAgreement;
+		static Delegate cb_isNotNullAddress;
+		static IntPtr id_isNotNullAddress;
+		static Delegate cb_isNotNullAppBillingSystem;
+		static IntPtr id_isNotNullAppBillingSystem;
+		static Delegate cb_isNotNullApprovalStatus;
+		static IntPtr id_isNotNullApprovalStatus;
+		static Delegate cb_isNotNullBankAccountNumber;
+		static IntPtr id_isNotNullBankAccountNumber;
+		static Delegate cb_isNotNullBankRoutingNumber;
+		static IntPtr id_isNotNullBankRoutingNumber;
+		static Delegate cb_isNotNullBillingStatus;
+		static IntPtr id_isNotNullBillingStatus;
+		static Delegate cb_isNotNullBillingStatusMessage;
+		static IntPtr id_isNotNullBillingStatusMessage;
+		static Delegate cb_isNotNullBusinessAddress;
+		static IntPtr id_isNotNullBusinessAddress;
+		static Delegate cb_isNotNullBusinessCity;
+		static IntPtr id_isNotNullBusinessCity;
+		static Delegate cb_isNotNullBusinessCountry;
+		static IntPtr id_isNotNullBusinessCountry;
+		static Delegate cb_isNotNullBusinessLegalName;
+		static IntPtr id_isNotNullBusinessLegalName;
+		static Delegate cb_isNotNullBusinessPostalCode;
+		static IntPtr id_isNotNullBusinessPostalCode;
+		static Delegate cb_isNotNullBusinessState;
+		static IntPtr id_isNotNullBusinessState;
+		static Delegate cb_isNotNullCity;
+		static IntPtr id_isNotNullCity;
+		static Delegate cb_isNotNullCountry;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.developer']/class[@name='Developer']/method[@name='hasVatRegisterNumber' and count(parameter)=0]"
 		public virtual unsafe bool HasVatRegisterNumber {
 			// The Register name and the "()Z" signature must match the Java method exactly, since

@@ -1,12 +1,86 @@
 using Android.Runtime;
 using System;
 using Java.Lang;
-using Org.Json;
 
 namespace Com.Cylera.Sdk.V3.Developer
 {
-	public partial class Developer : global::Com.Cylera.Sdk.V3.Developer.GenericParcelable, global::Com.Cylera.Sdk.V1.IJSONifiable, global::Com.Cylera.Sdk.V1.IValidator
+	public partial class Developer : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/developer/Developer", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (Developer); }
+	}
+
+	protected Developer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe Developer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Developer), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe Developer (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Developer), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static IntPtr id_hasCounty;
+		static Delegate cb_hasDob;
+		static IntPtr id_hasDob;
+		static Delegate cb_hasEmail;
+		static IntPtr id_hasEmail;
+		static Delegate cb_hasEmergencyEmail;
+		static IntPtr id_hasEmergencyEmail;
+		static Delegate cb_hasFirstName;
+		static IntPtr id_hasFirstName;
+		static Delegate cb_hasId;
+		static IntPtr id_hasId;
+		static Delegate cb_hasInfoleaseGlCode;
+		static IntPtr id_hasInfoleaseGlCode;
+		static Delegate cb_hasInfoleaseVendorCode;
+		static IntPtr id_hasInfoleaseVendorCode;
+		static Delegate cb_hasLastName;
+		static IntPtr id_hasLastName;
+		static Delegate cb_hasModifiedTime;
+		static IntPtr id_hasModifiedTime;
+		static Delegate cb_hasName;
+		static IntPtr id_hasName;
+		static Delegate cb_hasOwner;
+		static IntPtr id_hasOwner;
+		static Delegate cb_hasPhone;
+		static IntPtr id_hasPhone;
+		static Delegate cb_hasPostalCode;
+		static IntPtr id_hasPostalCode;
+		static Delegate cb_hasPrEmail;
+		static IntPtr id_hasPrEmail;
+		static Delegate cb_hasPrName;
+		static IntPtr id_hasPrName;
+		static Delegate cb_hasPrPhone;
+		static IntPtr id_hasPrPhone;
+		static Delegate cb_hasReferralSubmissionTime;
+		static IntPtr id_hasReferralSubmissionTime;
+		static Delegate cb_hasSignorName;
+		static IntPtr id_hasSignorName;
+		static Delegate cb_hasSignorTitle;
+		static IntPtr id_hasSignorTitle;
+		static Delegate cb_hasSsn;
+		static IntPtr id_hasSsn;
+		static Delegate cb_hasState;
+		static IntPtr id_hasState;
+		static Delegate cb_hasTin;
+		static IntPtr id_hasTin;
+		static Delegate cb_hasVatRegisterNumber;
 		/// <summary>
 		/// Reports whether the Java record has a county set, by calling hasCounty() on the wrapped
 		/// Java object. The names in the Register attribute are looked up as strings, so they must

@@ -3,7 +3,7 @@ using System;
 
 namespace Com.Cylera.Sdk.V3.Device {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.device']/class[@name='Device']"
-	public partial class Device : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Common2.IValidator {
+	public partial class Device : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.device']/class[@name='Device.CacheKey']"
 		[global::Android.Runtime.Register ("com/cylera/sdk/v3/device/Device$CacheKey", DoNotGenerateAcw=true)]
 		public abstract class CacheKey : global::Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum {

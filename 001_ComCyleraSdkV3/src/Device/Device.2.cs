@@ -9,7 +9,47 @@ using Java.Interop;
 namespace Com.Cylera.Sdk.V3.Device {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.device']/class[@name='Device']"
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/device/Device", DoNotGenerateAcw=true)]
-	public partial class Device : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class Device : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_getImsi;
+		static Delegate cb_isNotEmptySecureReports;
+		static IntPtr id_isNotEmptySecureReports;
+		static Delegate cb_isNotNullAllowStoreAndForward;
+		static IntPtr id_isNotNullAllowStoreAndForward;
+		static Delegate cb_isNotNullBuildNumber;
+		static IntPtr id_isNotNullBuildNumber;
+		static Delegate cb_isNotNullBuildType;
+		static IntPtr id_isNotNullBuildType;
+		static Delegate cb_isNotNullCpuId;
+		static IntPtr id_isNotNullCpuId;
+		static Delegate cb_isNotNullDeviceCertificate;
+		static IntPtr id_isNotNullDeviceCertificate;
+		static Delegate cb_isNotNullDeviceTypeName;
+		static IntPtr id_isNotNullDeviceTypeName;
+		static Delegate cb_isNotNullId;
+		static IntPtr id_isNotNullId;
+		static Delegate cb_isNotNullImei;
+		static IntPtr id_isNotNullImei;
+		static Delegate cb_isNotNullImsi;
+		static IntPtr id_isNotNullImsi;
+		static Delegate cb_isNotNullMaxOfflineDays;
+		static IntPtr id_isNotNullMaxOfflineDays;
+		static Delegate cb_isNotNullMerchant;
+		static IntPtr id_isNotNullMerchant;
+		static Delegate cb_isNotNullModel;
+		static IntPtr id_isNotNullModel;
+		static Delegate cb_isNotNullName;
+		static IntPtr id_isNotNullName;
+		static Delegate cb_isNotNullOfflinePayments;
+		static IntPtr id_isNotNullOfflinePayments;
+		static Delegate cb_isNotNullOfflinePaymentsAll;
+		static IntPtr id_isNotNullOfflinePaymentsAll;
+		static Delegate cb_isNotNullOfflinePaymentsLimit;
+		static IntPtr id_isNotNullOfflinePaymentsLimit;
+		static Delegate cb_isNotNullOfflinePaymentsLimitDefault;
+		static IntPtr id_isNotNullOfflinePaymentsLimitDefault;
+		static Delegate cb_isNotNullOfflinePaymentsMaxLimit;
+		static IntPtr id_isNotNullOfflinePaymentsMaxLimit;
+		static Delegate cb_isNotNullOfflinePaymentsMaxTotalPaymentsLimit;
 		#pragma warning disable 0169
 		/// <summary>
 		/// Java binds to this through the name and JNI signature in the attribute: getImsi takes no

@@ -3,8 +3,39 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Device
 {
-    public partial class Device : global::Com.Cylera.Sdk.V3.Base.GenericParcelable, global::Com.Cylera.Sdk.V3.Base.IJSONifiable, global::Com.Cylera.Sdk.V3.Base.IValidator
+    public partial class Device : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
     {
+        static Delegate cb_getOfflinePayments;
+        static IntPtr id_getOfflinePayments;
+        static Delegate cb_getOfflinePaymentsAll;
+        static IntPtr id_getOfflinePaymentsAll;
+        static Delegate cb_getOfflinePaymentsLimit;
+        static IntPtr id_getOfflinePaymentsLimit;
+        static Delegate cb_getOfflinePaymentsLimitDefault;
+        static IntPtr id_getOfflinePaymentsLimitDefault;
+        static Delegate cb_getOfflinePaymentsMaxLimit;
+        static IntPtr id_getOfflinePaymentsMaxLimit;
+        static Delegate cb_getOfflinePaymentsMaxTotalPaymentsLimit;
+        static IntPtr id_getOfflinePaymentsMaxTotalPaymentsLimit;
+        static Delegate cb_getOfflinePaymentsPromptThreshold;
+        static IntPtr id_getOfflinePaymentsPromptThreshold;
+        static Delegate cb_getOfflinePaymentsPromptThresholdDefault;
+        static IntPtr id_getOfflinePaymentsPromptThresholdDefault;
+        static Delegate cb_getOfflinePaymentsTotalPaymentsLimit;
+        static IntPtr id_getOfflinePaymentsTotalPaymentsLimit;
+        static Delegate cb_getOfflinePaymentsTotalPaymentsLimitDefault;
+        static IntPtr id_getOfflinePaymentsTotalPaymentsLimitDefault;
+        static Delegate cb_getOrderPrefix;
+        static IntPtr id_getOrderPrefix;
+        static Delegate cb_getPedCertificate;
+        static IntPtr id_getPedCertificate;
+        static Delegate cb_getPinDisabled;
+        static IntPtr id_getPinDisabled;
+        static Delegate cb_getSecureId;
+        static IntPtr id_getSecureId;
+        static Delegate cb_getSecureReports;
+        static IntPtr id_getSecureReports;
+        static Delegate cb_getSerial;
 #pragma warning disable 0169
         /// <summary>
         /// Supplies the delegate Java invokes when a managed subclass overrides this getter. It is

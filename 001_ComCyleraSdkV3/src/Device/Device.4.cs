@@ -6,8 +6,50 @@ using Java.Interop;
 namespace Com.Cylera.Sdk.V3.Device {
 
 
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/device/Device", DoNotGenerateAcw=true)]
-	public partial class Device : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V2.IJSONifiable, global::Com.Cylera.Sdk.V2.IValidator {
+	public partial class Device : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_getSerial;
+		static Delegate cb_getShowOfflinePayments;
+		static IntPtr id_getShowOfflinePayments;
+		static Delegate cb_getSimIccid;
+		static IntPtr id_getSimIccid;
+		static Delegate cb_getTerminalPrefix;
+		static IntPtr id_getTerminalPrefix;
+		static Delegate cb_clearAllowStoreAndForward;
+		static IntPtr id_clearAllowStoreAndForward;
+		static Delegate cb_clearBuildNumber;
+		static IntPtr id_clearBuildNumber;
+		static Delegate cb_clearBuildType;
+		static IntPtr id_clearBuildType;
+		static Delegate cb_clearCpuId;
+		static IntPtr id_clearCpuId;
+		static Delegate cb_clearDeviceCertificate;
+		static IntPtr id_clearDeviceCertificate;
+		static Delegate cb_clearDeviceTypeName;
+		static IntPtr id_clearDeviceTypeName;
+		static Delegate cb_clearId;
+		static IntPtr id_clearId;
+		static Delegate cb_clearImei;
+		static IntPtr id_clearImei;
+		static Delegate cb_clearImsi;
+		static IntPtr id_clearImsi;
+		static Delegate cb_clearMaxOfflineDays;
+		static IntPtr id_clearMaxOfflineDays;
+		static Delegate cb_clearMerchant;
+		static IntPtr id_clearMerchant;
+		static Delegate cb_clearModel;
+		static IntPtr id_clearModel;
+		static Delegate cb_clearName;
+		static IntPtr id_clearName;
+		static Delegate cb_clearOfflinePayments;
+		static IntPtr id_clearOfflinePayments;
+		static Delegate cb_clearOfflinePaymentsAll;
+		static IntPtr id_clearOfflinePaymentsAll;
+		static Delegate cb_clearOfflinePaymentsLimit;
+		static IntPtr id_clearOfflinePaymentsLimit;
+		static Delegate cb_clearOfflinePaymentsLimitDefault;
+		static IntPtr id_clearOfflinePaymentsLimitDefault;
+		static Delegate cb_clearOfflinePaymentsMaxLimit;
+		static IntPtr id_clearOfflinePaymentsMaxLimit;
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.cylera.sdk.v3.device']/class[@name='Device']/method[@name='getSerial' and count(parameter)=0]"
 		[Register ("getSerial", "()Ljava/lang/String;", "GetGetSerialHandler")]

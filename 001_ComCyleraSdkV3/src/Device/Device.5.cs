@@ -1,10 +1,9 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Com.Cylera.Sdk.V3.Internal;
 
 namespace Com.Cylera.Sdk.V3.Device {
-	public partial class Device : global::Com.Cylera.Sdk.V3.Internal.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class Device : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 		/// <summary>
 		/// The Java method ID is resolved lazily on first use. IntPtr.Zero means it is not yet
 		/// resolved. Once found, it stays valid while the class is loaded.

@@ -7,6 +7,27 @@ namespace Com.Cylera.Sdk.V3.Device
 {
     public partial class Device
     {
+        static Delegate cb_setBuildType_Lcom_cylera_sdk_v3_device_BuildType_;
+        static IntPtr id_setBuildType_Lcom_cylera_sdk_v3_device_BuildType_;
+        static Delegate cb_setCpuId_Ljava_lang_String_;
+        static IntPtr id_setCpuId_Ljava_lang_String_;
+        static Delegate cb_setDeviceCertificate_Ljava_lang_String_;
+        static IntPtr id_setDeviceCertificate_Ljava_lang_String_;
+        static Delegate cb_setDeviceTypeName_Ljava_lang_String_;
+        static IntPtr id_setDeviceTypeName_Ljava_lang_String_;
+        static Delegate cb_setId_Ljava_lang_String_;
+        static IntPtr id_setId_Ljava_lang_String_;
+        static Delegate cb_setImei_Ljava_lang_String_;
+        static IntPtr id_setImei_Ljava_lang_String_;
+        static Delegate cb_setImsi_Ljava_lang_String_;
+        static IntPtr id_setImsi_Ljava_lang_String_;
+        static Delegate cb_setMaxOfflineDays_Ljava_lang_Long_;
+        static IntPtr id_setMaxOfflineDays_Ljava_lang_Long_;
+        static Delegate cb_setMerchant_Lcom_cylera_sdk_v3_base_Reference_;
+        static IntPtr id_setMerchant_Lcom_cylera_sdk_v3_base_Reference_;
+        static Delegate cb_setModel_Ljava_lang_String_;
+        static IntPtr id_setModel_Ljava_lang_String_;
+        static Delegate cb_setName_Ljava_lang_String_;
         /// <summary>
         /// Java calls this entry for setBuildNumber through the registered handler. It resolves the
         /// managed peers for the Java handles and dispatches through the virtual SetBuildNumber, so

@@ -2,7 +2,27 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Device {
-	public partial class Device : Com.Cylera.Sdk.V3.GenericParcelable {
+	public partial class Device : global::Com.Cylera.Sdk.GenericParcelable {
+		static IntPtr id_setName_Ljava_lang_String_;
+		static Delegate cb_setOfflinePayments_Ljava_lang_Boolean_;
+		static IntPtr id_setOfflinePayments_Ljava_lang_Boolean_;
+		static Delegate cb_setOfflinePaymentsAll_Ljava_lang_Boolean_;
+		static IntPtr id_setOfflinePaymentsAll_Ljava_lang_Boolean_;
+		static Delegate cb_setOfflinePaymentsLimit_Ljava_lang_Long_;
+		static IntPtr id_setOfflinePaymentsLimit_Ljava_lang_Long_;
+		static Delegate cb_setOfflinePaymentsLimitDefault_Ljava_lang_Long_;
+		static IntPtr id_setOfflinePaymentsLimitDefault_Ljava_lang_Long_;
+		static Delegate cb_setOfflinePaymentsMaxLimit_Ljava_lang_Long_;
+		static IntPtr id_setOfflinePaymentsMaxLimit_Ljava_lang_Long_;
+		static Delegate cb_setOfflinePaymentsMaxTotalPaymentsLimit_Ljava_lang_Long_;
+		static IntPtr id_setOfflinePaymentsMaxTotalPaymentsLimit_Ljava_lang_Long_;
+		static Delegate cb_setOfflinePaymentsPromptThreshold_Ljava_lang_Long_;
+		static IntPtr id_setOfflinePaymentsPromptThreshold_Ljava_lang_Long_;
+		static Delegate cb_setOfflinePaymentsPromptThresholdDefault_Ljava_lang_Long_;
+		static IntPtr id_setOfflinePaymentsPromptThresholdDefault_Ljava_lang_Long_;
+		static Delegate cb_setOfflinePaymentsTotalPaymentsLimit_Ljava_lang_Long_;
+		static IntPtr id_setOfflinePaymentsTotalPaymentsLimit_Ljava_lang_Long_;
+		static Delegate cb_setOfflinePaymentsTotalPaymentsLimitDefault_Ljava_lang_Long_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.device']/class[@name='Device']/method[@name='setName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("setName", "(Ljava/lang/String;)Lcom/cylera/sdk/v3/device/Device;", "GetSetName_Ljava_lang_String_Handler")]
 		public unsafe virtual Com.Cylera.Sdk.V3.Device.Device SetName (string p0)

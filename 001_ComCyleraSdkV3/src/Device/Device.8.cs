@@ -1,7 +1,5 @@
 using System;
 using Android.Runtime;
-using Com.Cylera.Sdk.Internal;
-using Com.Cylera.Sdk.Util;
 
 namespace Com.Cylera.Sdk.V3.Device
 {

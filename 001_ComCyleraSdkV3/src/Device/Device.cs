@@ -4,7 +4,76 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Device {
 	
 	
-	public partial class Device : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator {
+	public partial class Device : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/device/Device", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (Device); }
+	}
+
+	protected Device (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe Device () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Device), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe Device (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Device), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static IntPtr id_hasOfflinePaymentsAll;
+		static Delegate cb_hasOfflinePaymentsLimit;
+		static IntPtr id_hasOfflinePaymentsLimit;
+		static Delegate cb_hasOfflinePaymentsLimitDefault;
+		static IntPtr id_hasOfflinePaymentsLimitDefault;
+		static Delegate cb_hasOfflinePaymentsMaxLimit;
+		static IntPtr id_hasOfflinePaymentsMaxLimit;
+		static Delegate cb_hasOfflinePaymentsMaxTotalPaymentsLimit;
+		static IntPtr id_hasOfflinePaymentsMaxTotalPaymentsLimit;
+		static Delegate cb_hasOfflinePaymentsPromptThreshold;
+		static IntPtr id_hasOfflinePaymentsPromptThreshold;
+		static Delegate cb_hasOfflinePaymentsPromptThresholdDefault;
+		static IntPtr id_hasOfflinePaymentsPromptThresholdDefault;
+		static Delegate cb_hasOfflinePaymentsTotalPaymentsLimit;
+		static IntPtr id_hasOfflinePaymentsTotalPaymentsLimit;
+		static Delegate cb_hasOfflinePaymentsTotalPaymentsLimitDefault;
+		static IntPtr id_hasOfflinePaymentsTotalPaymentsLimitDefault;
+		static Delegate cb_hasOrderPrefix;
+		static IntPtr id_hasOrderPrefix;
+		static Delegate cb_hasPedCertificate;
+		static IntPtr id_hasPedCertificate;
+		static Delegate cb_hasPinDisabled;
+		static IntPtr id_hasPinDisabled;
+		static Delegate cb_hasSecureId;
+		static IntPtr id_hasSecureId;
+		static Delegate cb_hasSecureReports;
+		static IntPtr id_hasSecureReports;
+		static Delegate cb_hasSerial;
+		static IntPtr id_hasSerial;
+		static Delegate cb_hasShowOfflinePayments;
+		static IntPtr id_hasShowOfflinePayments;
+		static Delegate cb_hasSimIccid;
+		static IntPtr id_hasSimIccid;
+		static Delegate cb_hasTerminalPrefix;
+		static IntPtr id_hasTerminalPrefix;
+		static Delegate cb_getId;
+		static IntPtr id_getId;
+		static Delegate cb_getImei;
+		static IntPtr id_getImei;
+		static Delegate cb_getImsi;
 	
 		/// <summary>
 		/// Each read makes a JNI call. Nothing is cached on the managed side, so the value always

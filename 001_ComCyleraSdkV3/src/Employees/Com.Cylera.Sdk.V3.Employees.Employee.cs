@@ -5,6 +5,50 @@ namespace Com.Cylera.Sdk.V3.Employees
 {
 	public partial class Employee : GenericParcelable, IJSONifiable, IValidator
 	{
+		static IntPtr id_hasCustomId;
+		static Delegate cb_hasDeletedTime;
+		static IntPtr id_hasDeletedTime;
+		static Delegate cb_hasEmail;
+		static IntPtr id_hasEmail;
+		static Delegate cb_hasEmployeeCards;
+		static IntPtr id_hasEmployeeCards;
+		static Delegate cb_hasId;
+		static IntPtr id_hasId;
+		static Delegate cb_hasInviteSent;
+		static IntPtr id_hasInviteSent;
+		static Delegate cb_hasIsOwner;
+		static IntPtr id_hasIsOwner;
+		static Delegate cb_hasName;
+		static IntPtr id_hasName;
+		static Delegate cb_hasNickname;
+		static IntPtr id_hasNickname;
+		static Delegate cb_hasOrders;
+		static IntPtr id_hasOrders;
+		static Delegate cb_hasPayments;
+		static IntPtr id_hasPayments;
+		static Delegate cb_hasPin;
+		static IntPtr id_hasPin;
+		static Delegate cb_hasRole;
+		static IntPtr id_hasRole;
+		static Delegate cb_hasRoles;
+		static IntPtr id_hasRoles;
+		static Delegate cb_hasShifts;
+		static IntPtr id_hasShifts;
+		static Delegate cb_hasUnhashedPin;
+		static IntPtr id_hasUnhashedPin;
+		static Delegate cb_getId;
+		static IntPtr id_getId;
+		static Delegate cb_getInviteSent;
+		static IntPtr id_getInviteSent;
+		static Delegate cb_isNotEmptyEmployeeCards;
+		static IntPtr id_isNotEmptyEmployeeCards;
+		static Delegate cb_isNotEmptyOrders;
+		static IntPtr id_isNotEmptyOrders;
+		static Delegate cb_isNotEmptyPayments;
+		static IntPtr id_isNotEmptyPayments;
+		static Delegate cb_isNotEmptyRoles;
+		static IntPtr id_isNotEmptyRoles;
+		static Delegate cb_isNotEmptyShifts;
 		/// <summary>
 		/// Every n_ method runs on the thread that made the Java call, with the JNI environment for
 		/// that thread passed as jnienv.

@@ -10,7 +10,35 @@ namespace Com.Cylera.Sdk.V3.Employees
 	/// <java-name>
 	/// com/cylera/sdk/v3/employees/Employee
 	/// </java-name>
-	public partial class Employee : global::Com.Cylera.Sdk.V3.Base.GenericParcelable, global::Com.Cylera.Sdk.V3.Base.IJSONifiable, global::Com.Cylera.Sdk.V3.Base.IValidator {
+	public partial class Employee : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static Delegate cb_clearShifts;
+		static Delegate cb_clearUnhashedPin;
+		static Delegate cb_containsChanges;
+		static Delegate cb_copyChanges;
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_employees_Employee_;
+		static Delegate cb_resetChangeLog;
+		static Delegate cb_setClaimedTime_Ljava_lang_Long_;
+		static Delegate cb_setCustomId_Ljava_lang_String_;
+		static Delegate cb_setDeletedTime_Ljava_lang_Long_;
+		static Delegate cb_setEmail_Ljava_lang_String_;
+		static Delegate cb_setEmployeeCards_Ljava_util_List_;
+		static Delegate cb_setId_Ljava_lang_String_;
+		static Delegate cb_setInviteSent_Ljava_lang_Boolean_;
+		static Delegate cb_setIsOwner_Ljava_lang_Boolean_;
+		static IntPtr id_clearRoles;
+		static IntPtr id_clearShifts;
+		static IntPtr id_clearUnhashedPin;
+		static IntPtr id_containsChanges;
+		static IntPtr id_copyChanges;
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_employees_Employee_;
+		static IntPtr id_resetChangeLog;
+		static IntPtr id_setClaimedTime_Ljava_lang_Long_;
+		static IntPtr id_setCustomId_Ljava_lang_String_;
+		static IntPtr id_setDeletedTime_Ljava_lang_Long_;
+		static IntPtr id_setEmail_Ljava_lang_String_;
+		static IntPtr id_setEmployeeCards_Ljava_util_List_;
+		static IntPtr id_setId_Ljava_lang_String_;
+		static IntPtr id_setInviteSent_Ljava_lang_Boolean_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Java calls this when clearRoles is dispatched on a Java peer whose managed type

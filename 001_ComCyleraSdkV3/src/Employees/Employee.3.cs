@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Employees {
-    public partial class Employee : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.IValidator {
+    public partial class Employee : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.IValidator {
         [global::Android.Runtime.RegisterAttribute("com/cylera/sdk/v3/employees/Employee$CacheKey", DoNotGenerateAcw = true)]
         public abstract class CacheKey : global::Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum, global::Android.Runtime.IJavaObject, global::System.IDisposable {
 

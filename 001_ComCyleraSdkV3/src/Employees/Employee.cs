@@ -4,6 +4,79 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Employees {
 	public partial class Employee {
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/employees/Employee", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (Employee); }
+	}
+
+	protected Employee (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe Employee () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Employee), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe Employee (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Employee), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static IntPtr id_getNickname;
+		static Delegate cb_getOrders;
+		static IntPtr id_getOrders;
+		static Delegate cb_getPayments;
+		static IntPtr id_getPayments;
+		static Delegate cb_getPin;
+		static IntPtr id_getPin;
+		static Delegate cb_getRole;
+		static IntPtr id_getRole;
+		static Delegate cb_getRoles;
+		static IntPtr id_getRoles;
+		static Delegate cb_getShifts;
+		static IntPtr id_getShifts;
+		static Delegate cb_getUnhashedPin;
+		static IntPtr id_getUnhashedPin;
+		static Delegate cb_clearClaimedTime;
+		static IntPtr id_clearClaimedTime;
+		static Delegate cb_clearCustomId;
+		static IntPtr id_clearCustomId;
+		static Delegate cb_clearDeletedTime;
+		static IntPtr id_clearDeletedTime;
+		static Delegate cb_clearEmail;
+		static IntPtr id_clearEmail;
+		static Delegate cb_clearEmployeeCards;
+		static IntPtr id_clearEmployeeCards;
+		static Delegate cb_clearId;
+		static IntPtr id_clearId;
+		static Delegate cb_clearInviteSent;
+		static IntPtr id_clearInviteSent;
+		static Delegate cb_clearIsOwner;
+		static IntPtr id_clearIsOwner;
+		static Delegate cb_clearName;
+		static IntPtr id_clearName;
+		static Delegate cb_clearNickname;
+		static IntPtr id_clearNickname;
+		static Delegate cb_clearOrders;
+		static IntPtr id_clearOrders;
+		static Delegate cb_clearPayments;
+		static IntPtr id_clearPayments;
+		static Delegate cb_clearPin;
+		static IntPtr id_clearPin;
+		static Delegate cb_clearRole;
+		static IntPtr id_clearRole;
+		static Delegate cb_clearRoles;
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.cylera.sdk.v3.employees']/class[@name='Employee']/property[@name='Nickname']"
 		public virtual unsafe string Nickname {

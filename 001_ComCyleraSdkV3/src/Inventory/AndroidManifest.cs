@@ -6,11 +6,9 @@ using Android.Media;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Com.Cylera.Sdk.V3.Inventory;
 using Java.Interop;
 using Java.Lang;
-using Java.Util;
 
 namespace Com.Cylera.Sdk.V3.Inventory
 {
@@ -19,9 +17,10 @@ namespace Com.Cylera.Sdk.V3.Inventory
 	public abstract partial class InventoryServiceStub : global::Android.OS.Binder, global::Com.Cylera.Sdk.V3.Inventory.IInventoryService
 	{
 
+
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService$Stub']/class[@name='IInventoryService$Stub$Proxy']"
 		[global::Android.Runtime.Register("com/cylera/sdk/v3/inventory/IInventoryService$Stub$Proxy", DoNotGenerateAcw=true)]
-		public partial class Proxy : global::Java.Lang.Object, global::Com.Cylera.Sdk.V3.Inventory.IInventoryService
+		public partial class Proxy : global::Java.Lang.Object
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService$Stub']/class[@name='IInventoryService$Stub$Proxy']/method[@name='getDiscount' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 			[global::Android.Runtime.Register("getDiscount", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/inventory/Discount;", "GetGetDiscount_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]

@@ -2,10 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Inventory {
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/inventory/IInventoryService$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class InventoryServiceStub : global::Android.OS.Binder, global::Com.Cylera.Sdk.V3.Inventory.IInventoryService {
-		[global::Android.Runtime.Register ("com/cylera/sdk/v3/inventory/IInventoryService$Stub$Proxy", DoNotGenerateAcw=true)]
-		public partial class Proxy : global::Java.Lang.Object, global::Com.Cylera.Sdk.V3.Inventory.IInventoryService {
+		public partial class Proxy : global::Java.Lang.Object {
 			/// <summary>
 			/// Called from Java through the registered delegate; wraps the receiver and arguments,
 			/// then runs the managed override. Handles are borrowed (DoNotTransfer), so this method

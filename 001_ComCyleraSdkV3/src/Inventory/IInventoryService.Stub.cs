@@ -1,4 +1,3 @@
-using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
 using System;
@@ -11,7 +10,7 @@ namespace Com.Cylera.Sdk.V3.Inventory
 {
     public abstract partial class InventoryServiceStub : Binder, IInventoryService
     {
-        public partial class Proxy : Java.Lang.Object, IInventoryService
+        public partial class Proxy : Java.Lang.Object
         {
             /// <summary>
             /// The Register attribute ties this member to the Java method name and JNI signature

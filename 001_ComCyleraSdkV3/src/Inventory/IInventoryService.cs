@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Android.Opengl;
 using Android.Runtime;
 using Android.OS;
 using Android.Views;
-using Android.Graphics;
-using Android.Views.InputMethods;
-using Android.Locations;
 
 namespace Com.Cylera.Sdk.V3.Inventory {
 	/// <summary>

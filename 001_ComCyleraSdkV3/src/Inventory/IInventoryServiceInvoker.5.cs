@@ -19,7 +19,6 @@ namespace Com.Cylera.Sdk.V3.Inventory {
 		static IntPtr id_getTag_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 		static IntPtr id_getTags_Lcom_cylera_sdk_v1_ResultStatus_;
 		static IntPtr id_getTagsForItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-		static IntPtr id_getTagsForPrinter_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService']/method[@name='getItemWithCategories' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		public unsafe global::Com.Cylera.Sdk.V3.Inventory.Item GetItemWithCategories (string p0, global::Com.Cylera.Sdk.V1.ResultStatus p1)

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Inventory
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/class[@name='InventoryConnector']"
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/inventory/InventoryConnector", DoNotGenerateAcw=true)]
 	public partial class InventoryConnector : global::Com.Cylera.Sdk.V1.ServiceConnector
 	{
 

@@ -10,7 +10,6 @@ namespace Com.Cylera.Sdk.V3.Inventory {
 	///     <para>A connector for creating and managing ongoing subscriptions to the inventory-related data queried from the inventory service.</para>
 	///   </remarks>
 	///     <format type="text/html">[Android Documentation]</format>
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/inventory/InventoryConnector", DoNotGenerateAcw=true)]
 	public partial class InventoryConnector : global::Com.Cylera.Sdk.V1.ServiceConnector {
 
 		static Delegate cb_removeItemsFromTag_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;

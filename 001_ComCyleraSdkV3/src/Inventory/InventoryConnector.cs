@@ -1,10 +1,51 @@
 using System;
+using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Inventory {
 
 
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/inventory/InventoryConnector", DoNotGenerateAcw=true)]
 	public partial class InventoryConnector : global::Com.Cylera.Sdk.V1.ServiceConnector {
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/inventory/InventoryConnector", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (InventoryConnector); }
+	}
+
+	protected InventoryConnector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	[Register (".ctor", "(Landroid/content/Context;Landroid/accounts/Account;Lcom/cylera/sdk/v1/ServiceConnector$OnServiceConnectedListener;)V", "")]
+	public unsafe InventoryConnector (global::Android.Content.Context p0, global::Android.Accounts.Account p1, global::Com.Cylera.Sdk.V1.ServiceConnector.IOnServiceConnectedListener p2)
+		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+		try {
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			if (GetType () != typeof (InventoryConnector)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/accounts/Account;Lcom/cylera/sdk/v1/ServiceConnector$OnServiceConnectedListener;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/accounts/Account;Lcom/cylera/sdk/v1/ServiceConnector$OnServiceConnectedListener;)V", __args);
+				return;
+			}
+			if (id_ctor_Landroid_content_Context_Landroid_accounts_Account_Lcom_cylera_sdk_v1_ServiceConnector_OnServiceConnectedListener_ == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_Landroid_accounts_Account_Lcom_cylera_sdk_v1_ServiceConnector_OnServiceConnectedListener_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/accounts/Account;Lcom/cylera/sdk/v1/ServiceConnector$OnServiceConnectedListener;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_accounts_Account_Lcom_cylera_sdk_v1_ServiceConnector_OnServiceConnectedListener_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_accounts_Account_Lcom_cylera_sdk_v1_ServiceConnector_OnServiceConnectedListener_, __args);
+		} finally {
+			GC.KeepAlive (p0);
+			GC.KeepAlive (p1);
+			GC.KeepAlive (p2);
+		}
+	}
+
 
 		/// <summary>
 		/// The new modifier hides the handle declared on ServiceConnector, so this class keeps its
@@ -90,27 +131,18 @@ namespace Com.Cylera.Sdk.V3.Inventory {
 		static IntPtr id_assignTagsToItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static Delegate cb_assignTagsToPrinter_Ljava_lang_String_Ljava_util_List_;
 		static IntPtr id_assignTagsToPrinter_Ljava_lang_String_Ljava_util_List_;
-		static Delegate cb_assignTagsToPrinter_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static IntPtr id_assignTagsToPrinter_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		/// <summary>
 		/// Unlike most methods here, assignTaxRatesToItem has a single cached signature, the form
 		/// without a callback. removeTaxRatesFromItem below follows the same shape.
 		/// </summary>
-		static Delegate cb_assignTaxRatesToItem_Ljava_lang_String_Ljava_util_List_;
 		static IntPtr id_assignTaxRatesToItem_Ljava_lang_String_Ljava_util_List_;
-		static Delegate cb_createAttribute_Lcom_cylera_sdk_v3_inventory_Attribute_;
 		static IntPtr id_createAttribute_Lcom_cylera_sdk_v3_inventory_Attribute_;
-		static Delegate cb_createAttribute_Lcom_cylera_sdk_v3_inventory_Attribute_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static IntPtr id_createAttribute_Lcom_cylera_sdk_v3_inventory_Attribute_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_createCategory_Lcom_cylera_sdk_v3_inventory_Category_;
 		static IntPtr id_createCategory_Lcom_cylera_sdk_v3_inventory_Category_;
-		static Delegate cb_createCategory_Lcom_cylera_sdk_v3_inventory_Category_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static IntPtr id_createCategory_Lcom_cylera_sdk_v3_inventory_Category_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_createDiscount_Lcom_cylera_sdk_v3_inventory_Discount_;
 		static IntPtr id_createDiscount_Lcom_cylera_sdk_v3_inventory_Discount_;
-		static Delegate cb_createDiscount_Lcom_cylera_sdk_v3_inventory_Discount_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static IntPtr id_createDiscount_Lcom_cylera_sdk_v3_inventory_Discount_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_createItem_Lcom_cylera_sdk_v3_inventory_Item_;
 		static IntPtr id_createItem_Lcom_cylera_sdk_v3_inventory_Item_;
 		static Delegate cb_createItem_Lcom_cylera_sdk_v3_inventory_Item_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static IntPtr id_createItem_Lcom_cylera_sdk_v3_inventory_Item_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
@@ -154,27 +186,16 @@ namespace Com.Cylera.Sdk.V3.Inventory {
 		static IntPtr id_deleteCategory_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static Delegate cb_deleteDiscount_Ljava_lang_String_;
 		static IntPtr id_deleteDiscount_Ljava_lang_String_;
-		static Delegate cb_deleteDiscount_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static IntPtr id_deleteDiscount_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_deleteItem_Ljava_lang_String_;
 		static IntPtr id_deleteItem_Ljava_lang_String_;
-		static Delegate cb_deleteItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static IntPtr id_deleteItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_deleteItemGroup_Ljava_lang_String_;
 		static IntPtr id_deleteItemGroup_Ljava_lang_String_;
-		static Delegate cb_deleteItemGroup_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static IntPtr id_deleteItemGroup_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_deleteModifier_Ljava_lang_String_;
 		static IntPtr id_deleteModifier_Ljava_lang_String_;
-		static Delegate cb_deleteModifier_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static IntPtr id_deleteModifier_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_deleteModifierGroup_Ljava_lang_String_;
 		static IntPtr id_deleteModifierGroup_Ljava_lang_String_;
-		static Delegate cb_deleteModifierGroup_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static IntPtr id_deleteModifierGroup_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_deleteOption_Ljava_lang_String_;
 		static IntPtr id_deleteOption_Ljava_lang_String_;
-		static Delegate cb_deleteOption_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static IntPtr id_deleteOption_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static Delegate cb_deleteTag_Ljava_lang_String_;
 		static IntPtr id_deleteTag_Ljava_lang_String_;
@@ -267,41 +288,6 @@ namespace Com.Cylera.Sdk.V3.Inventory {
 		static IntPtr id_getTaxRate_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static Delegate cb_getTaxRates_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static IntPtr id_getTaxRates_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_getTaxRatesForItem_Ljava_lang_String_;
-		static IntPtr id_getTaxRatesForItem_Ljava_lang_String_;
-		static Delegate cb_getTaxRatesForItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static IntPtr id_getTaxRatesForItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_moveItemInCategoryLayout_Ljava_lang_String_Ljava_lang_String_I;
-		static IntPtr id_moveItemInCategoryLayout_Ljava_lang_String_Ljava_lang_String_I;
-		static Delegate cb_moveItemInCategoryLayout_Ljava_lang_String_Ljava_lang_String_ILcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static IntPtr id_moveItemInCategoryLayout_Ljava_lang_String_Ljava_lang_String_ILcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_removeItemFromCategory_Ljava_lang_String_Ljava_lang_String_;
-		static IntPtr id_removeItemFromCategory_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_removeItemFromCategory_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static IntPtr id_removeItemFromCategory_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_removeItemStock_Ljava_lang_String_;
-		static IntPtr id_removeItemStock_Ljava_lang_String_;
-		static Delegate cb_removeItemStock_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static IntPtr id_removeItemStock_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_removeItemsFromTag_Ljava_lang_String_Ljava_util_List_;
-		static IntPtr id_removeItemsFromTag_Ljava_lang_String_Ljava_util_List_;
-		static Delegate cb_removeItemsFromTag_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static IntPtr id_removeItemsFromTag_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_removeModifierGroupFromItem_Ljava_lang_String_Ljava_lang_String_;
-		static IntPtr id_removeModifierGroupFromItem_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_removeModifierGroupFromItem_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static IntPtr id_removeModifierGroupFromItem_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_removeOptionsFromItem_Ljava_lang_String_Ljava_util_List_;
-		static IntPtr id_removeOptionsFromItem_Ljava_lang_String_Ljava_util_List_;
-		static Delegate cb_removeOptionsFromItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static IntPtr id_removeOptionsFromItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_removeTagsFromItem_Ljava_lang_String_Ljava_util_List_;
-		static IntPtr id_removeTagsFromItem_Ljava_lang_String_Ljava_util_List_;
-		static Delegate cb_removeTagsFromItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static IntPtr id_removeTagsFromItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
-		static Delegate cb_removeTagsFromPrinter_Ljava_lang_String_Ljava_util_List_;
-		static IntPtr id_removeTagsFromPrinter_Ljava_lang_String_Ljava_util_List_;
-		static Delegate cb_removeTagsFromPrinter_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static IntPtr id_removeTagsFromPrinter_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ServiceConnector_Callback_;
 		static Delegate cb_removeTaxRatesFromItem_Ljava_lang_String_Ljava_util_List_;
 		static IntPtr id_removeTaxRatesFromItem_Ljava_lang_String_Ljava_util_List_;

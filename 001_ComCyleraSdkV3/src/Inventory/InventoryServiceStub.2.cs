@@ -5,7 +5,6 @@ using Android.OS;
 namespace Com.Cylera.Sdk.V3.Inventory
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/class[@name='IInventoryService.Stub']"
-	[global::Android.Runtime.Register("com/cylera/sdk/v3/inventory/IInventoryService$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class InventoryServiceStub : global::Android.OS.Binder, global::Com.Cylera.Sdk.V3.Inventory.IInventoryService
 	{
 

@@ -5,8 +5,6 @@ using Android.Runtime;
 using Java.Interop;
 using Android.OS;
 using Java.Lang;
-using Java.IO;
-using Java.Net;
 
 
 using Com.Cylera.Sdk;
@@ -17,7 +15,6 @@ using Java.Interop;
 
 namespace Com.Cylera.Sdk.V3.Inventory {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/class[@name='IInventoryService.Stub']"
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/inventory/IInventoryService$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class InventoryServiceStub : global::Android.OS.Binder, global::Com.Cylera.Sdk.V3.Inventory.IInventoryService {
 		/// <summary>
 		/// Every n_ method here is entered from Java with the JNI environment, the Java this and
@@ -134,8 +131,7 @@ namespace Com.Cylera.Sdk.V3.Inventory {
 			__this.UpdateTaxRate (p0, p1);
 		}
 
-		[global::Android.Runtime.Register ("com/cylera/sdk/v3/inventory/IInventoryService$Stub$Proxy", DoNotGenerateAcw=true)]
-		public partial class Proxy : global::Java.Lang.Object, global::Com.Cylera.Sdk.V3.Inventory.IInventoryService {
+		public partial class Proxy : global::Java.Lang.Object {
 			internal static IntPtr java_class_handle;
 
 			/// <summary>
@@ -297,23 +293,14 @@ namespace Com.Cylera.Sdk.V3.Inventory {
 			static IntPtr id_getCategories_Lcom_cylera_sdk_v1_ResultStatus_;
 			static Delegate cb_getDiscount_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 			static IntPtr id_getDiscount_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-			static Delegate cb_getDiscounts_Lcom_cylera_sdk_v1_ResultStatus_;
 			static IntPtr id_getDiscounts_Lcom_cylera_sdk_v1_ResultStatus_;
-			static Delegate cb_getItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 			static IntPtr id_getItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-			static Delegate cb_getItemGroup_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 			static IntPtr id_getItemGroup_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-			static Delegate cb_getItemIds_Lcom_cylera_sdk_v1_ResultStatus_;
 			static IntPtr id_getItemIds_Lcom_cylera_sdk_v1_ResultStatus_;
-			static Delegate cb_getItemWithCategories_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 			static IntPtr id_getItemWithCategories_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-			static Delegate cb_getItems_Lcom_cylera_sdk_v1_ResultStatus_;
 			static IntPtr id_getItems_Lcom_cylera_sdk_v1_ResultStatus_;
-			static Delegate cb_getItemsWithCategories_Lcom_cylera_sdk_v1_ResultStatus_;
 			static IntPtr id_getItemsWithCategories_Lcom_cylera_sdk_v1_ResultStatus_;
-			static Delegate cb_getModifierGroups_Lcom_cylera_sdk_v1_ResultStatus_;
 			static IntPtr id_getModifierGroups_Lcom_cylera_sdk_v1_ResultStatus_;
-			static Delegate cb_getModifierGroupsForItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 			static IntPtr id_getModifierGroupsForItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 			static Delegate cb_getModifiers_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 			static IntPtr id_getModifiers_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;

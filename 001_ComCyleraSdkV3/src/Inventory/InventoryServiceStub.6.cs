@@ -5,7 +5,6 @@ using Android.OS;
 using Android.Runtime;
 using Com.Cylera.Sdk.V1;
 using Java.Lang;
-using Java.Util;
 
 namespace Com.Cylera.Sdk.V3.Inventory
 {
@@ -17,7 +16,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			/// Connector delegate for addItemToCategory, created lazily. It is null until the Java
 			/// runtime asks for the handler during registration.
 			/// </summary>
-			static Delegate cb_addItemToCategory_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			/// <summary>
 			/// Reached only through the Register attribute's string name, which is why the
@@ -49,7 +47,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_addItemToCategory_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 			/// <summary>
 			/// The Java name and JNI signature must match the Java method exactly. The third
 			/// argument names the connector by string, so renaming the handler getter without
@@ -98,7 +95,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			/// asBinder takes no arguments, so there are no local references to release and no
 			/// wrappers to keep alive around the call.
 			/// </summary>
-			static Delegate cb_asBinder;
 #pragma warning disable 0169
 			static Delegate GetAsBinderHandler ()
 			{
@@ -116,7 +112,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_asBinder;
 			[Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
 			public virtual global::Android.OS.IBinder AsBinder ()
 			{
@@ -136,7 +131,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			/// JavaList&lt;string&gt; instead of NewString. They delete it and keep the list alive
 			/// in the same way.
 			/// </summary>
-			static Delegate cb_assignItemsToTag_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			static Delegate GetAssignItemsToTag_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 			{
@@ -157,7 +151,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_assignItemsToTag_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 			[Register ("assignItemsToTag", "(Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetAssignItemsToTag_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 			public virtual unsafe void AssignItemsToTag (string p0, global::System.Collections.Generic.IList<string> p1, Com.Cylera.Sdk.V1.ResultStatus p2)
 			{
@@ -186,7 +179,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 				}
 			}
 
-			static Delegate cb_assignModifierGroupToItem_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			static Delegate GetAssignModifierGroupToItem_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 			{
@@ -209,7 +201,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_assignModifierGroupToItem_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 			[Register ("assignModifierGroupToItem", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetAssignModifierGroupToItem_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 			public virtual unsafe void AssignModifierGroupToItem (string p0, string p1, Com.Cylera.Sdk.V1.ResultStatus p2)
 			{
@@ -235,7 +226,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 				}
 			}
 
-			static Delegate cb_assignOptionsToItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			static Delegate GetAssignOptionsToItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 			{
@@ -258,7 +248,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			/// Cached ID for the virtual call path only. Subclasses take the ThresholdClass path,
 			/// which looks the method up on every call.
 			/// </summary>
-			static IntPtr id_assignOptionsToItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 			[Register ("assignOptionsToItem", "(Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetAssignOptionsToItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 			public virtual unsafe void AssignOptionsToItem (string p0, global::System.Collections.Generic.IList<string> p1, Com.Cylera.Sdk.V1.ResultStatus p2)
 			{
@@ -283,7 +272,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 				}
 			}
 
-			static Delegate cb_assignTagsToItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			static Delegate GetAssignTagsToItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 			{
@@ -302,7 +290,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_assignTagsToItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 			[Register ("assignTagsToItem", "(Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetAssignTagsToItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 			public virtual unsafe void AssignTagsToItem (string p0, global::System.Collections.Generic.IList<string> p1, Com.Cylera.Sdk.V1.ResultStatus p2)
 			{
@@ -329,7 +316,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 				}
 			}
 
-			static Delegate cb_assignTagsToPrinter_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			static Delegate GetAssignTagsToPrinter_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 			{
@@ -348,7 +334,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_assignTagsToPrinter_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 			[Register ("assignTagsToPrinter", "(Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetAssignTagsToPrinter_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 			public virtual unsafe void AssignTagsToPrinter (string p0, global::System.Collections.Generic.IList<string> p1, Com.Cylera.Sdk.V1.ResultStatus p2)
 			{
@@ -373,7 +358,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 				}
 			}
 
-			static Delegate cb_assignTaxRatesToItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			static Delegate GetAssignTaxRatesToItem_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 			{

@@ -7,7 +7,7 @@ namespace Com.Cylera.Sdk.V3.Inventory
 	public abstract partial class InventoryServiceStub : global::Android.OS.Binder, global::Com.Cylera.Sdk.V3.Inventory.IInventoryService
 	{
 
-		public partial class Proxy : global::Java.Lang.Object, global::Com.Cylera.Sdk.V3.Inventory.IInventoryService
+		public partial class Proxy : global::Java.Lang.Object
 		{
 
 			/// <summary>

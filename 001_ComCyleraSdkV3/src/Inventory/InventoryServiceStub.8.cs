@@ -5,7 +5,7 @@ using Com.Cylera.Sdk.V1;
 namespace Com.Cylera.Sdk.V3.Inventory
 {
 	public abstract partial class InventoryServiceStub : global::Android.OS.Binder, global::Com.Cylera.Sdk.V3.Inventory.IInventoryService {
-		public partial class Proxy : Java.Lang.Object, global::Com.Cylera.Sdk.V3.Inventory.IInventoryService {
+		public partial class Proxy : Java.Lang.Object {
 			/// <summary>
 			/// The JNI signature must match the Java method exactly, including the return type. Any
 			/// mismatch makes GetMethodID fail at runtime instead of at compile time.

@@ -8,7 +8,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 	{
 		public partial class Proxy
 		{
-			static IntPtr id_getTagsForPrinter_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 			/// <summary>
 			/// The name and JNI signature here must match the Java method exactly. The third
 			/// argument names the static method that supplies the callback delegate. Renaming
@@ -58,7 +57,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			/// it. If the marshaled delegate were collected, Java calling back through it would
 			/// crash.
 			/// </summary>
-			static Delegate cb_getTaxRate_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			static Delegate GetGetTaxRate_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 			{
@@ -87,7 +85,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_getTaxRate_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 			[Register ("getTaxRate", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/inventory/TaxRate;", "GetGetTaxRate_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 			public unsafe virtual global::Com.Cylera.Sdk.V3.Inventory.TaxRate GetTaxRate (string p0, global::Com.Cylera.Sdk.V1.ResultStatus p1)
 			{
@@ -113,7 +110,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 				return __ret;
 			}
 
-			static Delegate cb_getTaxRates_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			static Delegate GetGetTaxRates_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 			{
@@ -133,7 +129,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_getTaxRates_Lcom_cylera_sdk_v1_ResultStatus_;
 			[Register ("getTaxRates", "(Lcom/cylera/sdk/v1/ResultStatus;)Ljava/util/List;", "GetGetTaxRates_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 			public unsafe virtual global::System.Collections.Generic.IList<global::Com.Cylera.Sdk.V3.Inventory.TaxRate> GetTaxRates (global::Com.Cylera.Sdk.V1.ResultStatus p0)
 			{
@@ -156,7 +151,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 				return __ret;
 			}
 
-			static Delegate cb_getTaxRatesForItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			static Delegate GetGetTaxRatesForItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 			{
@@ -177,7 +171,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_getTaxRatesForItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 			[Register ("getTaxRatesForItem", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Ljava/util/List;", "GetGetTaxRatesForItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 			public unsafe virtual global::System.Collections.Generic.IList<global::Com.Cylera.Sdk.V3.Inventory.TaxRate> GetTaxRatesForItem (string p0, global::Com.Cylera.Sdk.V1.ResultStatus p1)
 			{
@@ -201,7 +194,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 				return __ret;
 			}
 
-			static Delegate cb_moveItemInCategoryLayout_Ljava_lang_String_Ljava_lang_String_ILcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			static Delegate GetMoveItemInCategoryLayout_Ljava_lang_String_Ljava_lang_String_ILcom_cylera_sdk_v1_ResultStatus_Handler ()
 			{
@@ -222,7 +214,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_moveItemInCategoryLayout_Ljava_lang_String_Ljava_lang_String_ILcom_cylera_sdk_v1_ResultStatus_;
 			[Register ("moveItemInCategoryLayout", "(Ljava/lang/String;Ljava/lang/String;ILcom/cylera/sdk/v1/ResultStatus;)V", "GetMoveItemInCategoryLayout_Ljava_lang_String_Ljava_lang_String_ILcom_cylera_sdk_v1_ResultStatus_Handler")]
 			public unsafe virtual void MoveItemInCategoryLayout (string p0, string p1, int p2, global::Com.Cylera.Sdk.V1.ResultStatus p3)
 			{
@@ -255,7 +246,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 				}
 			}
 
-			static Delegate cb_removeItemFromCategory_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			static Delegate GetRemoveItemFromCategory_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 			{
@@ -274,7 +264,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_removeItemFromCategory_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 			[Register ("removeItemFromCategory", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetRemoveItemFromCategory_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 			public unsafe virtual void RemoveItemFromCategory (string p0, string p1, global::Com.Cylera.Sdk.V1.ResultStatus p2)
 			{
@@ -300,7 +289,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 				}
 			}
 
-			static Delegate cb_removeItemStock_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			static Delegate GetRemoveItemStock_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 			{
@@ -318,7 +306,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_removeItemStock_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 			[Register ("removeItemStock", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetRemoveItemStock_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 			public unsafe virtual void RemoveItemStock (string p0, global::Com.Cylera.Sdk.V1.ResultStatus p1)
 			{
@@ -340,7 +327,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 				}
 			}
 
-			static Delegate cb_removeItemsFromTag_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			static Delegate GetRemoveItemsFromTag_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 			{
@@ -361,7 +347,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_removeItemsFromTag_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 			[Register ("removeItemsFromTag", "(Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetRemoveItemsFromTag_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 			public unsafe virtual void RemoveItemsFromTag (string p0, global::System.Collections.Generic.IList<string> p1, global::Com.Cylera.Sdk.V1.ResultStatus p2)
 			{
@@ -392,7 +377,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 				}
 			}
 
-			static Delegate cb_removeModifierGroupFromItem_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning disable 0169
 			static Delegate GetRemoveModifierGroupFromItem_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 			{

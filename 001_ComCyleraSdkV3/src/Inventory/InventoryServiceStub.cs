@@ -4,9 +4,37 @@ using System.Collections.Generic;
 
 namespace Com.Cylera.Sdk.V3.Inventory
 {
-	[global::Android.Runtime.RegisterAttribute ("com/cylera/sdk/v3/inventory/IInventoryService$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class InventoryServiceStub : global::Android.OS.Binder, IInventoryService
 	{
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/inventory/IInventoryService$Stub", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (InventoryServiceStub); }
+	}
+
+	protected InventoryServiceStub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	[Register (".ctor", "()V", "")]
+	public unsafe InventoryServiceStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+		if (GetType () != typeof (InventoryServiceStub)) {
+			SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, "()V");
+			return;
+		}
+		if (id_ctor == IntPtr.Zero)
+			id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+		SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
+		JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+	}
 		/// <summary>
 		/// Holds the JNI class reference for the Java stub type. It is declared new because Binder
 		/// has a field of the same name, and the binding code for this class must resolve its own
@@ -181,7 +209,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// The ItemGroup create path follows the same two-argument descriptor as the other create
 		/// methods.
 		/// </summary>
-		static Delegate cb_createItemGroup_Lcom_cylera_sdk_v3_inventory_ItemGroup_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='createModifier' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.inventory.Modifier'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("createModifier", "(Ljava/lang/String;Lcom/cylera/sdk/v3/inventory/Modifier;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/inventory/Modifier;", "GetCreateModifier_Ljava_lang_String_Lcom_cylera_sdk_v3_inventory_Modifier_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -192,7 +219,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// Modifier. Its descriptor has three parameters, so a two-argument handler would not match
 		/// it.
 		/// </summary>
-		static Delegate cb_createModifier_Ljava_lang_String_Lcom_cylera_sdk_v3_inventory_Modifier_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='createModifierGroup' and count(parameter)=2 and parameter[1][@type='com.cylera.sdk.v3.inventory.ModifierGroup'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("createModifierGroup", "(Lcom/cylera/sdk/v3/inventory/ModifierGroup;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/inventory/ModifierGroup;", "GetCreateModifierGroup_Lcom_cylera_sdk_v3_inventory_ModifierGroup_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -201,7 +227,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// <summary>
 		/// ModifierGroup create; it follows the two-argument create pattern.
 		/// </summary>
-		static Delegate cb_createModifierGroup_Lcom_cylera_sdk_v3_inventory_ModifierGroup_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='createOption' and count(parameter)=2 and parameter[1][@type='com.cylera.sdk.v3.inventory.Option'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("createOption", "(Lcom/cylera/sdk/v3/inventory/Option;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/inventory/Option;", "GetCreateOption_Lcom_cylera_sdk_v3_inventory_Option_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -210,7 +235,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// <summary>
 		/// Option create; it follows the two-argument create pattern.
 		/// </summary>
-		static Delegate cb_createOption_Lcom_cylera_sdk_v3_inventory_Option_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='createTag' and count(parameter)=2 and parameter[1][@type='com.cylera.sdk.v3.inventory.Tag'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("createTag", "(Lcom/cylera/sdk/v3/inventory/Tag;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/inventory/Tag;", "GetCreateTag_Lcom_cylera_sdk_v3_inventory_Tag_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -219,7 +243,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// <summary>
 		/// Tag create; it follows the two-argument create pattern.
 		/// </summary>
-		static Delegate cb_createTag_Lcom_cylera_sdk_v3_inventory_Tag_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='createTaxRate' and count(parameter)=2 and parameter[1][@type='com.cylera.sdk.v3.inventory.TaxRate'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("createTaxRate", "(Lcom/cylera/sdk/v3/inventory/TaxRate;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/inventory/TaxRate;", "GetCreateTaxRate_Lcom_cylera_sdk_v3_inventory_TaxRate_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -228,7 +251,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// <summary>
 		/// TaxRate create; it follows the two-argument create pattern.
 		/// </summary>
-		static Delegate cb_createTaxRate_Lcom_cylera_sdk_v3_inventory_TaxRate_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='deleteAttribute' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("deleteAttribute", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetDeleteAttribute_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -238,7 +260,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// Delete methods take one string id and a ResultStatus and return void ("V"). No object
 		/// comes back to marshal.
 		/// </summary>
-		static Delegate cb_deleteAttribute_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='deleteCategory' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("deleteCategory", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetDeleteCategory_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -247,7 +268,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// <summary>
 		/// Category delete; it has the same (String, ResultStatus)V shape as DeleteAttribute.
 		/// </summary>
-		static Delegate cb_deleteCategory_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='deleteDiscount' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("deleteDiscount", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetDeleteDiscount_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -256,7 +276,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// <summary>
 		/// Discount delete; it has the same void descriptor.
 		/// </summary>
-		static Delegate cb_deleteDiscount_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='deleteItem' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("deleteItem", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetDeleteItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -265,7 +284,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// <summary>
 		/// Item delete; it has the same void descriptor.
 		/// </summary>
-		static Delegate cb_deleteItem_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='deleteItemGroup' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("deleteItemGroup", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetDeleteItemGroup_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -274,7 +292,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// <summary>
 		/// ItemGroup delete; it has the same void descriptor.
 		/// </summary>
-		static Delegate cb_deleteItemGroup_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='deleteModifier' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("deleteModifier", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetDeleteModifier_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -284,7 +301,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// Modifier delete; it takes only the modifier id, unlike createModifier, which also takes
 		/// a leading string.
 		/// </summary>
-		static Delegate cb_deleteModifier_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='deleteModifierGroup' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("deleteModifierGroup", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetDeleteModifierGroup_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -293,7 +309,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// <summary>
 		/// ModifierGroup delete; it has the same void descriptor.
 		/// </summary>
-		static Delegate cb_deleteModifierGroup_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='deleteOption' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("deleteOption", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetDeleteOption_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -302,7 +317,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// <summary>
 		/// Option delete; it has the same void descriptor.
 		/// </summary>
-		static Delegate cb_deleteOption_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='deleteTag' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("deleteTag", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetDeleteTag_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -311,7 +325,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// <summary>
 		/// Tag delete; it has the same void descriptor.
 		/// </summary>
-		static Delegate cb_deleteTag_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='deleteTaxRate' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("deleteTaxRate", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetDeleteTaxRate_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -320,7 +333,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// <summary>
 		/// TaxRate delete; it has the same void descriptor.
 		/// </summary>
-		static Delegate cb_deleteTaxRate_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='getAttribute' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("getAttribute", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/inventory/Attribute;", "GetGetAttribute_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -330,7 +342,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// Single-object getter. It returns an Attribute reference, and the callback must accept
 		/// null being returned across JNI.
 		/// </summary>
-		static Delegate cb_getAttribute_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='getAttributes' and count(parameter)=1 and parameter[1][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("getAttributes", "(Lcom/cylera/sdk/v1/ResultStatus;)Ljava/util/List;", "GetGetAttributes_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -341,7 +352,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// descriptors differ from the single getters only in the return type and the missing id
 		/// argument.
 		/// </summary>
-		static Delegate cb_getAttributes_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='getCategories' and count(parameter)=1 and parameter[1][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("getCategories", "(Lcom/cylera/sdk/v1/ResultStatus;)Ljava/util/List;", "GetGetCategories_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -350,7 +360,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// <summary>
 		/// Returns all categories as IList&lt;Category&gt;. The only argument is the ResultStatus.
 		/// </summary>
-		static Delegate cb_getCategories_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='getDiscount' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("getDiscount", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/inventory/Discount;", "GetGetDiscount_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
@@ -359,7 +368,6 @@ namespace Com.Cylera.Sdk.V3.Inventory
 		/// <summary>
 		/// Looks up one Discount by its string id.
 		/// </summary>
-		static Delegate cb_getDiscount_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/interface[@name='IInventoryService.Stub']/method[@name='getDiscounts' and count(parameter)=1 and parameter[1][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[Register ("getDiscounts", "(Lcom/cylera/sdk/v1/ResultStatus;)Ljava/util/List;", "GetGetDiscounts_Lcom_cylera_sdk_v1_ResultStatus_Handler")]

@@ -6,7 +6,7 @@ namespace Com.Cylera.Sdk.V3.Inventory
 {
 	public partial class InventoryServiceStub
 	{
-		public partial class Proxy : global::Java.Lang.Object, global::Com.Cylera.Sdk.V3.Inventory.IInventoryService {
+		public partial class Proxy : global::Java.Lang.Object {
 
 			/// <summary>
 			/// Called from Java when the Java side invokes getModifierGroupsForItem on a managed

@@ -2,6 +2,54 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Inventory {
 	public partial class Item {
+		static global::System.IntPtr id_getTaxRates;
+		static global::System.Delegate cb_getUnitName;
+		static global::System.IntPtr id_getUnitName;
+		static global::System.Delegate cb_clearAlternateName;
+		static global::System.IntPtr id_clearAlternateName;
+		static global::System.Delegate cb_clearCategories;
+		static global::System.IntPtr id_clearCategories;
+		static global::System.Delegate cb_clearCode;
+		static global::System.IntPtr id_clearCode;
+		static global::System.Delegate cb_clearCost;
+		static global::System.IntPtr id_clearCost;
+		static global::System.Delegate cb_clearDefaultTaxRates;
+		static global::System.IntPtr id_clearDefaultTaxRates;
+		static global::System.Delegate cb_clearHidden;
+		static global::System.IntPtr id_clearHidden;
+		static global::System.Delegate cb_clearId;
+		static global::System.IntPtr id_clearId;
+		static global::System.Delegate cb_clearIsRevenue;
+		static global::System.IntPtr id_clearIsRevenue;
+		static global::System.Delegate cb_clearItemGroup;
+		static global::System.IntPtr id_clearItemGroup;
+		static global::System.Delegate cb_clearItemStock;
+		static global::System.IntPtr id_clearItemStock;
+		static global::System.Delegate cb_clearModifiedTime;
+		static global::System.IntPtr id_clearModifiedTime;
+		static global::System.Delegate cb_clearModifierGroups;
+		static global::System.IntPtr id_clearModifierGroups;
+		static global::System.Delegate cb_clearName;
+		static global::System.IntPtr id_clearName;
+		static global::System.Delegate cb_clearOptions;
+		static global::System.IntPtr id_clearOptions;
+		static global::System.Delegate cb_clearPrice;
+		static global::System.IntPtr id_clearPrice;
+		static global::System.Delegate cb_clearPriceType;
+		static global::System.IntPtr id_clearPriceType;
+		static global::System.Delegate cb_clearSku;
+		static global::System.IntPtr id_clearSku;
+		static global::System.Delegate cb_clearStockCount;
+		static global::System.IntPtr id_clearStockCount;
+		static global::System.Delegate cb_clearTags;
+		static global::System.IntPtr id_clearTags;
+		static global::System.Delegate cb_clearTaxRates;
+		static global::System.IntPtr id_clearTaxRates;
+		static global::System.Delegate cb_clearUnitName;
+		static global::System.IntPtr id_clearUnitName;
+		static global::System.Delegate cb_containsChanges;
+		static global::System.IntPtr id_containsChanges;
+		static global::System.Delegate cb_copyChanges;
 
 		/// <summary>
 		/// Tax rates read from the Java item and typed as TaxRate.

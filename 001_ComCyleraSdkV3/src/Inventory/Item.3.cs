@@ -5,7 +5,31 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Inventory {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/class[@name='Item']"
-	public partial class Item : global::Com.Cylera.Sdk.V3.Base.GenericParcelable, global::Org.Json.IJSONifiable, global::Com.Cylera.Sdk.V3.Base.IValidator {
+	public partial class Item : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_copyChanges;
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_inventory_Item_;
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_inventory_Item_;
+		static Delegate cb_resetChangeLog;
+		static IntPtr id_resetChangeLog;
+		static Delegate cb_setAlternateName_Ljava_lang_String_;
+		static IntPtr id_setAlternateName_Ljava_lang_String_;
+		static Delegate cb_setCategories_Ljava_util_List_;
+		static IntPtr id_setCategories_Ljava_util_List_;
+		static Delegate cb_setCode_Ljava_lang_String_;
+		static IntPtr id_setCode_Ljava_lang_String_;
+		static Delegate cb_setCost_Ljava_lang_Long_;
+		static IntPtr id_setCost_Ljava_lang_Long_;
+		static Delegate cb_setDefaultTaxRates_Ljava_lang_Boolean_;
+		static IntPtr id_setDefaultTaxRates_Ljava_lang_Boolean_;
+		static Delegate cb_setHidden_Ljava_lang_Boolean_;
+		static IntPtr id_setHidden_Ljava_lang_Boolean_;
+		static Delegate cb_setId_Ljava_lang_String_;
+		static IntPtr id_setId_Ljava_lang_String_;
+		static Delegate cb_setIsRevenue_Ljava_lang_Boolean_;
+		static IntPtr id_setIsRevenue_Ljava_lang_Boolean_;
+		static Delegate cb_setItemGroup_Lcom_cylera_sdk_v3_base_Reference_;
+		static IntPtr id_setItemGroup_Lcom_cylera_sdk_v3_base_Reference_;
+		static Delegate cb_setItemStock_Lcom_cylera_sdk_v3_inventory_ItemStock_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/class[@name='Item']/method[@name='copyChanges' and count(parameter)=0]"
 		[Register ("copyChanges", "()Lcom/cylera/sdk/v3/inventory/Item;", "GetCopyChangesHandler")]

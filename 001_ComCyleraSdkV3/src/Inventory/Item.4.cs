@@ -3,7 +3,29 @@ using System;
 using System.Collections.Generic;
 
 namespace Com.Cylera.Sdk.V3.Inventory {
-	public partial class Item : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.IValidator {
+	public partial class Item : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_setItemStock_Lcom_cylera_sdk_v3_inventory_ItemStock_;
+		static Delegate cb_setModifiedTime_Ljava_lang_Long_;
+		static IntPtr id_setModifiedTime_Ljava_lang_Long_;
+		static Delegate cb_setModifierGroups_Ljava_util_List_;
+		static IntPtr id_setModifierGroups_Ljava_util_List_;
+		static Delegate cb_setName_Ljava_lang_String_;
+		static IntPtr id_setName_Ljava_lang_String_;
+		static Delegate cb_setOptions_Ljava_util_List_;
+		static IntPtr id_setOptions_Ljava_util_List_;
+		static Delegate cb_setPrice_Ljava_lang_Long_;
+		static IntPtr id_setPrice_Ljava_lang_Long_;
+		static Delegate cb_setPriceType_Lcom_cylera_sdk_v3_inventory_PriceType_;
+		static IntPtr id_setPriceType_Lcom_cylera_sdk_v3_inventory_PriceType_;
+		static Delegate cb_setSku_Ljava_lang_String_;
+		static IntPtr id_setSku_Ljava_lang_String_;
+		static Delegate cb_setStockCount_Ljava_lang_Long_;
+		static IntPtr id_setStockCount_Ljava_lang_Long_;
+		static Delegate cb_setTags_Ljava_util_List_;
+		static IntPtr id_setTags_Ljava_util_List_;
+		static Delegate cb_setTaxRates_Ljava_util_List_;
+		static IntPtr id_setTaxRates_Ljava_util_List_;
+		static Delegate cb_setUnitName_Ljava_lang_String_;
 		/// <summary>
 		/// The Java method name and JNI signature must match the Java class exactly. They are
 		/// repeated verbatim in both GetMethodID calls below, so a change must be made in all three

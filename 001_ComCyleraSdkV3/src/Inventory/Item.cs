@@ -5,6 +5,76 @@ namespace Com.Cylera.Sdk.V3.Inventory
 {
 	public partial class Item : global::Com.Cylera.Sdk.GenericParcelable
 	{
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/inventory/Item", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (Item); }
+	}
+
+	protected Item (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe Item () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Item), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe Item (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Item), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static IntPtr id_getId;
+		static IntPtr id_isNotEmptyCategories;
+		static Delegate cb_isNotEmptyCategories;
+		static IntPtr id_isNotEmptyModifierGroups;
+		static Delegate cb_isNotEmptyModifierGroups;
+		static IntPtr id_isNotEmptyOptions;
+		static Delegate cb_isNotEmptyOptions;
+		static IntPtr id_isNotEmptyTags;
+		static Delegate cb_isNotEmptyTags;
+		static IntPtr id_isNotEmptyTaxRates;
+		static Delegate cb_isNotEmptyTaxRates;
+		static IntPtr id_isNotNullAlternateName;
+		static Delegate cb_isNotNullAlternateName;
+		static IntPtr id_isNotNullCategories;
+		static Delegate cb_isNotNullCategories;
+		static IntPtr id_isNotNullCode;
+		static Delegate cb_isNotNullCode;
+		static IntPtr id_isNotNullCost;
+		static Delegate cb_isNotNullCost;
+		static IntPtr id_isNotNullDefaultTaxRates;
+		static Delegate cb_isNotNullDefaultTaxRates;
+		static IntPtr id_isNotNullHidden;
+		static Delegate cb_isNotNullHidden;
+		static IntPtr id_isNotNullId;
+		static Delegate cb_isNotNullId;
+		static IntPtr id_isNotNullIsRevenue;
+		static Delegate cb_isNotNullIsRevenue;
+		static IntPtr id_isNotNullItemGroup;
+		static Delegate cb_isNotNullItemGroup;
+		static IntPtr id_isNotNullItemStock;
+		static Delegate cb_isNotNullItemStock;
+		static IntPtr id_isNotNullModifiedTime;
+		static Delegate cb_isNotNullModifiedTime;
+		static IntPtr id_isNotNullModifierGroups;
+		static Delegate cb_isNotNullModifierGroups;
+		static IntPtr id_isNotNullName;
+		static Delegate cb_isNotNullName;
+		static IntPtr id_isNotNullOptions;
+		static Delegate cb_isNotNullOptions;
+		static IntPtr id_isNotNullPrice;
+		static Delegate cb_isNotNullPrice;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.inventory']/class[@name='Item']/method[@name='getId' and count(parameter)=0]"
 		public virtual unsafe string Id {

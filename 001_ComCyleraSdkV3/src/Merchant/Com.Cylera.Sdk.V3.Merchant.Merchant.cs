@@ -9,7 +9,47 @@ using System.Collections.Generic;
 namespace Com.Cylera.Sdk.V3.Merchant
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.merchant']/class[@name='Merchant']"
-	public partial class Merchant : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class Merchant : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static Delegate cb_getPhoneNumber;
+		static IntPtr id_getPhoneNumber;
+		static Delegate cb_getPrinters;
+		static IntPtr id_getPrinters;
+		static Delegate cb_getProperties;
+		static IntPtr id_getProperties;
+		static Delegate cb_getReseller;
+		static IntPtr id_getReseller;
+		static Delegate cb_getShifts;
+		static IntPtr id_getShifts;
+		static Delegate cb_getTags;
+		static IntPtr id_getTags;
+		static Delegate cb_getTaxRates;
+		static IntPtr id_getTaxRates;
+		static Delegate cb_getTenders;
+		static IntPtr id_getTenders;
+		static Delegate cb_getTipSuggestions;
+		static IntPtr id_getTipSuggestions;
+		static Delegate cb_getWebsite;
+		static IntPtr id_getWebsite;
+		static Delegate cb_clearAddress;
+		static IntPtr id_clearAddress;
+		static Delegate cb_clearBusinessTypeCode;
+		static IntPtr id_clearBusinessTypeCode;
+		static Delegate cb_clearCreatedTime;
+		static IntPtr id_clearCreatedTime;
+		static Delegate cb_clearCustomerContactEmail;
+		static IntPtr id_clearCustomerContactEmail;
+		static Delegate cb_clearDefaultCurrency;
+		static IntPtr id_clearDefaultCurrency;
+		static Delegate cb_clearDevices;
+		static IntPtr id_clearDevices;
+		static Delegate cb_clearEmployees;
+		static IntPtr id_clearEmployees;
+		static Delegate cb_clearGateway;
+		static IntPtr id_clearGateway;
+		static Delegate cb_clearId;
+		static IntPtr id_clearId;
+		static Delegate cb_clearIsBillable;
+		static IntPtr id_clearIsBillable;
 		/// <summary>
 		/// This is the handler that the Register attribute names. The runtime calls it only when a
 		/// managed subclass overrides PhoneNumber and the Java side must be bound to that override.

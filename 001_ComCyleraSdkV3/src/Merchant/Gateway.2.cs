@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Merchant
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.merchant']/class[@name='Gateway']"
-	public partial class Gateway : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.Internal.IValidator {
+	public partial class Gateway : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 		/// <summary>
 		/// Only the getter is wired here. The ID is resolved against class_ref, the Java class of
 		/// Gateway, so it stays valid for any Java subclass instance as well.

@@ -4,6 +4,33 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Merchant
 {
 	public partial class Gateway {
+		static IntPtr id_clearSupportsTipping;
+		static Delegate cb_clearTid;
+		static IntPtr id_clearTid;
+		static Delegate cb_clearTokenType;
+		static IntPtr id_clearTokenType;
+		static Delegate cb_containsChanges;
+		static IntPtr id_containsChanges;
+		static Delegate cb_copyChanges;
+		static IntPtr id_copyChanges;
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_merchant_Gateway_;
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_merchant_Gateway_;
+		static Delegate cb_resetChangeLog;
+		static IntPtr id_resetChangeLog;
+		static Delegate cb_setAccountName_Ljava_lang_String_;
+		static IntPtr id_setAccountName_Ljava_lang_String_;
+		static Delegate cb_setAcquiringBackEnd_Ljava_lang_String_;
+		static IntPtr id_setAcquiringBackEnd_Ljava_lang_String_;
+		static Delegate cb_setAltMid_Ljava_lang_String_;
+		static IntPtr id_setAltMid_Ljava_lang_String_;
+		static Delegate cb_setAuthorizationFrontEnd_Ljava_lang_String_;
+		static IntPtr id_setAuthorizationFrontEnd_Ljava_lang_String_;
+		static Delegate cb_setBackendMid_Ljava_lang_String_;
+		static IntPtr id_setBackendMid_Ljava_lang_String_;
+		static Delegate cb_setClosingTime_Ljava_lang_String_;
+		static IntPtr id_setClosingTime_Ljava_lang_String_;
+		static Delegate cb_setDebitKeyCode_Ljava_lang_String_;
+		static IntPtr id_setDebitKeyCode_Ljava_lang_String_;
 		/// <summary>
 		/// This static field keeps the setFns callback delegate reachable for the life of the type,
 		/// like the other cb_ fields used by the handler getters.

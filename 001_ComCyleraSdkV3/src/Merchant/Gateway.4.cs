@@ -8,11 +8,13 @@ namespace Com.Cylera.Sdk.V3.Merchant
 	/// <java-name>
 	/// com/cylera/sdk/v3/merchant/Gateway
 	/// </java-name>
-	public partial class Gateway : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V1.IJSONifiable, global::Com.Cylera.Sdk.IValidator {
+	public partial class Gateway : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 		/// <java-name>
 		/// com/cylera/sdk/v3/merchant/Gateway$CacheKey
 		/// </java-name>
 		public abstract partial class CacheKey : global::Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum {
+			static IntPtr id_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
+			static Delegate cb_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
 			/// <java-name>
 			/// ExtractValue
 			/// </java-name>
@@ -81,7 +83,7 @@ namespace Com.Cylera.Sdk.V3.Merchant
 		}
 
 		[global::Android.Runtime.Register ("com/cylera/sdk/v3/merchant/Gateway$CacheKey", DoNotGenerateAcw=true)]
-		internal partial class CacheKeyInvoker : global::Com.Cylera.Sdk.V3.Merchant.Gateway.CacheKey {
+		internal partial class CacheKeyInvoker : global::Com.Cylera.Sdk.V3.Merchant.Gateway.CacheKey, global::Com.Cylera.Sdk.IValueExtractorEnum {
 			/// <summary>
 			/// This constructor lets the runtime wrap Java instances of the abstract enum type when
 			/// no concrete managed subclass exists.

@@ -4,7 +4,78 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Merchant
 {
 	[global::Android.Runtime.RegisterAttribute ("com/cylera/sdk/v3/merchant/Gateway", DoNotGenerateAcw=true)]
-	public partial class Gateway : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.Util.IValidator {
+	public partial class Gateway : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.IValidator {
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/merchant/Gateway", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (Gateway); }
+	}
+
+	protected Gateway (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe Gateway () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Gateway), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe Gateway (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Gateway), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static Delegate cb_hasStoreId;
+		static IntPtr id_hasStoreId;
+		static Delegate cb_hasSupportsMultiPayToken;
+		static IntPtr id_hasSupportsMultiPayToken;
+		static Delegate cb_hasSupportsNakedCredit;
+		static IntPtr id_hasSupportsNakedCredit;
+		static Delegate cb_hasSupportsTipAdjust;
+		static IntPtr id_hasSupportsTipAdjust;
+		static Delegate cb_hasSupportsTipping;
+		static IntPtr id_hasSupportsTipping;
+		static Delegate cb_hasTid;
+		static IntPtr id_hasTid;
+		static Delegate cb_hasTokenType;
+		static IntPtr id_hasTokenType;
+		static Delegate cb_isNotNullAccountName;
+		static IntPtr id_isNotNullAccountName;
+		static Delegate cb_isNotNullAcquiringBackEnd;
+		static IntPtr id_isNotNullAcquiringBackEnd;
+		static Delegate cb_isNotNullAltMid;
+		static IntPtr id_isNotNullAltMid;
+		static Delegate cb_isNotNullAuthorizationFrontEnd;
+		static IntPtr id_isNotNullAuthorizationFrontEnd;
+		static Delegate cb_isNotNullBackendMid;
+		static IntPtr id_isNotNullBackendMid;
+		static Delegate cb_isNotNullClosingTime;
+		static IntPtr id_isNotNullClosingTime;
+		static Delegate cb_isNotNullDebitKeyCode;
+		static IntPtr id_isNotNullDebitKeyCode;
+		static Delegate cb_isNotNullFns;
+		static IntPtr id_isNotNullFns;
+		static Delegate cb_isNotNullFrontendMid;
+		static IntPtr id_isNotNullFrontendMid;
+		static Delegate cb_isNotNullGroupId;
+		static IntPtr id_isNotNullGroupId;
+		static Delegate cb_isNotNullMcc;
+		static IntPtr id_isNotNullMcc;
+		static Delegate cb_isNotNullMid;
+		static IntPtr id_isNotNullMid;
+		static Delegate cb_isNotNullNewBatchCloseEnabled;
+		static IntPtr id_isNotNullNewBatchCloseEnabled;
+		static Delegate cb_isNotNullPaymentGatewayApi;
+		static IntPtr id_isNotNullPaymentGatewayApi;
 
 		/// <summary>
 		/// The Register attribute names this method, and the runtime calls it to get the native

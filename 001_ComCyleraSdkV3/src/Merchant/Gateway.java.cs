@@ -5,6 +5,28 @@ namespace Com.Cylera.Sdk.V3.Merchant
 {
 	public partial class Gateway
 	{
+		static IntPtr id_setFns_Ljava_lang_String_;
+		static Delegate cb_setFrontendMid_Ljava_lang_String_;
+		static IntPtr id_setFrontendMid_Ljava_lang_String_;
+		static Delegate cb_setGroupId_Ljava_lang_String_;
+		static IntPtr id_setGroupId_Ljava_lang_String_;
+		static Delegate cb_setMcc_Ljava_lang_String_;
+		static IntPtr id_setMcc_Ljava_lang_String_;
+		static Delegate cb_setMid_Ljava_lang_String_;
+		static IntPtr id_setMid_Ljava_lang_String_;
+		static Delegate cb_setNewBatchCloseEnabled_Ljava_lang_Boolean_;
+		static IntPtr id_setNewBatchCloseEnabled_Ljava_lang_Boolean_;
+		static Delegate cb_setPaymentGatewayApi_Ljava_lang_String_;
+		static IntPtr id_setPaymentGatewayApi_Ljava_lang_String_;
+		static Delegate cb_setPaymentProcessorName_Ljava_lang_String_;
+		static IntPtr id_setPaymentProcessorName_Ljava_lang_String_;
+		static Delegate cb_setStoreId_Ljava_lang_String_;
+		static IntPtr id_setStoreId_Ljava_lang_String_;
+		static Delegate cb_setSupportsMultiPayToken_Ljava_lang_Boolean_;
+		static IntPtr id_setSupportsMultiPayToken_Ljava_lang_Boolean_;
+		static Delegate cb_setSupportsNakedCredit_Ljava_lang_Boolean_;
+		static IntPtr id_setSupportsNakedCredit_Ljava_lang_Boolean_;
+		static Delegate cb_setSupportsTipAdjust_Ljava_lang_Boolean_;
 		/// <summary>
 		/// This entry links the Java name, its JNI signature and the handler that builds the
 		/// callback; all three must stay in step with the SDK class, or lookup fails at run time.

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Merchant
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.merchant']/class[@name='Merchant']"
-	public partial class Merchant : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class Merchant : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 		/// <summary>
 		/// This is the cached JNI method ID for isNotNullDevices. IntPtr.Zero means it has not been
 		/// looked up yet. Every id_ field in this class follows the same rule.

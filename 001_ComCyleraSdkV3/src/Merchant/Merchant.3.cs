@@ -5,6 +5,18 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Merchant
 {
 	public partial class Merchant : GenericParcelable, IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, IValidator {
+		static IntPtr id_copyChanges;
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_merchant_Merchant_;
+		static IntPtr id_resetChangeLog;
+		static IntPtr id_setAddress_Lcom_cylera_sdk_v3_base_Address_;
+		static IntPtr id_setBusinessTypeCode_Lcom_cylera_sdk_v3_base_BusinessTypeCode_;
+		static IntPtr id_setCreatedTime_Ljava_lang_Long_;
+		static IntPtr id_setCustomerContactEmail_Ljava_lang_String_;
+		static IntPtr id_setDefaultCurrency_Ljava_lang_String_;
+		static IntPtr id_setDevices_Ljava_util_List_;
+		static IntPtr id_setEmployees_Ljava_util_List_;
+		static IntPtr id_setGateway_Lcom_cylera_sdk_v3_merchant_Gateway_;
+		static IntPtr id_setId_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.merchant']/class[@name='Merchant']/method[@name='copyChanges' and count(parameter)=0]"
 		[Register ("copyChanges", "()Lcom/cylera/sdk/v3/merchant/Merchant;", "GetCopyChangesHandler")]
 		public virtual unsafe global::Com.Cylera.Sdk.V3.Merchant.Merchant CopyChanges ()

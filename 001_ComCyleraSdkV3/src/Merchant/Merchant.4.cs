@@ -12,6 +12,27 @@ namespace Com.Cylera.Sdk.V3.Merchant
 {
     public partial class Merchant : GenericParcelable, IJSONifiable, IValidator
     {
+        static Delegate cb_setIsBillable_Ljava_lang_Boolean_;
+        static IntPtr id_setIsBillable_Ljava_lang_Boolean_;
+        static Delegate cb_setItems_Ljava_util_List_;
+        static IntPtr id_setItems_Ljava_util_List_;
+        static Delegate cb_setLogos_Ljava_util_List_;
+        static IntPtr id_setLogos_Ljava_util_List_;
+        static Delegate cb_setMerchantGroups_Ljava_util_List_;
+        static IntPtr id_setMerchantGroups_Ljava_util_List_;
+        static Delegate cb_setMerchantPlan_Lcom_cylera_sdk_v3_merchant_MerchantPlan_;
+        static IntPtr id_setMerchantPlan_Lcom_cylera_sdk_v3_merchant_MerchantPlan_;
+        static Delegate cb_setModifierGroups_Ljava_util_List_;
+        static IntPtr id_setModifierGroups_Ljava_util_List_;
+        static Delegate cb_setName_Ljava_lang_String_;
+        static IntPtr id_setName_Ljava_lang_String_;
+        static Delegate cb_setOpeningHours_Ljava_util_List_;
+        static IntPtr id_setOpeningHours_Ljava_util_List_;
+        static Delegate cb_setOrderTypes_Ljava_util_List_;
+        static IntPtr id_setOrderTypes_Ljava_util_List_;
+        static Delegate cb_setOrders_Ljava_util_List_;
+        static IntPtr id_setOrders_Ljava_util_List_;
+        static Delegate cb_setOwner_Lcom_cylera_sdk_v3_employees_Employee_;
         /// <summary>
         /// The delegate is built on first request and kept in a static field. The same instance is
         /// reused and stays reachable for as long as Java may call through it.

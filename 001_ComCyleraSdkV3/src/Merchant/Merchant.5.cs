@@ -5,6 +5,26 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Merchant
 {
 	public partial class Merchant : GenericParcelable, IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, IValidator {
+		static IntPtr id_setOwner_Lcom_cylera_sdk_v3_employees_Employee_;
+		static Delegate cb_setPartnerApp_Lcom_cylera_sdk_v3_base_Reference_;
+		static IntPtr id_setPartnerApp_Lcom_cylera_sdk_v3_base_Reference_;
+		static Delegate cb_setPayments_Ljava_util_List_;
+		static IntPtr id_setPayments_Ljava_util_List_;
+		static Delegate cb_setPhoneNumber_Ljava_lang_String_;
+		static IntPtr id_setPhoneNumber_Ljava_lang_String_;
+		static Delegate cb_setPrinters_Ljava_util_List_;
+		static IntPtr id_setPrinters_Ljava_util_List_;
+		static Delegate cb_setProperties_Lcom_cylera_sdk_v3_merchant_MerchantProperties_;
+		static IntPtr id_setProperties_Lcom_cylera_sdk_v3_merchant_MerchantProperties_;
+		static Delegate cb_setReseller_Lcom_cylera_sdk_v3_base_Reference_;
+		static IntPtr id_setReseller_Lcom_cylera_sdk_v3_base_Reference_;
+		static Delegate cb_setShifts_Ljava_util_List_;
+		static IntPtr id_setShifts_Ljava_util_List_;
+		static Delegate cb_setTags_Ljava_util_List_;
+		static IntPtr id_setTags_Ljava_util_List_;
+		static Delegate cb_setTaxRates_Ljava_util_List_;
+		static IntPtr id_setTaxRates_Ljava_util_List_;
+		static Delegate cb_setTenders_Ljava_util_List_;
 
 		[Register ("setOwner", "(Lcom/cylera/sdk/v3/employees/Employee;)Lcom/cylera/sdk/v3/merchant/Merchant;", "GetSetOwner_Lcom_cylera_sdk_v3_employees_Employee_Handler")]
 		public virtual unsafe global::Com.Cylera.Sdk.V3.Merchant.Merchant SetOwner (global::Com.Cylera.Sdk.V3.Employees.Employee p0)

@@ -3,10 +3,19 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Merchant {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.merchant']/class[@name='Merchant']"
-	public partial class Merchant : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator {
+	public partial class Merchant : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.merchant']/class[@name='Merchant']/nested-type[@name='CacheKey']"
 		public abstract partial class CacheKey : global::Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum {
+			internal static IntPtr java_class_handle;
+
+			static IntPtr tags_jfieldId;
+			static IntPtr taxRates_jfieldId;
+			static IntPtr tenders_jfieldId;
+			static IntPtr tipSuggestions_jfieldId;
+			static IntPtr website_jfieldId;
+			static Delegate cb_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
+			static IntPtr id_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.cylera.sdk.v3.merchant']/class[@name='Merchant']/nested-type[@name='CacheKey']/field[@name='tags']"
 			[Register ("tags")]

@@ -7,6 +7,75 @@ namespace Com.Cylera.Sdk.V3.Merchant
 {
     public partial class Merchant : GenericParcelable, IJSONifiable, IValidator
     {
+    internal static new IntPtr java_class_handle;
+    internal static new IntPtr class_ref {
+    	get { return JNIEnv.FindClass ("com/cylera/sdk/v3/merchant/Merchant", ref java_class_handle); }
+    }
+
+    protected override IntPtr ThresholdClass {
+    	get { return class_ref; }
+    }
+
+    protected override global::System.Type ThresholdType {
+    	get { return typeof (Merchant); }
+    }
+
+    protected Merchant (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+    static IntPtr id_ctor;
+    [Register (".ctor", "()V", "")]
+    public unsafe Merchant () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    {
+    	CreateInstance (typeof (Merchant), class_ref, ref id_ctor, "()V", null);
+    }
+
+    static IntPtr id_ctor_Ljava_lang_String_;
+    [Register (".ctor", "(Ljava/lang/String;)V", "")]
+    public unsafe Merchant (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    {
+    	CreateInstance (typeof (Merchant), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+    }
+
+        static IntPtr id_isNotEmptyEmployees;
+        static Delegate cb_isNotEmptyItems;
+        static IntPtr id_isNotEmptyItems;
+        static Delegate cb_isNotEmptyLogos;
+        static IntPtr id_isNotEmptyLogos;
+        static Delegate cb_isNotEmptyMerchantGroups;
+        static IntPtr id_isNotEmptyMerchantGroups;
+        static Delegate cb_isNotEmptyModifierGroups;
+        static IntPtr id_isNotEmptyModifierGroups;
+        static Delegate cb_isNotEmptyOpeningHours;
+        static IntPtr id_isNotEmptyOpeningHours;
+        static Delegate cb_isNotEmptyOrderTypes;
+        static IntPtr id_isNotEmptyOrderTypes;
+        static Delegate cb_isNotEmptyOrders;
+        static IntPtr id_isNotEmptyOrders;
+        static Delegate cb_isNotEmptyPayments;
+        static IntPtr id_isNotEmptyPayments;
+        static Delegate cb_isNotEmptyPrinters;
+        static IntPtr id_isNotEmptyPrinters;
+        static Delegate cb_isNotEmptyShifts;
+        static IntPtr id_isNotEmptyShifts;
+        static Delegate cb_isNotEmptyTags;
+        static IntPtr id_isNotEmptyTags;
+        static Delegate cb_isNotEmptyTaxRates;
+        static IntPtr id_isNotEmptyTaxRates;
+        static Delegate cb_isNotEmptyTenders;
+        static IntPtr id_isNotEmptyTenders;
+        static Delegate cb_isNotEmptyTipSuggestions;
+        static IntPtr id_isNotEmptyTipSuggestions;
+        static Delegate cb_isNotNullAddress;
+        static IntPtr id_isNotNullAddress;
+        static Delegate cb_isNotNullBusinessTypeCode;
+        static IntPtr id_isNotNullBusinessTypeCode;
+        static Delegate cb_isNotNullCreatedTime;
+        static IntPtr id_isNotNullCreatedTime;
+        static Delegate cb_isNotNullCustomerContactEmail;
+        static IntPtr id_isNotNullCustomerContactEmail;
+        static Delegate cb_isNotNullDefaultCurrency;
+        static IntPtr id_isNotNullDefaultCurrency;
+        static Delegate cb_isNotNullDevices;
         #region Properties
         
         /// <summary>

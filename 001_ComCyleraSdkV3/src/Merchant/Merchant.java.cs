@@ -4,6 +4,53 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Merchant {
 	public partial class Merchant : GenericParcelable, IJSONifiable, global::Android.Runtime.IJavaObject, System.IDisposable, IValidator
 	{
+		static Delegate cb_clearItems;
+		static IntPtr id_clearItems;
+		static Delegate cb_clearLogos;
+		static IntPtr id_clearLogos;
+		static Delegate cb_clearMerchantGroups;
+		static IntPtr id_clearMerchantGroups;
+		static Delegate cb_clearMerchantPlan;
+		static IntPtr id_clearMerchantPlan;
+		static Delegate cb_clearModifierGroups;
+		static IntPtr id_clearModifierGroups;
+		static Delegate cb_clearName;
+		static IntPtr id_clearName;
+		static Delegate cb_clearOpeningHours;
+		static IntPtr id_clearOpeningHours;
+		static Delegate cb_clearOrderTypes;
+		static IntPtr id_clearOrderTypes;
+		static Delegate cb_clearOrders;
+		static IntPtr id_clearOrders;
+		static Delegate cb_clearOwner;
+		static IntPtr id_clearOwner;
+		static Delegate cb_clearPartnerApp;
+		static IntPtr id_clearPartnerApp;
+		static Delegate cb_clearPayments;
+		static IntPtr id_clearPayments;
+		static Delegate cb_clearPhoneNumber;
+		static IntPtr id_clearPhoneNumber;
+		static Delegate cb_clearPrinters;
+		static IntPtr id_clearPrinters;
+		static Delegate cb_clearProperties;
+		static IntPtr id_clearProperties;
+		static Delegate cb_clearReseller;
+		static IntPtr id_clearReseller;
+		static Delegate cb_clearShifts;
+		static IntPtr id_clearShifts;
+		static Delegate cb_clearTags;
+		static IntPtr id_clearTags;
+		static Delegate cb_clearTaxRates;
+		static IntPtr id_clearTaxRates;
+		static Delegate cb_clearTenders;
+		static IntPtr id_clearTenders;
+		static Delegate cb_clearTipSuggestions;
+		static IntPtr id_clearTipSuggestions;
+		static Delegate cb_clearWebsite;
+		static IntPtr id_clearWebsite;
+		static Delegate cb_containsChanges;
+		static IntPtr id_containsChanges;
+		static Delegate cb_copyChanges;
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime calls this when it registers clearItems with Java. Its name must equal the

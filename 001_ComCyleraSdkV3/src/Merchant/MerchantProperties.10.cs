@@ -5,14 +5,6 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
-using Org.Json;
-using Com.Cylera.Sdk.Util;
-using Java.Util;
-using Android.Database;
-using Android.Graphics;
-using Android.Nfc;
-using Java.Util.Concurrent;
 
 namespace Com.Cylera.Sdk.V3.Merchant
 {

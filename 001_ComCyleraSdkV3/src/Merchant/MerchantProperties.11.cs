@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Com.Cylera.Sdk.V3.Base;
 using Java.Lang;
-using Java.Util;
 using Boolean = Java.Lang.Boolean;
 
 namespace Com.Cylera.Sdk.V3.Merchant

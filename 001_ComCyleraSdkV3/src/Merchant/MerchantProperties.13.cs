@@ -5,6 +5,25 @@ namespace Com.Cylera.Sdk.V3.Merchant {
 	public partial class MerchantProperties : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.merchant']/class[@name='MerchantProperties.CacheKey']"
 		public abstract partial class CacheKey : global::Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum {
+			internal static IntPtr java_class_handle;
+
+			static IntPtr removeTaxEnabled_jfieldId;
+			static IntPtr resetOnReportingTime_jfieldId;
+			static IntPtr sendCloseoutEmail_jfieldId;
+			static IntPtr shippingAddress_jfieldId;
+			static IntPtr showCloseoutOrders_jfieldId;
+			static IntPtr signatureThreshold_jfieldId;
+			static IntPtr stayInCategory_jfieldId;
+			static IntPtr summaryHour_jfieldId;
+			static IntPtr supportEmail_jfieldId;
+			static IntPtr supportPhone_jfieldId;
+			static IntPtr timezone_jfieldId;
+			static IntPtr tipRateDefault_jfieldId;
+			static IntPtr tipsEnabled_jfieldId;
+			static IntPtr trackStock_jfieldId;
+			static IntPtr updateStock_jfieldId;
+			static IntPtr vat_jfieldId;
+			static IntPtr vatTaxName_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.cylera.sdk.v3.merchant']/class[@name='MerchantProperties.CacheKey']/field[@name='removeTaxEnabled']"
 			[global::Android.Runtime.Register ("removeTaxEnabled")]
 			public static global::Com.Cylera.Sdk.V3.Merchant.MerchantProperties.CacheKey RemoveTaxEnabled {

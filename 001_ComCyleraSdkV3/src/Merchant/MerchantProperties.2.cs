@@ -6,7 +6,7 @@ using Java.Lang;
 namespace Com.Cylera.Sdk.V3.Merchant
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.merchant']/class[@name='MerchantProperties']"
-	public partial class MerchantProperties : global::Com.Cylera.Sdk.General.GenericParcelable, global::Com.Cylera.Sdk.Util.IJSONifiable, global::Com.Cylera.Sdk.Util.IValidator {
+	public partial class MerchantProperties : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.merchant']/class[@name='MerchantProperties']/method[@name='getHasDefaultEmployee' and count(parameter)=0]"
 
 

@@ -3,7 +3,7 @@ using System.Runtime;
 using Android.Runtime;
 using Java.Interop;
 namespace Com.Cylera.Sdk.V3.Merchant {
-	public partial class MerchantProperties : global::Com.Cylera.Sdk.Util.GenericParcelable, global::Com.Cylera.Sdk.V1.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class MerchantProperties : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 		public virtual unsafe bool HasReceiptProperties {
 			// The Java name "hasReceiptProperties" and the JNI signature "()Z" (no arguments,
 			// returns boolean) must match the Java method exactly. If they differ, GetMethodID

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Merchant {
-	public partial class MerchantProperties : Com.Cylera.Sdk.Util.GenericParcelable, global::Org.Json.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class MerchantProperties : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 
 		/// <summary>
 		/// Looked up by name through the Register attribute below, so renaming it breaks the

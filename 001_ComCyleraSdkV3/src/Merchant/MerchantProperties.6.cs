@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Merchant
 {
-	public partial class MerchantProperties : global::Com.Cylera.Sdk.V3.Base.GenericParcelable, global::Com.Cylera.Sdk.V3.Base.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
+	public partial class MerchantProperties : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
 
 		/// <summary>

@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Merchant {
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/merchant/MerchantProperties", DoNotGenerateAcw=true)]
-	public partial class MerchantProperties : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator
+	public partial class MerchantProperties : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
 		/// <summary>
 		/// Holds one delegate per bound method. The runtime finds GetClearDefaultCurrencyHandler by
@@ -12,20 +12,7 @@ namespace Com.Cylera.Sdk.V3.Merchant {
 		/// .NET. Keeping the delegate in a static field keeps it reachable for as long as native
 		/// code may call it.
 		/// </summary>
-		static Delegate cb_clearDefaultCurrency;
 		#pragma warning disable 0169
-		/// <summary>
-		/// Builds the delegate on the first request and returns the same one afterwards. This
-		/// method is reached only through the string in Register, so renaming it breaks the binding
-		/// without any compile error.
-		/// </summary>
-		static Delegate GetClearDefaultCurrencyHandler ()
-		{
-			if (cb_clearDefaultCurrency == null)
-				cb_clearDefaultCurrency = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_ClearDefaultCurrency);
-			return cb_clearDefaultCurrency;
-		}
-
 		/// <summary>
 		/// Entry point for calls that arrive from native code. Both pointers are raw JNI values
 		/// that are valid only for the duration of this call.

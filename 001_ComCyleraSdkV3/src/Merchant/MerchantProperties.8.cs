@@ -2,8 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Merchant {
-	[global::Android.Runtime.RegisterAttribute ("com/cylera/sdk/v3/merchant/MerchantProperties", DoNotGenerateAcw=true)]
-	public partial class MerchantProperties : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.IValidator {
+	public partial class MerchantProperties : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.IValidator {
 
 		/// <summary>
 		/// Connector named as the third argument of the Register attribute on

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Merchant {
-	public partial class MerchantProperties : global::Com.Cylera.Sdk.Util.GenericParcelable, IJSONifiable, IValidator {
+	public partial class MerchantProperties : global::Com.Cylera.Sdk.GenericParcelable, IJSONifiable, IValidator {
 
 		/// <summary>
 		/// Java calls this when setAbaAccountNumber runs on an object backed by a .NET subclass. It

@@ -2,13 +2,37 @@ using System;
 using Android.OS;
 using Com.Cylera.Sdk;
 using Android.Runtime;
-using Java.Util;
 using Java.Lang;
 
 namespace Com.Cylera.Sdk.V3.Merchant
 {
-		[global::Android.Runtime.Register("com/cylera/sdk/v3/merchant/MerchantProperties", DoNotGenerateAcw=true)]
-	public partial class MerchantProperties : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, IValidator {
+	public partial class MerchantProperties : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, IValidator {
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/merchant/MerchantProperties", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (MerchantProperties); }
+	}
+
+	protected MerchantProperties (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	[Register (".ctor", "()V", "")]
+	public unsafe MerchantProperties () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (MerchantProperties), class_ref, ref id_ctor, "()V", null);
+	}
+
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe MerchantProperties (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (MerchantProperties), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
 
 
 		/// <summary>
@@ -355,93 +379,17 @@ namespace Com.Cylera.Sdk.V3.Merchant
 		private static Delegate cb_getSupportEmail;
 		private static IntPtr id_getSupportEmail;
 		private static Delegate cb_getSupportPhone;
-		private static IntPtr id_getSupportPhone;
-		private static Delegate cb_getTimezone;
 		private static IntPtr id_getTimezone;
-		private static Delegate cb_getTipRateDefault;
 		private static IntPtr id_getTipRateDefault;
-		private static Delegate cb_getTipsEnabled;
 		private static IntPtr id_getTipsEnabled;
-		private static Delegate cb_getTrackStock;
 		private static IntPtr id_getTrackStock;
-		private static Delegate cb_getUpdateStock;
 		private static IntPtr id_getUpdateStock;
-		private static Delegate cb_getVat;
 		private static IntPtr id_getVat;
-		private static Delegate cb_getVatTaxName;
 		private static IntPtr id_getVatTaxName;
 		/// <summary>
 		/// The clear methods each remove one field. After clearing, has should no longer report the
 		/// key as present, which is not the same as setting the field to null.
 		/// </summary>
-		private static Delegate cb_clearAbaAccountNumber;
-		private static IntPtr id_clearAbaAccountNumber;
-		private static Delegate cb_clearAccountType;
-		private static IntPtr id_clearAccountType;
-		private static Delegate cb_clearAllowClockOutWithOpenOrders;
-		private static IntPtr id_clearAllowClockOutWithOpenOrders;
-		private static Delegate cb_clearAlternateInventoryNames;
-		private static IntPtr id_clearAlternateInventoryNames;
-		private static Delegate cb_clearAppBillingSystem;
-		private static IntPtr id_clearAppBillingSystem;
-		private static Delegate cb_clearAutoLogout;
-		private static IntPtr id_clearAutoLogout;
-		private static Delegate cb_clearAutoPrint;
-		private static IntPtr id_clearAutoPrint;
-		private static Delegate cb_clearBankMarker;
-		private static IntPtr id_clearBankMarker;
-		private static Delegate cb_clearBusinessTypeCode;
-		private static IntPtr id_clearBusinessTypeCode;
-		private static Delegate cb_clearCashBackEnabled;
-		private static IntPtr id_clearCashBackEnabled;
-		private static Delegate cb_clearCashBackOptions;
-		private static IntPtr id_clearCashBackOptions;
-		private static Delegate cb_clearDdaAccountNumber;
-		private static IntPtr id_clearDdaAccountNumber;
-		private static Delegate cb_clearDefaultCurrency;
-		private static IntPtr id_clearDefaultCurrency;
-		private static Delegate cb_clearDeleteOrders;
-		private static IntPtr id_clearDeleteOrders;
-		private static Delegate cb_clearGroupLineItems;
-		private static IntPtr id_clearGroupLineItems;
-		private static Delegate cb_clearHardwareProfile;
-		private static IntPtr id_clearHardwareProfile;
-		private static Delegate cb_clearHasConsented;
-		private static IntPtr id_clearHasConsented;
-		private static Delegate cb_clearHasDefaultEmployee;
-		private static IntPtr id_clearHasDefaultEmployee;
-		private static Delegate cb_clearHierarchy;
-		private static IntPtr id_clearHierarchy;
-		private static Delegate cb_clearInfoleaseSuppressBilling;
-		private static IntPtr id_clearInfoleaseSuppressBilling;
-		private static Delegate cb_clearInfoleaseSuppressPlanBilling;
-		private static IntPtr id_clearInfoleaseSuppressPlanBilling;
-		private static Delegate cb_clearLocale;
-		private static IntPtr id_clearLocale;
-		private static Delegate cb_clearLogInClockInPrompt;
-		private static IntPtr id_clearLogInClockInPrompt;
-		private static Delegate cb_clearManualCloseout;
-		private static IntPtr id_clearManualCloseout;
-		private static Delegate cb_clearMarketingEnabled;
-		private static IntPtr id_clearMarketingEnabled;
-		private static Delegate cb_clearMarketingPreferenceText;
-		private static IntPtr id_clearMarketingPreferenceText;
-		private static Delegate cb_clearMaxCashBack;
-		private static IntPtr id_clearMaxCashBack;
-		private static Delegate cb_clearMerchantRef;
-		private static IntPtr id_clearMerchantRef;
-		private static Delegate cb_clearNotesOnOrders;
-		private static IntPtr id_clearNotesOnOrders;
-		private static Delegate cb_clearOnPaperTipSignatures;
-		private static IntPtr id_clearOnPaperTipSignatures;
-		private static Delegate cb_clearOrderTitle;
-		private static IntPtr id_clearOrderTitle;
-		private static Delegate cb_clearOrderTitleMax;
-		private static IntPtr id_clearOrderTitleMax;
-		private static Delegate cb_clearPinLength;
-		private static IntPtr id_clearPinLength;
-		private static Delegate cb_clearReceiptProperties;
-		private static IntPtr id_clearReceiptProperties;
 		private static Delegate cb_clearRemoveTaxEnabled;
 		private static IntPtr id_clearRemoveTaxEnabled;
 		private static Delegate cb_clearResetOnReportingTime;

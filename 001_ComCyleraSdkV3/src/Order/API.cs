@@ -6,9 +6,10 @@ namespace Com.Cylera.Sdk.V3.Order {
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/order/IOrderServiceV3_1$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class OrderServiceV3_1Stub : global::Android.OS.Binder, Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1 {
 
+
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.order']/class[@name='IOrderServiceV3_1.Stub.Proxy']"
 		[global::Android.Runtime.Register ("com/cylera/sdk/v3/order/IOrderServiceV3_1$Stub$Proxy", DoNotGenerateAcw=true)]
-		public partial class Proxy : global::Java.Lang.Object, global::Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1 {
+		public partial class Proxy : global::Java.Lang.Object {
 			/// <summary>
 			/// Java calls this when it invokes addBatchLineItemModifications on an object backed by
 			/// a managed type. It unwraps each argument and forwards to the virtual managed method,

@@ -7,6 +7,34 @@ namespace Com.Cylera.Sdk.V3.Order
 	{
 		public abstract partial class CacheKey : global::Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum
 		{
+			internal static IntPtr java_class_handle;
+
+			static IntPtr customers_jfieldId;
+			static IntPtr deletedTimestamp_jfieldId;
+			static IntPtr device_jfieldId;
+			static IntPtr discounts_jfieldId;
+			static IntPtr employee_jfieldId;
+			static IntPtr groupLineItems_jfieldId;
+			static IntPtr id_jfieldId;
+			static IntPtr isVat_jfieldId;
+			static IntPtr lineItems_jfieldId;
+			static IntPtr manualTransaction_jfieldId;
+			static IntPtr modifiedTime_jfieldId;
+			static IntPtr note_jfieldId;
+			static IntPtr orderType_jfieldId;
+			static IntPtr payType_jfieldId;
+			static IntPtr payments_jfieldId;
+			static IntPtr preAuths_jfieldId;
+			static IntPtr refunds_jfieldId;
+			static IntPtr serviceCharge_jfieldId;
+			static IntPtr state_jfieldId;
+			static IntPtr taxRemoved_jfieldId;
+			static IntPtr testMode_jfieldId;
+			static IntPtr title_jfieldId;
+			static IntPtr total_jfieldId;
+			static IntPtr voids_jfieldId;
+			static Delegate cb_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
+			static IntPtr id_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
 			/// <summary>
 			/// The registered name must match the Java enum constant exactly, including case. The
 			/// same rule applies to every key below.

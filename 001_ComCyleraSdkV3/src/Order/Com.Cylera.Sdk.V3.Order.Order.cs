@@ -2,7 +2,19 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Order {
-	public partial class Order : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.Base.IJSONifiable, global::Com.Cylera.Sdk.V3.Base.IValidator {
+	public partial class Order : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_order_Order_;
+		static IntPtr id_resetChangeLog;
+		static IntPtr id_setAuthorizations_Ljava_util_List_;
+		static IntPtr id_setClientCreatedTime_Ljava_lang_Long_;
+		static IntPtr id_setCreatedTime_Ljava_lang_Long_;
+		static IntPtr id_setCredits_Ljava_util_List_;
+		static IntPtr id_setCurrency_Ljava_lang_String_;
+		static IntPtr id_setCustomers_Ljava_util_List_;
+		static IntPtr id_setDeletedTimestamp_Ljava_lang_Long_;
+		static IntPtr id_setDevice_Lcom_cylera_sdk_v3_base_Reference_;
+		static IntPtr id_setDiscounts_Ljava_util_List_;
+		static IntPtr id_setEmployee_Lcom_cylera_sdk_v3_base_Reference_;
 		[global::Android.Runtime.Register ("mergeChanges", "(Lcom/cylera/sdk/v3/order/Order;)V", "GetMergeChanges_Lcom_cylera_sdk_v3_order_Order_Handler")]
 		public virtual unsafe void MergeChanges (global::Com.Cylera.Sdk.V3.Order.Order p0)
 		{

@@ -2,7 +2,49 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Order {
-	public partial class Order : global::Com.Cylera.Sdk.GenericParcelable, global::Org.Json.IJSONifiable, global::Com.Cylera.Sdk.IValidator {
+	public partial class Order : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_isNotEmptyDiscounts;
+		static Delegate cb_isNotEmptyLineItems;
+		static IntPtr id_isNotEmptyLineItems;
+		static Delegate cb_isNotEmptyPayments;
+		static IntPtr id_isNotEmptyPayments;
+		static Delegate cb_isNotEmptyPreAuths;
+		static IntPtr id_isNotEmptyPreAuths;
+		static Delegate cb_isNotEmptyRefunds;
+		static IntPtr id_isNotEmptyRefunds;
+		static Delegate cb_isNotEmptyVoids;
+		static IntPtr id_isNotEmptyVoids;
+		static Delegate cb_isNotNullAuthorizations;
+		static IntPtr id_isNotNullAuthorizations;
+		static Delegate cb_isNotNullClientCreatedTime;
+		static IntPtr id_isNotNullClientCreatedTime;
+		static Delegate cb_isNotNullCreatedTime;
+		static IntPtr id_isNotNullCreatedTime;
+		static Delegate cb_isNotNullCredits;
+		static IntPtr id_isNotNullCredits;
+		static Delegate cb_isNotNullCurrency;
+		static IntPtr id_isNotNullCurrency;
+		static Delegate cb_isNotNullCustomers;
+		static IntPtr id_isNotNullCustomers;
+		static Delegate cb_isNotNullDeletedTimestamp;
+		static IntPtr id_isNotNullDeletedTimestamp;
+		static Delegate cb_isNotNullDevice;
+		static IntPtr id_isNotNullDevice;
+		static Delegate cb_isNotNullDiscounts;
+		static IntPtr id_isNotNullDiscounts;
+		static Delegate cb_isNotNullEmployee;
+		static IntPtr id_isNotNullEmployee;
+		static Delegate cb_isNotNullGroupLineItems;
+		static IntPtr id_isNotNullGroupLineItems;
+		static Delegate cb_isNotNullId;
+		static IntPtr id_isNotNullId;
+		static Delegate cb_isNotNullIsVat;
+		static IntPtr id_isNotNullIsVat;
+		static Delegate cb_isNotNullLineItems;
+		static IntPtr id_isNotNullLineItems;
+		static Delegate cb_isNotNullManualTransaction;
+		static IntPtr id_isNotNullManualTransaction;
+		static Delegate cb_isNotNullModifiedTime;
 		/// <summary>
 		/// Read-only view of the Java isNotEmptyDiscounts(). Each read crosses JNI and nothing is
 		/// cached on the managed side, so the answer always reflects the Java object's current

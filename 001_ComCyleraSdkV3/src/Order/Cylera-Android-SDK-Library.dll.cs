@@ -3,8 +3,31 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Order
 {
-	public partial class Order : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.IValidator
+	public partial class Order : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.IValidator
 	{
+		static IntPtr id_hasGroupLineItems;
+		static IntPtr id_hasId;
+		static IntPtr id_hasIsVat;
+		static IntPtr id_hasLineItems;
+		static IntPtr id_hasManualTransaction;
+		static IntPtr id_hasModifiedTime;
+		static IntPtr id_hasNote;
+		static IntPtr id_hasOrderType;
+		static IntPtr id_hasPayType;
+		static IntPtr id_hasPayments;
+		static IntPtr id_hasPreAuths;
+		static IntPtr id_hasRefunds;
+		static IntPtr id_hasServiceCharge;
+		static IntPtr id_hasState;
+		static IntPtr id_hasTaxRemoved;
+		static IntPtr id_hasTestMode;
+		static IntPtr id_hasTitle;
+		static IntPtr id_hasTotal;
+		static IntPtr id_hasVoids;
+		static IntPtr id_getId;
+		static IntPtr id_isNotEmptyAuthorizations;
+		static IntPtr id_isNotEmptyCredits;
+		static IntPtr id_isNotEmptyCustomers;
 		/// <summary>
 		/// Every getter here works the same way. It fetches the JNI method id once, then calls the
 		/// Java method on Handle. The "()Z" descriptor means a boolean method with no arguments.

@@ -8,8 +8,49 @@ using Android.OS;
 namespace Com.Cylera.Sdk.V3.Order
 {
     [global::Android.Runtime.RegisterAttribute("com/cylera/sdk/v3/order/DisplayLineItem", DoNotGenerateAcw = true)]
-    public partial class DisplayLineItem : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator
+    public partial class DisplayLineItem : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
     {
+        static IntPtr id_clearExchangedAmount;
+        static Delegate cb_clearId;
+        static IntPtr id_clearId;
+        static Delegate cb_clearModifications;
+        static IntPtr id_clearModifications;
+        static Delegate cb_clearName;
+        static IntPtr id_clearName;
+        static Delegate cb_clearNote;
+        static IntPtr id_clearNote;
+        static Delegate cb_clearOrderId;
+        static IntPtr id_clearOrderId;
+        static Delegate cb_clearPercent;
+        static IntPtr id_clearPercent;
+        static Delegate cb_clearPrice;
+        static IntPtr id_clearPrice;
+        static Delegate cb_clearPrinted;
+        static IntPtr id_clearPrinted;
+        static Delegate cb_clearQuantity;
+        static IntPtr id_clearQuantity;
+        static Delegate cb_clearRefunded;
+        static IntPtr id_clearRefunded;
+        static Delegate cb_clearRefundedAmount;
+        static IntPtr id_clearRefundedAmount;
+        static Delegate cb_clearUnitPrice;
+        static IntPtr id_clearUnitPrice;
+        static Delegate cb_clearUnitQuantity;
+        static IntPtr id_clearUnitQuantity;
+        static Delegate cb_clearUserData;
+        static IntPtr id_clearUserData;
+        static Delegate cb_containsChanges;
+        static IntPtr id_containsChanges;
+        static Delegate cb_copyChanges;
+        static IntPtr id_copyChanges;
+        static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_order_DisplayLineItem_;
+        static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_order_DisplayLineItem_;
+        static Delegate cb_resetChangeLog;
+        static IntPtr id_resetChangeLog;
+        static Delegate cb_setAlternateName_Ljava_lang_String_;
+        static IntPtr id_setAlternateName_Ljava_lang_String_;
+        static Delegate cb_setBinName_Ljava_lang_String_;
+        static IntPtr id_setBinName_Ljava_lang_String_;
         /// <summary>
         /// Binds the Java method clearExchangedAmount with JNI signature "()V", meaning no
         /// arguments and a void return. The name and signature strings here must match the Java

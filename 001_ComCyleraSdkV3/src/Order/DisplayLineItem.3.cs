@@ -6,6 +6,29 @@ namespace Com.Cylera.Sdk.V3.Order
 {
 	public partial class DisplayLineItem
 	{
+		static IntPtr id_setDiscountAmount_Ljava_lang_String_;
+		static Delegate cb_setDiscountAmount_Ljava_lang_String_;
+		static Delegate cb_setDiscounts_Ljava_util_List_;
+		static IntPtr id_setDiscounts_Ljava_util_List_;
+		static Delegate cb_setExchanged_Ljava_lang_Boolean_;
+		static IntPtr id_setExchanged_Ljava_lang_Boolean_;
+		static Delegate cb_setExchangedAmount_Ljava_lang_String_;
+		static IntPtr id_setExchangedAmount_Ljava_lang_String_;
+		static Delegate cb_setId_Ljava_lang_String_;
+		static IntPtr id_setId_Ljava_lang_String_;
+		static Delegate cb_setModifications_Ljava_util_List_;
+		static IntPtr id_setModifications_Ljava_util_List_;
+		static Delegate cb_setName_Ljava_lang_String_;
+		static IntPtr id_setName_Ljava_lang_String_;
+		static Delegate cb_setNote_Ljava_lang_String_;
+		static IntPtr id_setNote_Ljava_lang_String_;
+		static Delegate cb_setOrderId_Ljava_lang_String_;
+		static IntPtr id_setOrderId_Ljava_lang_String_;
+		static Delegate cb_setPercent_Ljava_lang_String_;
+		static IntPtr id_setPercent_Ljava_lang_String_;
+		static Delegate cb_setPrice_Ljava_lang_String_;
+		static IntPtr id_setPrice_Ljava_lang_String_;
+		static Delegate cb_setPrinted_Ljava_lang_Boolean_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/class[@name='DisplayLineItem']/method[@name='setDiscountAmount' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register("setDiscountAmount", "(Ljava/lang/String;)Lcom/cylera/sdk/v3/order/DisplayLineItem;", "GetSetDiscountAmount_Ljava_lang_String_Handler")]

@@ -8,6 +8,19 @@ namespace Com.Cylera.Sdk.V3.Order
 {
     public partial class DisplayLineItem : GenericParcelable, global::System.IDisposable {
         public abstract partial class CacheKey : global::Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum, global::Android.Runtime.IJavaObject, global::System.IDisposable {
+        	internal static IntPtr java_class_handle;
+
+            static IntPtr id_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
+            static Delegate cb_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
+            static IntPtr percent_jfieldId;
+            static IntPtr price_jfieldId;
+            static IntPtr printed_jfieldId;
+            static IntPtr quantity_jfieldId;
+            static IntPtr refunded_jfieldId;
+            static IntPtr refundedAmount_jfieldId;
+            static IntPtr unitPrice_jfieldId;
+            static IntPtr unitQuantity_jfieldId;
+            static IntPtr userData_jfieldId;
 
             /// <summary>
             /// FindClass fills java_class_handle on first use and reuses it after, so the class is

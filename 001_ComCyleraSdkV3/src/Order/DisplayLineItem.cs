@@ -4,9 +4,79 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Order
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.order']/class[@name='DisplayLineItem']"
-	[global::Android.Runtime.RegisterAttribute("com/cylera/sdk/v3/order/DisplayLineItem", DoNotGenerateAcw=true)]
-	public partial class DisplayLineItem : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator
+	public partial class DisplayLineItem : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/order/DisplayLineItem", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (DisplayLineItem); }
+	}
+
+	protected DisplayLineItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe DisplayLineItem () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (DisplayLineItem), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe DisplayLineItem (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (DisplayLineItem), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static IntPtr id_isNotEmptyDiscounts;
+		static Delegate cb_isNotEmptyModifications;
+		static IntPtr id_isNotEmptyModifications;
+		static Delegate cb_isNotNullAlternateName;
+		static IntPtr id_isNotNullAlternateName;
+		static Delegate cb_isNotNullBinName;
+		static IntPtr id_isNotNullBinName;
+		static Delegate cb_isNotNullDiscountAmount;
+		static IntPtr id_isNotNullDiscountAmount;
+		static Delegate cb_isNotNullDiscounts;
+		static IntPtr id_isNotNullDiscounts;
+		static Delegate cb_isNotNullExchanged;
+		static IntPtr id_isNotNullExchanged;
+		static Delegate cb_isNotNullExchangedAmount;
+		static IntPtr id_isNotNullExchangedAmount;
+		static Delegate cb_isNotNullId;
+		static IntPtr id_isNotNullId;
+		static Delegate cb_isNotNullModifications;
+		static IntPtr id_isNotNullModifications;
+		static Delegate cb_isNotNullName;
+		static IntPtr id_isNotNullName;
+		static Delegate cb_isNotNullNote;
+		static IntPtr id_isNotNullNote;
+		static Delegate cb_isNotNullOrderId;
+		static IntPtr id_isNotNullOrderId;
+		static Delegate cb_isNotNullPercent;
+		static IntPtr id_isNotNullPercent;
+		static Delegate cb_isNotNullPrice;
+		static IntPtr id_isNotNullPrice;
+		static Delegate cb_isNotNullPrinted;
+		static IntPtr id_isNotNullPrinted;
+		static Delegate cb_isNotNullQuantity;
+		static IntPtr id_isNotNullQuantity;
+		static Delegate cb_isNotNullRefunded;
+		static IntPtr id_isNotNullRefunded;
+		static Delegate cb_isNotNullRefundedAmount;
+		static IntPtr id_isNotNullRefundedAmount;
+		static Delegate cb_isNotNullUnitPrice;
+		static IntPtr id_isNotNullUnitPrice;
+		static Delegate cb_isNotNullUnitQuantity;
+		static IntPtr id_isNotNullUnitQuantity;
+		static Delegate cb_isNotNullUserData;
 		/// <summary>
 		/// Read-only wrapper over Java isNotEmptyDiscounts(). "()Z" is the JNI descriptor, and it
 		/// must match the Java method exactly or the ID lookup fails.

@@ -6,17 +6,13 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
-using Com.Cylera.Sdk.V0;
 using Com.Cylera.Sdk.V1;
 using Com.Cylera.Sdk.V3.Inventory;
 using Com.Cylera.Sdk.V3.Apps;
-using Com.Cylera.Sdk.V1.App;
 using Com.Cylera.Sdk.V3.Payments;
 
 namespace Com.Cylera.Sdk.V3.Order
 {
-    [Register("com/cylera/sdk/v3/order/IOrderService", DoNotGenerateAcw = true)]
     internal partial class IOrderServiceInvoker : global::Java.Lang.Object, global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable, IOrderService
     {
         static Delegate GetAddLineItemModification_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_inventory_Modifier_Lcom_cylera_sdk_v1_ResultStatus_Handler ()

@@ -5,7 +5,6 @@ using Java.Interop;
 
 
 namespace Com.Cylera.Sdk.V3.Order {
-	[global::Android.Runtime.RegisterAttribute ("com/cylera/sdk/v3/order/IOrderService", DoNotGenerateAcw=true)]
 	internal partial class IOrderServiceInvoker : global::Java.Lang.Object, global::Com.Cylera.Sdk.V3.Order.IOrderService {
 
 		/// <summary>
@@ -14,7 +13,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// addCredit has no cb_ delegate or n_ callback, and its Register attribute names an empty
 		/// connector, so no managed handler is offered for it.
 		/// </summary>
-		static IntPtr id_addCredit_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_Credit_Lcom_cylera_sdk_v1_ResultStatus_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/class[@name='IOrderService']/method[@name='addCredit' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.payments.Credit'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[global::Android.Runtime.Register ("addCredit", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/Credit;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/Credit;", "")]
@@ -48,12 +46,10 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// This ID is cached separately from the callback delegate below. The ID serves
 		/// managed-to-Java calls; the delegate serves Java-to-managed calls.
 		/// </summary>
-		static IntPtr id_addCreditRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_CreditRefund_Lcom_cylera_sdk_v1_ResultStatus_;
 		/// <summary>
 		/// The delegate is held in a static field, so it is created once and stays reachable while
 		/// Java may still call through it.
 		/// </summary>
-		static Delegate cb_addCreditRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_CreditRefund_Lcom_cylera_sdk_v1_ResultStatus_;
 		/// <summary>
 		/// The Register attribute on AddCreditRefund names this method as the connector. It returns
 		/// the delegate that routes Java calls into n_AddCreditRefund.
@@ -110,8 +106,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// <summary>
 		/// In this signature, Z is the JNI code for the boolean third parameter.
 		/// </summary>
-		static IntPtr id_addCustomLineItem_Ljava_lang_String_Lcom_cylera_sdk_v3_order_LineItem_ZLcom_cylera_sdk_v1_ResultStatus_;
-		static Delegate cb_addCustomLineItem_Ljava_lang_String_Lcom_cylera_sdk_v3_order_LineItem_ZLcom_cylera_sdk_v1_ResultStatus_;
 		static Delegate GetAddCustomLineItem_Ljava_lang_String_Lcom_cylera_sdk_v3_order_LineItem_ZLcom_cylera_sdk_v1_ResultStatus_Handler ()
 		{
 			// Here the bool appears in the Func as a plain bool, not an IntPtr, because JNI passes
@@ -163,8 +157,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// addDiscount2 takes the same parameters as addDiscount. It differs in returning Discount
 		/// rather than Order, so the two IDs and signatures must not be swapped.
 		/// </summary>
-		static IntPtr id_addDiscount2_Ljava_lang_String_Lcom_cylera_sdk_v3_order_Discount_Lcom_cylera_sdk_v1_ResultStatus_;
-		static Delegate cb_addDiscount2_Ljava_lang_String_Lcom_cylera_sdk_v3_order_Discount_Lcom_cylera_sdk_v1_ResultStatus_;
 		static Delegate GetAddDiscount2_Ljava_lang_String_Lcom_cylera_sdk_v3_order_Discount_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 		{
 			// The Func has six type arguments: jnienv, this, three handles and the IntPtr return.
@@ -211,8 +203,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// <summary>
 		/// addDiscount returns the whole Order rather than the Discount that was added.
 		/// </summary>
-		static IntPtr id_addDiscount_Ljava_lang_String_Lcom_cylera_sdk_v3_order_Discount_Lcom_cylera_sdk_v1_ResultStatus_;
-		static Delegate cb_addDiscount_Ljava_lang_String_Lcom_cylera_sdk_v3_order_Discount_Lcom_cylera_sdk_v1_ResultStatus_;
 		static Delegate GetAddDiscount_Ljava_lang_String_Lcom_cylera_sdk_v3_order_Discount_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 		{
 			// The Func has the same shape as the AddDiscount2 callback, but it is bound to the
@@ -255,8 +245,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// The four string parameters come before the ResultStatus. Java distinguishes them only by
 		/// position.
 		/// </summary>
-		static IntPtr id_addFixedPriceLineItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-		static Delegate cb_addFixedPriceLineItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 		static Delegate GetAddFixedPriceLineItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 		{
 			// The Func has eight type arguments: jnienv, this, four strings, the ResultStatus and
@@ -318,8 +306,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// addLineItemDiscount2 returns the Discount. Its twin addLineItemDiscount, which takes the
 		/// same parameters, returns the Order.
 		/// </summary>
-		static IntPtr id_addLineItemDiscount2_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_Discount_Lcom_cylera_sdk_v1_ResultStatus_;
-		static Delegate cb_addLineItemDiscount2_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_Discount_Lcom_cylera_sdk_v1_ResultStatus_;
 		static Delegate GetAddLineItemDiscount2_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_Discount_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 		{
 			// The Func has seven type arguments: jnienv, this, two strings, the Discount, the
@@ -371,8 +357,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// <summary>
 		/// addLineItemDiscount returns the updated Order, not the added Discount.
 		/// </summary>
-		static IntPtr id_addLineItemDiscount_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_Discount_Lcom_cylera_sdk_v1_ResultStatus_;
-		static Delegate cb_addLineItemDiscount_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_Discount_Lcom_cylera_sdk_v1_ResultStatus_;
 		static Delegate GetAddLineItemDiscount_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_Discount_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
 		{
 			// The Func has the same shape as the AddLineItemDiscount2 callback. Keeping a separate

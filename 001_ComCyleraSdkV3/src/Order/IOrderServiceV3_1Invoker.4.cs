@@ -8,7 +8,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// Holds the cached JNI method ID for capturePreAuth. It stays IntPtr.Zero until the first
 		/// call, which resolves it.
 		/// </summary>
-		static IntPtr id_capturePreAuth_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v3_order_LineItemListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
 		/// <summary>
 		/// Calls the Java capturePreAuth method on the wrapped service object. p0 is marshalled as
 		/// a new Java string, and p1 to p3 pass their existing Java peers. The returned order is
@@ -50,7 +49,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// The compiler can see no direct reads of this field, so warning 0169 is suppressed. The
 		/// field keeps the registered delegate alive for as long as Java may call it.
 		/// </summary>
-		static Delegate cb_copyLineItems_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning restore 0169
 
 		/// <summary>
@@ -85,7 +83,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 			return __ret;
 		}
 
-		static IntPtr id_copyLineItems_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 		/// <summary>
 		/// Calls Java copyLineItems with two strings, a list of strings and a ResultStatus. Three
 		/// local references are created for the arguments, and all three are freed before
@@ -115,7 +112,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_createLineItemsFrom2_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_ZZLcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning restore 0169
 
 		static Delegate GetCreateLineItemsFrom2_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_ZZLcom_cylera_sdk_v1_ResultStatus_Handler ()
@@ -140,7 +136,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 			return __ret;
 		}
 
-		static IntPtr id_createLineItemsFrom2_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_ZZLcom_cylera_sdk_v1_ResultStatus_;
 		/// <summary>
 		/// Calls Java createLineItemsFrom2. It is the createLineItemsFrom call with two extra
 		/// boolean flags, p3 and p4. It returns a LineItemMapFdParcelable rather than a list.
@@ -171,7 +166,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_createLineItemsFrom_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning restore 0169
 
 		static Delegate GetCreateLineItemsFrom_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
@@ -196,7 +190,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 			return __ret;
 		}
 
-		static IntPtr id_createLineItemsFrom_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 		/// <summary>
 		/// Calls Java createLineItemsFrom and returns a map parcelable. Its argument marshalling
 		/// and cleanup are the same as in CopyLineItems.
@@ -221,7 +214,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_createOrder_Lcom_cylera_sdk_v3_order_OrderFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning restore 0169
 
 		static Delegate GetCreateOrder_Lcom_cylera_sdk_v3_order_OrderFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
@@ -244,7 +236,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 			return __ret;
 		}
 
-		static IntPtr id_createOrder_Lcom_cylera_sdk_v3_order_OrderFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
 		/// <summary>
 		/// Calls Java createOrder. This method creates no temporary local references, so unlike the
 		/// string-taking methods it has no DeleteLocalRef step.
@@ -261,7 +252,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_deleteCredit_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning restore 0169
 
 		static Delegate GetDeleteCredit_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
@@ -285,7 +275,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 			return __ret;
 		}
 
-		static IntPtr id_deleteCredit_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 		/// <summary>
 		/// Calls Java deleteCredit with two string arguments. Both Java strings are freed once the
 		/// call returns.
@@ -307,7 +296,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_deleteCreditRefund_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning restore 0169
 
 		static Delegate GetDeleteCreditRefund_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
@@ -331,7 +319,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 			return __ret;
 		}
 
-		static IntPtr id_deleteCreditRefund_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
 		/// <summary>
 		/// Calls Java deleteCreditRefund. It has the same signature shape and cleanup as
 		/// DeleteCredit, but it resolves a different method name.
@@ -353,7 +340,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_deleteDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning restore 0169
 
 		static Delegate GetDeleteDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
@@ -377,7 +363,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 			return __ret;
 		}
 
-		static IntPtr id_deleteDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 		/// <summary>
 		/// Calls Java deleteDiscounts. It owns two local references, one for the string and one for
 		/// the list, and frees both after the call.
@@ -404,7 +389,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// This cached delegate is for the deleteLineItemDiscounts callback. Its warning
 		/// suppression exists for the same reason as the other cb_ fields.
 		/// </summary>
-		static Delegate cb_deleteLineItemDiscounts_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
 #pragma warning restore 0169
 
 		/// <summary>

@@ -6,7 +6,51 @@ namespace Com.Cylera.Sdk.V3.Order
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.order']/class[@name='LineItem']"
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/order/LineItem", DoNotGenerateAcw=true)]
-	public partial class LineItem : global::Com.Cylera.Common2.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class LineItem : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_getPrice;
+		static Delegate cb_getPrinted;
+		static IntPtr id_getPrinted;
+		static Delegate cb_getRefunded;
+		static IntPtr id_getRefunded;
+		static Delegate cb_getTaxRates;
+		static IntPtr id_getTaxRates;
+		static Delegate cb_getUnitName;
+		static IntPtr id_getUnitName;
+		static Delegate cb_getUnitQty;
+		static IntPtr id_getUnitQty;
+		static Delegate cb_getUserData;
+		static IntPtr id_getUserData;
+		static Delegate cb_clearAlternateName;
+		static IntPtr id_clearAlternateName;
+		static Delegate cb_clearBinName;
+		static IntPtr id_clearBinName;
+		static Delegate cb_clearCreatedTime;
+		static IntPtr id_clearCreatedTime;
+		static Delegate cb_clearDiscountAmount;
+		static IntPtr id_clearDiscountAmount;
+		static Delegate cb_clearDiscounts;
+		static IntPtr id_clearDiscounts;
+		static Delegate cb_clearExchanged;
+		static IntPtr id_clearExchanged;
+		static Delegate cb_clearExchangedLineItem;
+		static IntPtr id_clearExchangedLineItem;
+		static Delegate cb_clearId;
+		static IntPtr id_clearId;
+		static Delegate cb_clearIsRevenue;
+		static IntPtr id_clearIsRevenue;
+		static Delegate cb_clearItem;
+		static IntPtr id_clearItem;
+		static Delegate cb_clearItemCode;
+		static IntPtr id_clearItemCode;
+		static Delegate cb_clearModifications;
+		static IntPtr id_clearModifications;
+		static Delegate cb_clearName;
+		static IntPtr id_clearName;
+		static Delegate cb_clearNote;
+		static IntPtr id_clearNote;
+		static Delegate cb_clearOrderClientCreatedTime;
+		static IntPtr id_clearOrderClientCreatedTime;
+		static Delegate cb_clearPayments;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/class[@name='LineItem']/method[@name='getPrice' and count(parameter)=0]"
 		public virtual unsafe global::Java.Lang.Long Price {

@@ -6,7 +6,7 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Order
 {
-	public partial class LineItem : GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator {
+	public partial class LineItem : GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 
 #pragma warning disable 1591
 		/// <summary>

@@ -16,7 +16,29 @@ namespace Com.Cylera.Sdk.V3.Order
 	/// <java-name>
 	/// com/cylera/sdk/v3/order/LineItem
 	/// </java-name>
-	public partial class LineItem : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class LineItem : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_setExchanged_Ljava_lang_Boolean_;
+		static Delegate cb_setExchangedLineItem_Lcom_cylera_sdk_v3_base_Reference_;
+		static IntPtr id_setExchangedLineItem_Lcom_cylera_sdk_v3_base_Reference_;
+		static Delegate cb_setId_Ljava_lang_String_;
+		static IntPtr id_setId_Ljava_lang_String_;
+		static Delegate cb_setIsRevenue_Ljava_lang_Boolean_;
+		static IntPtr id_setIsRevenue_Ljava_lang_Boolean_;
+		static Delegate cb_setItem_Lcom_cylera_sdk_v3_base_Reference_;
+		static IntPtr id_setItem_Lcom_cylera_sdk_v3_base_Reference_;
+		static Delegate cb_setItemCode_Ljava_lang_String_;
+		static IntPtr id_setItemCode_Ljava_lang_String_;
+		static Delegate cb_setModifications_Ljava_util_List_;
+		static IntPtr id_setModifications_Ljava_util_List_;
+		static Delegate cb_setName_Ljava_lang_String_;
+		static IntPtr id_setName_Ljava_lang_String_;
+		static Delegate cb_setNote_Ljava_lang_String_;
+		static IntPtr id_setNote_Ljava_lang_String_;
+		static Delegate cb_setOrderClientCreatedTime_Ljava_lang_Long_;
+		static IntPtr id_setOrderClientCreatedTime_Ljava_lang_Long_;
+		static Delegate cb_setPayments_Ljava_util_List_;
+		static IntPtr id_setPayments_Ljava_util_List_;
+		static Delegate cb_setPrice_Ljava_lang_Long_;
 
 #pragma warning disable 0169
 		/// <summary>

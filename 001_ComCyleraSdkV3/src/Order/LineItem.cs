@@ -7,6 +7,78 @@ namespace Com.Cylera.Sdk.V3.Order
 {
     public partial class LineItem : GenericParcelable, IJSONifiable, IValidator
     {
+    internal static new IntPtr java_class_handle;
+    internal static new IntPtr class_ref {
+    	get { return JNIEnv.FindClass ("com/cylera/sdk/v3/order/LineItem", ref java_class_handle); }
+    }
+
+    protected override IntPtr ThresholdClass {
+    	get { return class_ref; }
+    }
+
+    protected override global::System.Type ThresholdType {
+    	get { return typeof (LineItem); }
+    }
+
+    protected LineItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+    static IntPtr id_ctor;
+    [Register (".ctor", "()V", "")]
+    public unsafe LineItem () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    {
+    	CreateInstance (typeof (LineItem), class_ref, ref id_ctor, "()V", null);
+    }
+
+    static IntPtr id_ctor_Ljava_lang_String_;
+    [Register (".ctor", "(Ljava/lang/String;)V", "")]
+    public unsafe LineItem (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    {
+    	CreateInstance (typeof (LineItem), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+    }
+
+        static IntPtr id_hasTaxRates;
+        static Delegate cb_hasUnitName;
+        static IntPtr id_hasUnitName;
+        static Delegate cb_hasUnitQty;
+        static IntPtr id_hasUnitQty;
+        static Delegate cb_hasUserData;
+        static IntPtr id_hasUserData;
+        static Delegate cb_getId;
+        static IntPtr id_getId;
+        static Delegate cb_isNotEmptyDiscounts;
+        static IntPtr id_isNotEmptyDiscounts;
+        static Delegate cb_isNotEmptyModifications;
+        static IntPtr id_isNotEmptyModifications;
+        static Delegate cb_isNotEmptyPayments;
+        static IntPtr id_isNotEmptyPayments;
+        static Delegate cb_isNotEmptyTaxRates;
+        static IntPtr id_isNotEmptyTaxRates;
+        static Delegate cb_isNotNullAlternateName;
+        static IntPtr id_isNotNullAlternateName;
+        static Delegate cb_isNotNullBinName;
+        static IntPtr id_isNotNullBinName;
+        static Delegate cb_isNotNullCreatedTime;
+        static IntPtr id_isNotNullCreatedTime;
+        static Delegate cb_isNotNullDiscountAmount;
+        static IntPtr id_isNotNullDiscountAmount;
+        static Delegate cb_isNotNullDiscounts;
+        static IntPtr id_isNotNullDiscounts;
+        static Delegate cb_isNotNullExchanged;
+        static IntPtr id_isNotNullExchanged;
+        static Delegate cb_isNotNullExchangedLineItem;
+        static IntPtr id_isNotNullExchangedLineItem;
+        static Delegate cb_isNotNullId;
+        static IntPtr id_isNotNullId;
+        static Delegate cb_isNotNullIsRevenue;
+        static IntPtr id_isNotNullIsRevenue;
+        static Delegate cb_isNotNullItem;
+        static IntPtr id_isNotNullItem;
+        static Delegate cb_isNotNullItemCode;
+        static IntPtr id_isNotNullItemCode;
+        static Delegate cb_isNotNullModifications;
+        static IntPtr id_isNotNullModifications;
+        static Delegate cb_isNotNullName;
+        static IntPtr id_isNotNullName;
         /// <summary>
         /// LineItem wraps a Java line-item object reached through Handle. Each property below
         /// forwards one no-argument Java call and reads it again on every access, so no value is

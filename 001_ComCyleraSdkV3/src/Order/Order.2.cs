@@ -2,7 +2,30 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Order {
-	public partial class Order : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class Order : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static Delegate cb_setGroupLineItems_Ljava_lang_Boolean_;
+		static IntPtr id_setGroupLineItems_Ljava_lang_Boolean_;
+		static Delegate cb_setId_Ljava_lang_String_;
+		static IntPtr id_setId_Ljava_lang_String_;
+		static Delegate cb_setIsVat_Ljava_lang_Boolean_;
+		static IntPtr id_setIsVat_Ljava_lang_Boolean_;
+		static Delegate cb_setLineItems_Ljava_util_List_;
+		static IntPtr id_setLineItems_Ljava_util_List_;
+		static Delegate cb_setManualTransaction_Ljava_lang_Boolean_;
+		static IntPtr id_setManualTransaction_Ljava_lang_Boolean_;
+		static Delegate cb_setModifiedTime_Ljava_lang_Long_;
+		static IntPtr id_setModifiedTime_Ljava_lang_Long_;
+		static Delegate cb_setNote_Ljava_lang_String_;
+		static IntPtr id_setNote_Ljava_lang_String_;
+		static Delegate cb_setOrderType_Lcom_cylera_sdk_v3_order_OrderType_;
+		static IntPtr id_setOrderType_Lcom_cylera_sdk_v3_order_OrderType_;
+		static Delegate cb_setPayType_Lcom_cylera_sdk_v3_order_PayType_;
+		static IntPtr id_setPayType_Lcom_cylera_sdk_v3_order_PayType_;
+		static Delegate cb_setPayments_Ljava_util_List_;
+		static IntPtr id_setPayments_Ljava_util_List_;
+		static Delegate cb_setPreAuths_Ljava_util_List_;
+		static IntPtr id_setPreAuths_Ljava_util_List_;
+		static Delegate cb_setRefunds_Ljava_util_List_;
 
 		/// <summary>
 		/// The runtime finds this method by the name given as the third argument of the Register

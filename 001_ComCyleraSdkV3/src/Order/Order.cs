@@ -3,7 +3,82 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Order
 {
-	public partial class Order : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator {
+	public partial class Order : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/order/Order", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (Order); }
+	}
+
+	protected Order (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe Order () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Order), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe Order (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Order), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static IntPtr id_clearDiscounts;
+		static Delegate cb_clearEmployee;
+		static IntPtr id_clearEmployee;
+		static Delegate cb_clearGroupLineItems;
+		static IntPtr id_clearGroupLineItems;
+		static Delegate cb_clearId;
+		static IntPtr id_clearId;
+		static Delegate cb_clearIsVat;
+		static IntPtr id_clearIsVat;
+		static Delegate cb_clearLineItems;
+		static IntPtr id_clearLineItems;
+		static Delegate cb_clearManualTransaction;
+		static IntPtr id_clearManualTransaction;
+		static Delegate cb_clearModifiedTime;
+		static IntPtr id_clearModifiedTime;
+		static Delegate cb_clearNote;
+		static IntPtr id_clearNote;
+		static Delegate cb_clearOrderType;
+		static IntPtr id_clearOrderType;
+		static Delegate cb_clearPayType;
+		static IntPtr id_clearPayType;
+		static Delegate cb_clearPayments;
+		static IntPtr id_clearPayments;
+		static Delegate cb_clearPreAuths;
+		static IntPtr id_clearPreAuths;
+		static Delegate cb_clearRefunds;
+		static IntPtr id_clearRefunds;
+		static Delegate cb_clearServiceCharge;
+		static IntPtr id_clearServiceCharge;
+		static Delegate cb_clearState;
+		static IntPtr id_clearState;
+		static Delegate cb_clearTaxRemoved;
+		static IntPtr id_clearTaxRemoved;
+		static Delegate cb_clearTestMode;
+		static IntPtr id_clearTestMode;
+		static Delegate cb_clearTitle;
+		static IntPtr id_clearTitle;
+		static Delegate cb_clearTotal;
+		static IntPtr id_clearTotal;
+		static Delegate cb_clearVoids;
+		static IntPtr id_clearVoids;
+		static Delegate cb_containsChanges;
+		static IntPtr id_containsChanges;
+		static Delegate cb_copyChanges;
+		static IntPtr id_copyChanges;
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_order_Order_;
 		#pragma warning disable 0169
 		/// <summary>
 		/// Java reaches this callback only through the registered handler. It forwards to the

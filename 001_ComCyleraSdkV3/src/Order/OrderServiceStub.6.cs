@@ -7,7 +7,13 @@ namespace Com.Cylera.Sdk.V3.Order
 {
     public abstract partial class OrderServiceStub : global::Android.OS.Binder, global::Com.Cylera.Sdk.V3.Order.IOrderService {
 
-    public partial class Proxy : global::Java.Lang.Object, global::Com.Cylera.Sdk.V3.Order.IOrderService {
+    public partial class Proxy : global::Java.Lang.Object {
+        static IntPtr id_addTip_Ljava_lang_String_Ljava_lang_String_JZLcom_cylera_sdk_v1_ResultStatus_;
+        static IntPtr id_addVariablePriceLineItem_Ljava_lang_String_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
+        static IntPtr id_asBinder;
+        static IntPtr id_copyLineItems_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
+        static IntPtr id_createLineItemsFrom2_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_ZZLcom_cylera_sdk_v1_ResultStatus_;
+        static IntPtr id_createLineItemsFrom_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
         /// <summary>
         /// Each Java method below is bound by three pieces. A cached handler delegate, a static n_
         /// callback for calls coming from Java, and a public method that calls into Java. The three

@@ -6,10 +6,8 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Com.Cylera.Sdk.V1;
 using Com.Cylera.Sdk.V3.Payments;
-using Java.IO;
 using Java.Lang;
 
 namespace Com.Cylera.Sdk.V3.Order

@@ -5,12 +5,10 @@ using System.Collections;
 
 namespace Com.Cylera.Sdk.V3.Order {
 	/// <java-name>com/cylera/sdk/v3/order/IOrderServiceV3_1$Stub</java-name>
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/order/IOrderServiceV3_1$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class OrderServiceV3_1Stub : global::Android.OS.Binder, global::Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1 {
 	
 
-		[global::Android.Runtime.Register ("com/cylera/sdk/v3/order/IOrderServiceV3_1$Stub$Proxy", DoNotGenerateAcw=true)]
-		public partial class Proxy : global::Java.Lang.Object, global::Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1
+		public partial class Proxy : global::Java.Lang.Object
 		{
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {

@@ -3,7 +3,6 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Order {
     public abstract partial class OrderServiceV3_1Stub : global::Android.OS.Binder, IOrderServiceV3_1, global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable {
         public partial class Proxy : global::Java.Lang.Object,
-                IOrderServiceV3_1,
                 global::Android.OS.IInterface,
                 global::Android.Runtime.IJavaObject,
                 global::System.IDisposable

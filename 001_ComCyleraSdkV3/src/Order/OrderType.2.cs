@@ -4,8 +4,48 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Order
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.order']/class[@name='OrderType']"
-	public partial class OrderType : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
+	public partial class OrderType : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
+		static IntPtr id_getIsDefault;
+		static IntPtr id_getIsDeleted;
+		static IntPtr id_getIsHidden;
+		static IntPtr id_isNotEmptyCategories;
+		static IntPtr id_isNotNullAvgOrderTime;
+		static IntPtr id_isNotNullCategories;
+		static IntPtr id_isNotNullCustomerIdMethod;
+		static IntPtr id_isNotNullFee;
+		static IntPtr id_isNotNullFilterCategories;
+		static IntPtr id_isNotNullHours;
+		static IntPtr id_isNotNullHoursAvailable;
+		static IntPtr id_isNotNullId;
+		static IntPtr id_isNotNullIsDefault;
+		static IntPtr id_isNotNullIsDeleted;
+		static IntPtr id_isNotNullIsHidden;
+		static IntPtr id_isNotNullLabel;
+		static IntPtr id_isNotNullLabelKey;
+		static IntPtr id_isNotNullMaxOrderAmount;
+		static IntPtr id_isNotNullMaxRadius;
+		static IntPtr id_isNotNullMinOrderAmount;
+		static Delegate cb_getIsDeleted;
+		static Delegate cb_getIsHidden;
+		static Delegate cb_isNotEmptyCategories;
+		static Delegate cb_isNotNullAvgOrderTime;
+		static Delegate cb_isNotNullCategories;
+		static Delegate cb_isNotNullCustomerIdMethod;
+		static Delegate cb_isNotNullFee;
+		static Delegate cb_isNotNullFilterCategories;
+		static Delegate cb_isNotNullHours;
+		static Delegate cb_isNotNullHoursAvailable;
+		static Delegate cb_isNotNullId;
+		static Delegate cb_isNotNullIsDefault;
+		static Delegate cb_isNotNullIsDeleted;
+		static Delegate cb_isNotNullIsHidden;
+		static Delegate cb_isNotNullLabel;
+		static Delegate cb_isNotNullLabelKey;
+		static Delegate cb_isNotNullMaxOrderAmount;
+		static Delegate cb_isNotNullMaxRadius;
+		static Delegate cb_isNotNullMinOrderAmount;
+		static Delegate cb_isNotNullSystemOrderTypeId;
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/class[@name='OrderType']/method[@name='getIsDefault' and count(parameter)=0]"

@@ -4,8 +4,30 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Order
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.order']/class[@name='OrderType']"
-    public partial class OrderType : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator
+    public partial class OrderType : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
     {
+        static IntPtr id_setHours_Lcom_cylera_sdk_v3_hours_HoursSet_;
+        static Delegate cb_setHoursAvailable_Lcom_cylera_sdk_v3_order_HoursAvailable_;
+        static IntPtr id_setHoursAvailable_Lcom_cylera_sdk_v3_order_HoursAvailable_;
+        static Delegate cb_setId_Ljava_lang_String_;
+        static IntPtr id_setId_Ljava_lang_String_;
+        static Delegate cb_setIsDefault_Ljava_lang_Boolean_;
+        static IntPtr id_setIsDefault_Ljava_lang_Boolean_;
+        static Delegate cb_setIsDeleted_Ljava_lang_Boolean_;
+        static IntPtr id_setIsDeleted_Ljava_lang_Boolean_;
+        static Delegate cb_setIsHidden_Ljava_lang_Boolean_;
+        static IntPtr id_setIsHidden_Ljava_lang_Boolean_;
+        static Delegate cb_setLabel_Ljava_lang_String_;
+        static IntPtr id_setLabel_Ljava_lang_String_;
+        static Delegate cb_setLabelKey_Ljava_lang_String_;
+        static IntPtr id_setLabelKey_Ljava_lang_String_;
+        static Delegate cb_setMaxOrderAmount_Ljava_lang_Long_;
+        static IntPtr id_setMaxOrderAmount_Ljava_lang_Long_;
+        static Delegate cb_setMaxRadius_Ljava_lang_Long_;
+        static IntPtr id_setMaxRadius_Ljava_lang_Long_;
+        static Delegate cb_setMinOrderAmount_Ljava_lang_Long_;
+        static IntPtr id_setMinOrderAmount_Ljava_lang_Long_;
+        static Delegate cb_setSystemOrderTypeId_Ljava_lang_String_;
 #pragma warning disable 0169
         /// <summary>
         /// Each setter pairs a public method that calls into Java with a static n_ callback that

@@ -4,7 +4,79 @@ using Com.Cylera.Sdk.V3.Hours;
 
 namespace Com.Cylera.Sdk.V3.Order
 {
-	public partial class OrderType : global::Com.Cylera.Sdk.Util.GenericParcelable, global::Org.Json.IJSONifiable, global::Com.Cylera.Sdk.Util.IValidator {
+	public partial class OrderType : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/order/OrderType", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (OrderType); }
+	}
+
+	protected OrderType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe OrderType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (OrderType), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe OrderType (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (OrderType), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static Delegate cb_hasAvgOrderTime;
+		static IntPtr id_hasAvgOrderTime;
+		static Delegate cb_hasCategories;
+		static IntPtr id_hasCategories;
+		static Delegate cb_hasCustomerIdMethod;
+		static IntPtr id_hasCustomerIdMethod;
+		static Delegate cb_hasFee;
+		static IntPtr id_hasFee;
+		static Delegate cb_hasFilterCategories;
+		static IntPtr id_hasFilterCategories;
+		static Delegate cb_hasHours;
+		static IntPtr id_hasHours;
+		static Delegate cb_hasHoursAvailable;
+		static IntPtr id_hasHoursAvailable;
+		static Delegate cb_hasId;
+		static IntPtr id_hasId;
+		static Delegate cb_hasIsDefault;
+		static IntPtr id_hasIsDefault;
+		static Delegate cb_hasIsDeleted;
+		static IntPtr id_hasIsDeleted;
+		static Delegate cb_hasIsHidden;
+		static IntPtr id_hasIsHidden;
+		static Delegate cb_hasLabel;
+		static IntPtr id_hasLabel;
+		static Delegate cb_hasLabelKey;
+		static IntPtr id_hasLabelKey;
+		static Delegate cb_hasMaxOrderAmount;
+		static IntPtr id_hasMaxOrderAmount;
+		static Delegate cb_hasMaxRadius;
+		static IntPtr id_hasMaxRadius;
+		static Delegate cb_hasMinOrderAmount;
+		static IntPtr id_hasMinOrderAmount;
+		static Delegate cb_hasSystemOrderTypeId;
+		static IntPtr id_hasSystemOrderTypeId;
+		static Delegate cb_hasTaxable;
+		static IntPtr id_hasTaxable;
+		static Delegate cb_getHours;
+		static IntPtr id_getHours;
+		static Delegate cb_getHoursAvailable;
+		static IntPtr id_getHoursAvailable;
+		static Delegate cb_getId;
+		static IntPtr id_getId;
+		static Delegate cb_getIsDefault;
 
 		/// <summary>
 		/// Each Get…Handler is named in the matching [Register] attribute. The runtime calls it

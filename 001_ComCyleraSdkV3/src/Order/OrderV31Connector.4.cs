@@ -157,7 +157,7 @@ namespace Com.Cylera.Sdk.V3.Order {
 
 		static IntPtr id_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
 		[Register ("ExtractValue", "(Lcom/cylera/sdk/GenericParcelable;)Lcom/cylera/sdk/GenericParcelable;", "GetExtractValue_Lcom_cylera_sdk_GenericParcelable_Handler")]
-		public override unsafe global::Com.Cylera.Sdk.GenericParcelable ExtractValue (global::Com.Cylera.Sdk.GenericParcelable CreatedByZenlebex)
+		public virtual unsafe global::Com.Cylera.Sdk.GenericParcelable ExtractValue (global::Com.Cylera.Sdk.GenericParcelable CreatedByZenlebex)
 		{
 			if (id_ExtractValue_Lcom_cylera_sdk_GenericParcelable_ == IntPtr.Zero)
 				id_ExtractValue_Lcom_cylera_sdk_GenericParcelable_ = JNIEnv.GetMethodID (class_ref, "ExtractValue", "(Lcom/cylera/sdk/GenericParcelable;)Lcom/cylera/sdk/GenericParcelable;");
@@ -181,6 +181,23 @@ namespace Com.Cylera.Sdk.V3.Order {
 
 
 		internal partial class IOnOrderUpdateListener2Invoker : global::Java.Lang.Object, IOnOrderUpdateListener2 {
+			static IntPtr id_onLineItemsDeleted_Ljava_lang_String_Ljava_util_List_;
+			static Delegate cb_onLineItemsUpdated_Ljava_lang_String_Ljava_util_List_;
+			static IntPtr id_onLineItemsUpdated_Ljava_lang_String_Ljava_util_List_;
+			static Delegate cb_onOrderCreated_Ljava_lang_String_;
+			static IntPtr id_onOrderCreated_Ljava_lang_String_;
+			static Delegate cb_onOrderDeleted_Ljava_lang_String_;
+			static IntPtr id_onOrderDeleted_Ljava_lang_String_;
+			static Delegate cb_onOrderDiscountAdded_Ljava_lang_String_Ljava_lang_String_;
+			static IntPtr id_onOrderDiscountAdded_Ljava_lang_String_Ljava_lang_String_;
+			static Delegate cb_onOrderDiscountsDeleted_Ljava_lang_String_Ljava_util_List_;
+			static IntPtr id_onOrderDiscountsDeleted_Ljava_lang_String_Ljava_util_List_;
+			static Delegate cb_onOrderUpdated_Ljava_lang_String_Z;
+			static IntPtr id_onOrderUpdated_Ljava_lang_String_Z;
+			static Delegate cb_onPaymentProcessed_Ljava_lang_String_Ljava_lang_String_;
+			static IntPtr id_onPaymentProcessed_Ljava_lang_String_Ljava_lang_String_;
+			static Delegate cb_onRefundProcessed_Ljava_lang_String_Ljava_lang_String_;
+			static IntPtr id_onRefundProcessed_Ljava_lang_String_Ljava_lang_String_;
 			/// <summary>
 			/// The invoker forwards managed calls to a Java object that implements the listener
 			/// interface. The class reference is resolved once, when the type is initialized.
@@ -465,7 +482,7 @@ namespace Com.Cylera.Sdk.V3.Order {
 		}
 
 		[global::Android.Runtime.Register ("com/cylera/sdk/v3/order/OrderV31Connector$OnOrderUpdateListenerParent2", DoNotGenerateAcw=true)]
-		public partial class OnOrderUpdateListenerParent2 : global::Com.Cylera.Sdk.V3.Order.OnOrderUpdateListener2Stub {
+		public abstract partial class OnOrderUpdateListenerParent2 : global::Com.Cylera.Sdk.V3.Order.OnOrderUpdateListener2Stub {
 			/// <summary>
 			/// Hides the base stub's class handle so that OnOrderUpdateListenerParent2 binds to its
 			/// own nested Java class, as OnOrderUpdateListenerParent does.

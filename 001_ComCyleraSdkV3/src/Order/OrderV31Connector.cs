@@ -11,7 +11,6 @@ using Java.Lang;
 
 namespace Com.Cylera.Sdk.V3.Order;
 
-[global::Android.Runtime.Register("com/cylera/sdk/v3/order/OrderV31Connector", DoNotGenerateAcw=true)]
 public partial class OrderV31Connector : global::Com.Cylera.Sdk.V1.ServiceConnector
 {
 	/// <summary>

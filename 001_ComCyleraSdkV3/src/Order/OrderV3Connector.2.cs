@@ -3,6 +3,20 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Order {
 	public partial class OrderV3Connector : global::Com.Cylera.Sdk.V1.ServiceConnector {
+		static IntPtr id_addRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_Refund_;
+		static Delegate cb_addRefundOffline_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_Refund_;
+		static IntPtr id_addRefundOffline_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_Refund_;
+		static Delegate cb_addServiceCharge_Ljava_lang_String_Ljava_lang_String_;
+		static IntPtr id_addServiceCharge_Ljava_lang_String_Ljava_lang_String_;
+		static Delegate cb_addTip_Ljava_lang_String_Ljava_lang_String_JZ;
+		static IntPtr id_addTip_Ljava_lang_String_Ljava_lang_String_JZ;
+		static Delegate cb_addVariablePriceLineItem_Ljava_lang_String_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_;
+		static IntPtr id_addVariablePriceLineItem_Ljava_lang_String_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_;
+		static Delegate cb_copyLineItems_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_;
+		static IntPtr id_copyLineItems_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_;
+		static Delegate cb_createLineItemsFrom2_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_ZZ;
+		static IntPtr id_createLineItemsFrom2_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_ZZ;
+		static Delegate cb_createLineItemsFrom_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/class[@name='OrderV3Connector']/method[@name='addRefund' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.payments.Refund']]"
 		[global::Android.Runtime.Register ("addRefund", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/Refund;)Lcom/cylera/sdk/v3/payments/Refund;", "GetAddRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_Refund_Handler")]
 		public virtual unsafe global::Com.Cylera.Sdk.V3.Payments.Refund AddRefund (string p0, global::Com.Cylera.Sdk.V3.Payments.Refund p1)

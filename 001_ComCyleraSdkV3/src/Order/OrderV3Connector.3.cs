@@ -2,6 +2,24 @@ using System;
 using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Order {
 	public partial class OrderV3Connector : global::Com.Cylera.Sdk.V1.ServiceConnector {
+		static IntPtr id_createLineItemsFrom_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_;
+		static Delegate cb_createOrder_Lcom_cylera_sdk_v3_order_Order_;
+		static IntPtr id_createOrder_Lcom_cylera_sdk_v3_order_Order_;
+		static Delegate cb_deleteCredit_Ljava_lang_String_Ljava_lang_String_;
+		static IntPtr id_deleteCredit_Ljava_lang_String_Ljava_lang_String_;
+		static Delegate cb_deleteCreditRefund_Ljava_lang_String_Ljava_lang_String_;
+		static IntPtr id_deleteCreditRefund_Ljava_lang_String_Ljava_lang_String_;
+		static Delegate cb_deleteDiscounts_Ljava_lang_String_Ljava_util_List_;
+		static IntPtr id_deleteDiscounts_Ljava_lang_String_Ljava_util_List_;
+		static Delegate cb_deleteLineItemDiscounts_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_;
+		static IntPtr id_deleteLineItemDiscounts_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_;
+		static Delegate cb_deleteLineItemModifications_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_;
+		static IntPtr id_deleteLineItemModifications_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_;
+		static Delegate cb_deleteLineItems_Ljava_lang_String_Ljava_util_List_;
+		static IntPtr id_deleteLineItems_Ljava_lang_String_Ljava_util_List_;
+		static Delegate cb_deleteOrder2_Ljava_lang_String_Z;
+		static IntPtr id_deleteOrder2_Ljava_lang_String_Z;
+		static Delegate cb_deleteOrder_Ljava_lang_String_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/class[@name='OrderV3Connector']/method[@name='createLineItemsFrom' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.List&lt;java.lang.String&gt;']]"
 		[global::Android.Runtime.RegisterAttribute ("createLineItemsFrom", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;)Ljava/util/Map;", "GetCreateLineItemsFrom_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Handler")]

@@ -4,7 +4,39 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Order {
 
-	public partial class OrderType : global::Com.Cylera.Sdk.Util.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class OrderType : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_clearLabel;
+		static Delegate cb_clearLabelKey;
+		static IntPtr id_clearLabelKey;
+		static Delegate cb_clearMaxOrderAmount;
+		static IntPtr id_clearMaxOrderAmount;
+		static Delegate cb_clearMaxRadius;
+		static IntPtr id_clearMaxRadius;
+		static Delegate cb_clearMinOrderAmount;
+		static IntPtr id_clearMinOrderAmount;
+		static Delegate cb_clearSystemOrderTypeId;
+		static IntPtr id_clearSystemOrderTypeId;
+		static Delegate cb_clearTaxable;
+		static IntPtr id_clearTaxable;
+		static Delegate cb_containsChanges;
+		static IntPtr id_containsChanges;
+		static Delegate cb_copyChanges;
+		static IntPtr id_copyChanges;
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_order_OrderType_;
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_order_OrderType_;
+		static Delegate cb_resetChangeLog;
+		static IntPtr id_resetChangeLog;
+		static Delegate cb_setAvgOrderTime_Ljava_lang_Long_;
+		static IntPtr id_setAvgOrderTime_Ljava_lang_Long_;
+		static Delegate cb_setCategories_Ljava_util_List_;
+		static IntPtr id_setCategories_Ljava_util_List_;
+		static Delegate cb_setCustomerIdMethod_Lcom_cylera_sdk_v3_order_CustomerIdMethod_;
+		static IntPtr id_setCustomerIdMethod_Lcom_cylera_sdk_v3_order_CustomerIdMethod_;
+		static Delegate cb_setFee_Ljava_lang_Long_;
+		static IntPtr id_setFee_Ljava_lang_Long_;
+		static Delegate cb_setFilterCategories_Ljava_lang_Boolean_;
+		static IntPtr id_setFilterCategories_Ljava_lang_Boolean_;
+		static Delegate cb_setHours_Lcom_cylera_sdk_v3_hours_HoursSet_;
 
 		/// <summary>
 		/// Java calls this when clearLabel runs on a peer whose managed type overrides ClearLabel.

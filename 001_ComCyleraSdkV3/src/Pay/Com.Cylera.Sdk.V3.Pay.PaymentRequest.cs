@@ -7,8 +7,48 @@ using System.Collections.Generic;
 
 namespace Com.Cylera.Sdk.V3.Pay
 {
-	public partial class PaymentRequest : global::Com.Cylera.Sdk.V3.Pay.GenericParcelable, global::Com.Cylera.Json.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.Utils.IValidator
+	public partial class PaymentRequest : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.IValidator
 	{
+		static IntPtr id_getOrderId;
+		static IntPtr id_getServiceChargeAmount;
+		static Delegate cb_getServiceChargeAmount;
+		static IntPtr id_getTaxAmount;
+		static Delegate cb_getTaxAmount;
+		static IntPtr id_getTaxableAmountRates;
+		static Delegate cb_getTaxableAmountRates;
+		static IntPtr id_getTender;
+		static Delegate cb_getTender;
+		static IntPtr id_getTimestamp;
+		static Delegate cb_getTimestamp;
+		static IntPtr id_getTipAmount;
+		static Delegate cb_getTipAmount;
+		static IntPtr id_clearAmount;
+		static Delegate cb_clearAmount;
+		static IntPtr id_clearAuthorizationCode;
+		static Delegate cb_clearAuthorizationCode;
+		static IntPtr id_clearCard;
+		static Delegate cb_clearCard;
+		static IntPtr id_clearCashBackAmount;
+		static Delegate cb_clearCashBackAmount;
+		static IntPtr id_clearCashTendered;
+		static Delegate cb_clearCashTendered;
+		static IntPtr id_clearEmployeeId;
+		static Delegate cb_clearEmployeeId;
+		static IntPtr id_clearEmployeeName;
+		static Delegate cb_clearEmployeeName;
+		static IntPtr id_clearExternalPaymentId;
+		static Delegate cb_clearExternalPaymentId;
+		static IntPtr id_clearId;
+		static Delegate cb_clearId;
+		static IntPtr id_clearLineItems;
+		static Delegate cb_clearLineItems;
+		static IntPtr id_clearOrderId;
+		static Delegate cb_clearOrderId;
+		static IntPtr id_clearServiceChargeAmount;
+		static Delegate cb_clearServiceChargeAmount;
+		static IntPtr id_clearTaxAmount;
+		static Delegate cb_clearTaxAmount;
+		static Delegate cb_clearTaxableAmountRates;
 #pragma warning disable CA1422 // This method is obsoleted on some platforms
 		static IntPtr n_GetOrderId (IntPtr jnienv, IntPtr native__this)
 		{

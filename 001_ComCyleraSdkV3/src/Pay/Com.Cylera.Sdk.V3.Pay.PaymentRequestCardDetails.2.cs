@@ -1,12 +1,32 @@
 using System;
 
 using Android.Runtime;
-using Com.Cylera.Core.Data;
 using Java.Interop;
 using Java.Lang;
 
 namespace Com.Cylera.Sdk.V3.Pay {
-	public partial class PaymentRequestCardDetails : global::Com.Cylera.Core.Data.GenericParcelable, global::Com.Cylera.Core.Data.IJSONifiable, IDisposable, IJavaObject, IValidator {
+	public partial class PaymentRequestCardDetails : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, IDisposable, IJavaObject, IValidator {
+		static Delegate cb_setMaskedTrack3_Ljava_lang_String_;
+		static IntPtr id_setMaskedTrack3_Ljava_lang_String_;
+		static Delegate cb_setPan_Ljava_lang_String_;
+		static IntPtr id_setPan_Ljava_lang_String_;
+		static Delegate cb_setQrCode_Ljava_lang_Boolean_;
+		static IntPtr id_setQrCode_Ljava_lang_Boolean_;
+		static Delegate cb_setStreetAddress_Ljava_lang_String_;
+		static IntPtr id_setStreetAddress_Ljava_lang_String_;
+		static Delegate cb_setSwipeStatus_Ljava_lang_String_;
+		static IntPtr id_setSwipeStatus_Ljava_lang_String_;
+		static Delegate cb_setTrack1_Ljava_lang_String_;
+		static IntPtr id_setTrack1_Ljava_lang_String_;
+		static Delegate cb_setTrack2_Ljava_lang_String_;
+		static IntPtr id_setTrack2_Ljava_lang_String_;
+		static Delegate cb_setTrack3_Ljava_lang_String_;
+		static IntPtr id_setTrack3_Ljava_lang_String_;
+		static Delegate cb_setTransactionData_Lcom_cylera_sdk_v3_pay_TransactionData_;
+		static IntPtr id_setTransactionData_Lcom_cylera_sdk_v3_pay_TransactionData_;
+		static Delegate cb_setTransactionNo_Ljava_lang_String_;
+		static IntPtr id_setTransactionNo_Ljava_lang_String_;
+		static Delegate cb_setUniqueToken_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Handed to the runtime through the Register attribute so that Java can call a managed

@@ -4,7 +4,28 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Pay
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']"
-	public partial class TransactionData : global::Com.Cylera.Sdk.V3.Pay.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_hasIccMaskedEmv57;
+		static IntPtr id_hasIccMaskedEmv5A;
+		static IntPtr id_hasIccPosEntryModeCode;
+		static IntPtr id_hasIccTerminalCapabilities;
+		static IntPtr id_hasIccTerminalCountryCode;
+		static IntPtr id_hasIccTerminalType;
+		static IntPtr id_hasIccTransactionCategoryCode;
+		static IntPtr id_hasIccTransactionCurrencyCode;
+		static IntPtr id_hasIccTransactionCurrencyExponent;
+		static IntPtr id_hasIccTransactionDate;
+		static IntPtr id_hasIccTransactionTime;
+		static IntPtr id_hasIccTransactionType;
+		static IntPtr id_hasIccTsi;
+		static IntPtr id_hasIccTvr;
+		static IntPtr id_hasIccUnpredictableNumber;
+		static IntPtr id_hasKsn;
+		static IntPtr id_hasMaskedManualPan;
+		static IntPtr id_hasMsrContainer;
+		static IntPtr id_hasMsrMaskedTrack1;
+		static IntPtr id_hasMsrMaskedTrack2;
+		static IntPtr id_hasOfflineApprovalAuthCode;
 	
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']/method[@name='hasIccMaskedEmv57' and count(parameter)=0]"
 		public virtual unsafe bool HasIccMaskedEmv57 {

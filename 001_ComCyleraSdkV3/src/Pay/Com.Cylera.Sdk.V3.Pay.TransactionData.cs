@@ -4,6 +4,44 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Pay {
 	public partial class TransactionData : GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
+		static IntPtr id_hasIccApplicationInterchangeProfile;
+		static Delegate cb_hasIccApplicationLabel;
+		static IntPtr id_hasIccApplicationLabel;
+		static Delegate cb_hasIccApplicationPanSequenceNumber;
+		static IntPtr id_hasIccApplicationPanSequenceNumber;
+		static Delegate cb_hasIccApplicationTransactionCounter;
+		static IntPtr id_hasIccApplicationTransactionCounter;
+		static Delegate cb_hasIccApplicationUsageControl;
+		static IntPtr id_hasIccApplicationUsageControl;
+		static Delegate cb_hasIccApplicationVersionNumber;
+		static IntPtr id_hasIccApplicationVersionNumber;
+		static Delegate cb_hasIccCardholderName;
+		static IntPtr id_hasIccCardholderName;
+		static Delegate cb_hasIccContainer;
+		static IntPtr id_hasIccContainer;
+		static Delegate cb_hasIccCryptogramInformationData;
+		static IntPtr id_hasIccCryptogramInformationData;
+		static Delegate cb_hasIccCvmResults;
+		static IntPtr id_hasIccCvmResults;
+		static Delegate cb_hasIccInterfaceDeviceSerialNumber;
+		static IntPtr id_hasIccInterfaceDeviceSerialNumber;
+		static Delegate cb_hasIccIssuerActionCodeDefault;
+		static IntPtr id_hasIccIssuerActionCodeDefault;
+		static Delegate cb_hasIccIssuerActionCodeDenial;
+		static IntPtr id_hasIccIssuerActionCodeDenial;
+		static Delegate cb_hasIccIssuerActionCodeOnline;
+		static IntPtr id_hasIccIssuerActionCodeOnline;
+		static Delegate cb_hasIccIssuerApplicationData;
+		static IntPtr id_hasIccIssuerApplicationData;
+		static Delegate cb_hasIccIssuerApplicationPreferredName;
+		static IntPtr id_hasIccIssuerApplicationPreferredName;
+		static Delegate cb_hasIccIssuerCodeTableIndex;
+		static IntPtr id_hasIccIssuerCodeTableIndex;
+		static Delegate cb_hasIccIssuerScriptResults;
+		static IntPtr id_hasIccIssuerScriptResults;
+		static Delegate cb_hasIccIssuerScripts;
+		static IntPtr id_hasIccIssuerScripts;
+		static Delegate cb_hasIccMaskedEmv57;
 #pragma warning disable 0169
 		static bool n_HasIccApplicationInterchangeProfile (IntPtr jnienv, IntPtr native__this)
 		{

@@ -2,7 +2,51 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
-	public partial class PaymentRequestCardDetails : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Android.OS.IParcelable, global::Com.Cylera.Sdk.IValidator {
+	public partial class PaymentRequestCardDetails : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.OS.IParcelable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_hasCvv;
+		static IntPtr id_hasDeviceSerial;
+		static Delegate cb_hasDeviceSerial;
+		static IntPtr id_hasDukptSerial;
+		static Delegate cb_hasDukptSerial;
+		static IntPtr id_hasEncrypted;
+		static Delegate cb_hasEncrypted;
+		static IntPtr id_hasEntryType;
+		static Delegate cb_hasEntryType;
+		static IntPtr id_hasExp;
+		static Delegate cb_hasExp;
+		static IntPtr id_hasFingerprint;
+		static Delegate cb_hasFingerprint;
+		static IntPtr id_hasFirst4;
+		static Delegate cb_hasFirst4;
+		static IntPtr id_hasFirstName;
+		static Delegate cb_hasFirstName;
+		static IntPtr id_hasIsAuth;
+		static Delegate cb_hasIsAuth;
+		static IntPtr id_hasIsFallback;
+		static Delegate cb_hasIsFallback;
+		static IntPtr id_hasIsPrepaid;
+		static Delegate cb_hasIsPrepaid;
+		static IntPtr id_hasLast4;
+		static Delegate cb_hasLast4;
+		static IntPtr id_hasLastName;
+		static Delegate cb_hasLastName;
+		static IntPtr id_hasManualEntered;
+		static Delegate cb_hasManualEntered;
+		static IntPtr id_hasMaskedTrack1;
+		static Delegate cb_hasMaskedTrack1;
+		static IntPtr id_hasMaskedTrack2;
+		static Delegate cb_hasMaskedTrack2;
+		static IntPtr id_hasMaskedTrack3;
+		static Delegate cb_hasMaskedTrack3;
+		static IntPtr id_hasPan;
+		static Delegate cb_hasPan;
+		static IntPtr id_hasQrCode;
+		static Delegate cb_hasQrCode;
+		static IntPtr id_hasStreetAddress;
+		static Delegate cb_hasStreetAddress;
+		static IntPtr id_hasSwipeStatus;
+		static Delegate cb_hasSwipeStatus;
+		static Delegate cb_hasTrack1;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='PaymentRequestCardDetails']/method[@name='hasCvv' and count(parameter)=0]"
 		public virtual unsafe bool HasCvv {

@@ -2,7 +2,28 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
-	public partial class TransactionData : global::Com.Cylera.Sdk.V3.Pay.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.Internal.V3.IValidator {
+	public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_setIccInterfaceDeviceSerialNumber_Ljava_lang_String_;
+		static Delegate cb_setIccIssuerActionCodeDefault_Ljava_lang_String_;
+		static IntPtr id_setIccIssuerActionCodeDefault_Ljava_lang_String_;
+		static Delegate cb_setIccIssuerActionCodeDenial_Ljava_lang_String_;
+		static IntPtr id_setIccIssuerActionCodeDenial_Ljava_lang_String_;
+		static Delegate cb_setIccIssuerActionCodeOnline_Ljava_lang_String_;
+		static IntPtr id_setIccIssuerActionCodeOnline_Ljava_lang_String_;
+		static Delegate cb_setIccIssuerApplicationData_Ljava_lang_String_;
+		static IntPtr id_setIccIssuerApplicationData_Ljava_lang_String_;
+		static Delegate cb_setIccIssuerApplicationPreferredName_Ljava_lang_String_;
+		static IntPtr id_setIccIssuerApplicationPreferredName_Ljava_lang_String_;
+		static Delegate cb_setIccIssuerCodeTableIndex_Ljava_lang_String_;
+		static IntPtr id_setIccIssuerCodeTableIndex_Ljava_lang_String_;
+		static Delegate cb_setIccIssuerScriptResults_Ljava_lang_String_;
+		static IntPtr id_setIccIssuerScriptResults_Ljava_lang_String_;
+		static Delegate cb_setIccIssuerScripts_Ljava_lang_String_;
+		static IntPtr id_setIccIssuerScripts_Ljava_lang_String_;
+		static Delegate cb_setIccMaskedEmv57_Ljava_lang_String_;
+		static IntPtr id_setIccMaskedEmv57_Ljava_lang_String_;
+		static Delegate cb_setIccMaskedEmv5A_Ljava_lang_String_;
+		static IntPtr id_setIccMaskedEmv5A_Ljava_lang_String_;
 		/// <java-name>
 		/// setIccInterfaceDeviceSerialNumber
 		/// </java-name>

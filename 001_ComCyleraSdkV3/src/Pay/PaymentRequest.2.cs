@@ -11,8 +11,28 @@ namespace Com.Cylera.Sdk.V3.Pay
 	/// <java-name>
 	/// com/cylera/sdk/v3/pay/PaymentRequest
 	/// </java-name>
-	public partial class PaymentRequest : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
+	public partial class PaymentRequest : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
+		static IntPtr id_setEmployeeName_Ljava_lang_String_;
+		static Delegate cb_setExternalPaymentId_Ljava_lang_String_;
+		static IntPtr id_setExternalPaymentId_Ljava_lang_String_;
+		static Delegate cb_setId_Ljava_lang_String_;
+		static IntPtr id_setId_Ljava_lang_String_;
+		static Delegate cb_setLineItems_Ljava_util_List_;
+		static IntPtr id_setLineItems_Ljava_util_List_;
+		static Delegate cb_setOrderId_Ljava_lang_String_;
+		static IntPtr id_setOrderId_Ljava_lang_String_;
+		static Delegate cb_setServiceChargeAmount_Lcom_cylera_sdk_v3_payments_ServiceChargeAmount_;
+		static IntPtr id_setServiceChargeAmount_Lcom_cylera_sdk_v3_payments_ServiceChargeAmount_;
+		static Delegate cb_setTaxAmount_Ljava_lang_Long_;
+		static IntPtr id_setTaxAmount_Ljava_lang_Long_;
+		static Delegate cb_setTaxableAmountRates_Ljava_util_List_;
+		static IntPtr id_setTaxableAmountRates_Ljava_util_List_;
+		static Delegate cb_setTender_Lcom_cylera_sdk_v3_base_Tender_;
+		static IntPtr id_setTender_Lcom_cylera_sdk_v3_base_Tender_;
+		static Delegate cb_setTimestamp_Ljava_lang_Long_;
+		static IntPtr id_setTimestamp_Ljava_lang_Long_;
+		static Delegate cb_setTipAmount_Ljava_lang_Long_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='PaymentRequest']/method[@name='setEmployeeName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("setEmployeeName", "(Ljava/lang/String;)Lcom/cylera/sdk/v3/pay/PaymentRequest;", "GetSetEmployeeName_Ljava_lang_String_Handler")]

@@ -4,7 +4,63 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Pay
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='PaymentRequest']"
-	public partial class PaymentRequest : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable {
+	public partial class PaymentRequest : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable {
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/pay/PaymentRequest", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (PaymentRequest); }
+	}
+
+	protected PaymentRequest (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe PaymentRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (PaymentRequest), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe PaymentRequest (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (PaymentRequest), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static IntPtr id_clearTaxableAmountRates;
+		static Delegate cb_clearTender;
+		static IntPtr id_clearTender;
+		static Delegate cb_clearTimestamp;
+		static IntPtr id_clearTimestamp;
+		static Delegate cb_clearTipAmount;
+		static IntPtr id_clearTipAmount;
+		static Delegate cb_containsChanges;
+		static IntPtr id_containsChanges;
+		static Delegate cb_copyChanges;
+		static IntPtr id_copyChanges;
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_pay_PaymentRequest_;
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_pay_PaymentRequest_;
+		static Delegate cb_resetChangeLog;
+		static IntPtr id_resetChangeLog;
+		static Delegate cb_setAmount_Ljava_lang_Long_;
+		static IntPtr id_setAmount_Ljava_lang_Long_;
+		static Delegate cb_setAuthorizationCode_Ljava_lang_String_;
+		static IntPtr id_setAuthorizationCode_Ljava_lang_String_;
+		static Delegate cb_setCard_Lcom_cylera_sdk_v3_pay_PaymentRequestCardDetails_;
+		static IntPtr id_setCard_Lcom_cylera_sdk_v3_pay_PaymentRequestCardDetails_;
+		static Delegate cb_setCashBackAmount_Ljava_lang_Long_;
+		static IntPtr id_setCashBackAmount_Ljava_lang_Long_;
+		static Delegate cb_setCashTendered_Ljava_lang_Long_;
+		static IntPtr id_setCashTendered_Ljava_lang_Long_;
+		static Delegate cb_setEmployeeId_Ljava_lang_String_;
+		static IntPtr id_setEmployeeId_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='PaymentRequest']/method[@name='clearTaxableAmountRates' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("clearTaxableAmountRates", "()V", "GetClearTaxableAmountRatesHandler")]
 		public virtual unsafe void ClearTaxableAmountRates ()

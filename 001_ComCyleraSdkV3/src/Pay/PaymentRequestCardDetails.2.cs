@@ -4,8 +4,48 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Pay
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='PaymentRequestCardDetails']"
-	public partial class PaymentRequestCardDetails : global::Com.Cylera.Sdk.V3.Pay.GenericParcelable, global::Com.Cylera.Sdk.Base.IJSONifiable, global::Com.Cylera.Sdk.V3.Pay.IValidator
+	public partial class PaymentRequestCardDetails : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
+		static IntPtr id_isNotNullFirst4;
+		static Delegate cb_isNotNullFirstName;
+		static IntPtr id_isNotNullFirstName;
+		static Delegate cb_isNotNullIsAuth;
+		static IntPtr id_isNotNullIsAuth;
+		static Delegate cb_isNotNullIsFallback;
+		static IntPtr id_isNotNullIsFallback;
+		static Delegate cb_isNotNullIsPrepaid;
+		static IntPtr id_isNotNullIsPrepaid;
+		static Delegate cb_isNotNullLast4;
+		static IntPtr id_isNotNullLast4;
+		static Delegate cb_isNotNullLastName;
+		static IntPtr id_isNotNullLastName;
+		static Delegate cb_isNotNullManualEntered;
+		static IntPtr id_isNotNullManualEntered;
+		static Delegate cb_isNotNullMaskedTrack1;
+		static IntPtr id_isNotNullMaskedTrack1;
+		static Delegate cb_isNotNullMaskedTrack2;
+		static IntPtr id_isNotNullMaskedTrack2;
+		static Delegate cb_isNotNullMaskedTrack3;
+		static IntPtr id_isNotNullMaskedTrack3;
+		static Delegate cb_isNotNullPan;
+		static IntPtr id_isNotNullPan;
+		static Delegate cb_isNotNullQrCode;
+		static IntPtr id_isNotNullQrCode;
+		static Delegate cb_isNotNullStreetAddress;
+		static IntPtr id_isNotNullStreetAddress;
+		static Delegate cb_isNotNullSwipeStatus;
+		static IntPtr id_isNotNullSwipeStatus;
+		static Delegate cb_isNotNullTrack1;
+		static IntPtr id_isNotNullTrack1;
+		static Delegate cb_isNotNullTrack2;
+		static IntPtr id_isNotNullTrack2;
+		static Delegate cb_isNotNullTrack3;
+		static IntPtr id_isNotNullTrack3;
+		static Delegate cb_isNotNullTransactionData;
+		static IntPtr id_isNotNullTransactionData;
+		static Delegate cb_isNotNullTransactionNo;
+		static IntPtr id_isNotNullTransactionNo;
+		static Delegate cb_isNotNullUniqueToken;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='PaymentRequestCardDetails']/method[@name='isNotNullFirst4']"
 		public virtual unsafe bool IsNotNullFirst4 {

@@ -3,11 +3,10 @@ using Android.Runtime;
 using Com.Cylera.Sdk.V3.Pay;
 using System.Linq;
 using Java.Interop;
-using Org.Json;
 using Android.OS;
 
 namespace Com.Cylera.Sdk.V3.Pay {
-	public partial class PaymentRequestCardDetails : global::Com.Cylera.Sdk.V3.Pay.GenericParcelable, global::Com.Cylera.Sdk.V3.Pay.IJSONifiable, global::Com.Cylera.Sdk.V3.Pay.IValidator {
+	public partial class PaymentRequestCardDetails : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
 		/// <summary>
 		/// Zero until the first read of TransactionNo, then the cached ID for getTransactionNo on
 		/// class_ref.

@@ -5,6 +5,45 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
 	public partial class PaymentRequestCardDetails : GenericParcelable, IJSONifiable, IValidator {
+		static IntPtr id_clearMaskedTrack1;
+		static Delegate cb_clearMaskedTrack1;
+		static IntPtr id_clearMaskedTrack2;
+		static Delegate cb_clearMaskedTrack2;
+		static IntPtr id_clearMaskedTrack3;
+		static Delegate cb_clearMaskedTrack3;
+		static IntPtr id_clearPan;
+		static Delegate cb_clearPan;
+		static IntPtr id_clearQrCode;
+		static Delegate cb_clearQrCode;
+		static IntPtr id_clearStreetAddress;
+		static Delegate cb_clearStreetAddress;
+		static IntPtr id_clearSwipeStatus;
+		static Delegate cb_clearSwipeStatus;
+		static IntPtr id_clearTrack1;
+		static Delegate cb_clearTrack1;
+		static IntPtr id_clearTrack2;
+		static Delegate cb_clearTrack2;
+		static IntPtr id_clearTrack3;
+		static Delegate cb_clearTrack3;
+		static IntPtr id_clearTransactionData;
+		static Delegate cb_clearTransactionData;
+		static IntPtr id_clearTransactionNo;
+		static Delegate cb_clearTransactionNo;
+		static IntPtr id_clearUniqueToken;
+		static Delegate cb_clearUniqueToken;
+		static IntPtr id_clearZip;
+		static Delegate cb_clearZip;
+		static IntPtr id_containsChanges;
+		static Delegate cb_containsChanges;
+		static IntPtr id_copyChanges;
+		static Delegate cb_copyChanges;
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_pay_PaymentRequestCardDetails_;
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_pay_PaymentRequestCardDetails_;
+		static IntPtr id_resetChangeLog;
+		static Delegate cb_resetChangeLog;
+		static IntPtr id_setAsync_Ljava_lang_Boolean_;
+		static Delegate cb_setAsync_Ljava_lang_Boolean_;
+		static Delegate cb_setCardFunction_Lcom_cylera_sdk_v3_pay_CardFunction_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='PaymentRequestCardDetails']/method[@name='clearMaskedTrack1' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("clearMaskedTrack1", "()V", "GetClearMaskedTrack1Handler")]
 		public virtual unsafe void ClearMaskedTrack1 ()

@@ -3,7 +3,27 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='PaymentRequestCardDetails']"
-	public partial class PaymentRequestCardDetails : global::Com.Cylera.Sdk.V3.Base.GenericParcelable, global::Org.Json.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class PaymentRequestCardDetails : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_setCardFunction_Lcom_cylera_sdk_v3_pay_CardFunction_;
+		static IntPtr id_setCardType_Lcom_cylera_sdk_v3_payments_CardType_;
+		static Delegate cb_setCardType_Lcom_cylera_sdk_v3_payments_CardType_;
+		static IntPtr id_setCardholderName_Ljava_lang_String_;
+		static Delegate cb_setCardholderName_Ljava_lang_String_;
+		static IntPtr id_setCountryCode_Ljava_lang_String_;
+		static Delegate cb_setCountryCode_Ljava_lang_String_;
+		static IntPtr id_setCvv_Ljava_lang_String_;
+		static Delegate cb_setCvv_Ljava_lang_String_;
+		static IntPtr id_setDeviceSerial_Ljava_lang_String_;
+		static Delegate cb_setDeviceSerial_Ljava_lang_String_;
+		static IntPtr id_setDukptSerial_Ljava_lang_String_;
+		static Delegate cb_setDukptSerial_Ljava_lang_String_;
+		static IntPtr id_setEncrypted_Ljava_lang_Boolean_;
+		static Delegate cb_setEncrypted_Ljava_lang_Boolean_;
+		static IntPtr id_setEntryType_Lcom_cylera_sdk_v3_payments_CardEntryType_;
+		static Delegate cb_setEntryType_Lcom_cylera_sdk_v3_payments_CardEntryType_;
+		static IntPtr id_setExp_Ljava_lang_String_;
+		static Delegate cb_setExp_Ljava_lang_String_;
+		static Delegate cb_setFingerprint_Ljava_lang_String_;
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='PaymentRequestCardDetails']/method[@name='setCardFunction' and count(parameter)=1 and parameter[1][@type='com.cylera.sdk.v3.pay.CardFunction']]"
 		[global::Android.Runtime.Register ("setCardFunction", "(Lcom/cylera/sdk/v3/pay/CardFunction;)Lcom/cylera/sdk/v3/pay/PaymentRequestCardDetails;", "GetSetCardFunction_Lcom_cylera_sdk_v3_pay_CardFunction_Handler")]
 		public virtual unsafe global::Com.Cylera.Sdk.V3.Pay.PaymentRequestCardDetails SetCardFunction (global::Com.Cylera.Sdk.V3.Pay.CardFunction p0)

@@ -3,8 +3,29 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay
 {
-    public partial class PaymentRequestCardDetails : global::Com.Cylera.Sdk.V3.Pay.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
+    public partial class PaymentRequestCardDetails : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
     {
+        static IntPtr id_setFingerprint_Ljava_lang_String_;
+        static Delegate cb_setFirst4_Ljava_lang_String_;
+        static IntPtr id_setFirst4_Ljava_lang_String_;
+        static Delegate cb_setFirstName_Ljava_lang_String_;
+        static IntPtr id_setFirstName_Ljava_lang_String_;
+        static Delegate cb_setIsAuth_Ljava_lang_Boolean_;
+        static IntPtr id_setIsAuth_Ljava_lang_Boolean_;
+        static Delegate cb_setIsFallback_Ljava_lang_Boolean_;
+        static IntPtr id_setIsFallback_Ljava_lang_Boolean_;
+        static Delegate cb_setIsPrepaid_Ljava_lang_Boolean_;
+        static IntPtr id_setIsPrepaid_Ljava_lang_Boolean_;
+        static Delegate cb_setLast4_Ljava_lang_String_;
+        static IntPtr id_setLast4_Ljava_lang_String_;
+        static Delegate cb_setLastName_Ljava_lang_String_;
+        static IntPtr id_setLastName_Ljava_lang_String_;
+        static Delegate cb_setManualEntered_Ljava_lang_Boolean_;
+        static IntPtr id_setManualEntered_Ljava_lang_Boolean_;
+        static Delegate cb_setMaskedTrack1_Ljava_lang_String_;
+        static IntPtr id_setMaskedTrack1_Ljava_lang_String_;
+        static Delegate cb_setMaskedTrack2_Ljava_lang_String_;
+        static IntPtr id_setMaskedTrack2_Ljava_lang_String_;
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='PaymentRequestCardDetails']/method[@name='setFingerprint' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [Register("setFingerprint", "(Ljava/lang/String;)Lcom/cylera/sdk/v3/pay/PaymentRequestCardDetails;", "GetSetFingerprint_Ljava_lang_String_Handler")]

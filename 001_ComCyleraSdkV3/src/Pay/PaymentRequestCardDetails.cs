@@ -3,6 +3,77 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
 	public partial class PaymentRequestCardDetails : GenericParcelable, IJSONifiable, IValidator {
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/pay/PaymentRequestCardDetails", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (PaymentRequestCardDetails); }
+	}
+
+	protected PaymentRequestCardDetails (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe PaymentRequestCardDetails () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (PaymentRequestCardDetails), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe PaymentRequestCardDetails (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (PaymentRequestCardDetails), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static IntPtr id_hasTrack1;
+		static Delegate cb_hasTrack2;
+		static IntPtr id_hasTrack2;
+		static Delegate cb_hasTrack3;
+		static IntPtr id_hasTrack3;
+		static Delegate cb_hasTransactionData;
+		static IntPtr id_hasTransactionData;
+		static Delegate cb_hasTransactionNo;
+		static IntPtr id_hasTransactionNo;
+		static Delegate cb_hasUniqueToken;
+		static IntPtr id_hasUniqueToken;
+		static Delegate cb_hasZip;
+		static IntPtr id_hasZip;
+		static Delegate cb_getIsAuth;
+		static IntPtr id_getIsAuth;
+		static Delegate cb_getIsFallback;
+		static IntPtr id_getIsFallback;
+		static Delegate cb_isNotNullAsync;
+		static IntPtr id_isNotNullAsync;
+		static Delegate cb_isNotNullCardFunction;
+		static IntPtr id_isNotNullCardFunction;
+		static Delegate cb_isNotNullCardType;
+		static IntPtr id_isNotNullCardType;
+		static Delegate cb_isNotNullCardholderName;
+		static IntPtr id_isNotNullCardholderName;
+		static Delegate cb_isNotNullCountryCode;
+		static IntPtr id_isNotNullCountryCode;
+		static Delegate cb_isNotNullCvv;
+		static IntPtr id_isNotNullCvv;
+		static Delegate cb_isNotNullDeviceSerial;
+		static IntPtr id_isNotNullDeviceSerial;
+		static Delegate cb_isNotNullDukptSerial;
+		static IntPtr id_isNotNullDukptSerial;
+		static Delegate cb_isNotNullEncrypted;
+		static IntPtr id_isNotNullEncrypted;
+		static Delegate cb_isNotNullEntryType;
+		static IntPtr id_isNotNullEntryType;
+		static Delegate cb_isNotNullExp;
+		static IntPtr id_isNotNullExp;
+		static Delegate cb_isNotNullFingerprint;
+		static IntPtr id_isNotNullFingerprint;
+		static Delegate cb_isNotNullFirst4;
 
 		/// <summary>
 		/// HasTrack1 has no native callback shown alongside it, unlike the properties below, but

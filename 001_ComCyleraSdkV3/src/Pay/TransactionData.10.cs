@@ -2,11 +2,31 @@ using System;
 using Android.Runtime;
 using Android.OS;
 using Java.Interop;
-using Com.Cylera.Sdk.Util;
 
 namespace Com.Cylera.Sdk.V3.Pay {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']"
-	public partial class TransactionData : GenericParcelable, global::Com.Cylera.Sdk.Util.IJSONifiable, global::Com.Cylera.Sdk.Util.IValidator {
+	public partial class TransactionData : GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_clearPinBlockContainer;
+		static IntPtr id_clearPinBlockKsn;
+		static IntPtr id_clearSchemeMerchantCustomData;
+		static IntPtr id_clearSchemePunATC;
+		static IntPtr id_clearSchemeTerminalEntryCapability;
+		static IntPtr id_clearSchemeThirdPartyData;
+		static IntPtr id_clearServiceCode1;
+		static IntPtr id_clearServiceCode2;
+		static IntPtr id_clearServiceCode3;
+		static IntPtr id_clearSred;
+		static IntPtr id_clearSredContainer;
+		static IntPtr id_clearTipAmount;
+		static IntPtr id_clearTransArmorContainer;
+		static IntPtr id_clearTransArmorEncryptedEmvTag57;
+		static IntPtr id_clearTransArmorEncryptedEmvTag5A;
+		static IntPtr id_clearTransArmorEncryptedManualKeyedData;
+		static IntPtr id_clearTransArmorEncryptedTrack1;
+		static IntPtr id_clearTransArmorEncryptedTrack2;
+		static IntPtr id_clearTransArmorKey;
+		static IntPtr id_clearTransArmorKeyId;
+		static IntPtr id_clearTransactionDate;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']/method[@name='clearPinBlockContainer' and count(parameter)=0]"
 		[Register ("clearPinBlockContainer", "()V", "GetClearPinBlockContainerHandler")]

@@ -3,8 +3,35 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
 
-	public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator
+	public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
+		static IntPtr id_clearTransactionTime;
+		static Delegate cb_clearTxError;
+		static IntPtr id_clearTxError;
+		static Delegate cb_clearTxResult;
+		static IntPtr id_clearTxResult;
+		static Delegate cb_containsChanges;
+		static IntPtr id_containsChanges;
+		static Delegate cb_copyChanges;
+		static IntPtr id_copyChanges;
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_pay_TransactionData_;
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_pay_TransactionData_;
+		static Delegate cb_resetChangeLog;
+		static IntPtr id_resetChangeLog;
+		static Delegate cb_setAmount_Ljava_lang_Double_;
+		static IntPtr id_setAmount_Ljava_lang_Double_;
+		static Delegate cb_setAvailableOfflineSpendingAmount_Ljava_lang_Double_;
+		static IntPtr id_setAvailableOfflineSpendingAmount_Ljava_lang_Double_;
+		static Delegate cb_setCashBackAmount_Ljava_lang_Double_;
+		static IntPtr id_setCashBackAmount_Ljava_lang_Double_;
+		static Delegate cb_setCvmResult_Lcom_cylera_sdk_v3_payments_CvmResult_;
+		static IntPtr id_setCvmResult_Lcom_cylera_sdk_v3_payments_CvmResult_;
+		static Delegate cb_setDebugAmountAuthorizedBinary_Ljava_lang_String_;
+		static IntPtr id_setDebugAmountAuthorizedBinary_Ljava_lang_String_;
+		static Delegate cb_setDebugAmountOtherBinary_Ljava_lang_String_;
+		static IntPtr id_setDebugAmountOtherBinary_Ljava_lang_String_;
+		static Delegate cb_setDebugApplicationPan_Ljava_lang_String_;
+		static IntPtr id_setDebugApplicationPan_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']/method[@name='clearTransactionTime' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("clearTransactionTime", "()V", "GetClearTransactionTimeHandler")]
 		public virtual unsafe void ClearTransactionTime ()

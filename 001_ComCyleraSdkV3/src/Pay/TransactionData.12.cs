@@ -3,7 +3,27 @@ using System.Text;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
-	public partial class TransactionData : global::Com.Cylera.Sdk.Util.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static Delegate cb_setDebugPlainTrack1_Ljava_lang_String_;
+		static IntPtr id_setDebugPlainTrack1_Ljava_lang_String_;
+		static Delegate cb_setDebugPlainTrack2_Ljava_lang_String_;
+		static IntPtr id_setDebugPlainTrack2_Ljava_lang_String_;
+		static Delegate cb_setDebugTrack2EquivalentData_Ljava_lang_String_;
+		static IntPtr id_setDebugTrack2EquivalentData_Ljava_lang_String_;
+		static Delegate cb_setDebugTransactionStatusInformation_Ljava_lang_String_;
+		static IntPtr id_setDebugTransactionStatusInformation_Ljava_lang_String_;
+		static Delegate cb_setErrorCode_Ljava_lang_String_;
+		static IntPtr id_setErrorCode_Ljava_lang_String_;
+		static Delegate cb_setErrorText_Ljava_lang_String_;
+		static IntPtr id_setErrorText_Ljava_lang_String_;
+		static Delegate cb_setGwContainer_Ljava_lang_String_;
+		static IntPtr id_setGwContainer_Ljava_lang_String_;
+		static Delegate cb_setGwIssuerAuthenticationData_Ljava_lang_String_;
+		static IntPtr id_setGwIssuerAuthenticationData_Ljava_lang_String_;
+		static Delegate cb_setGwIssuerAuthorizationResponseCode_Ljava_lang_String_;
+		static IntPtr id_setGwIssuerAuthorizationResponseCode_Ljava_lang_String_;
+		static Delegate cb_setGwIssuerScriptTemplate1_Ljava_lang_String_;
+		static IntPtr id_setGwIssuerScriptTemplate1_Ljava_lang_String_;
 
 		/// <summary>
 		/// This field caches the handler delegate for setGwIssuerScriptTemplate2, following the

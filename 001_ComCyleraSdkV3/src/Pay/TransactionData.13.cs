@@ -3,9 +3,20 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Cylera.Sdk.V3.Pay {
-	public partial class TransactionData : global::Com.Cylera.Sdk.V3.Pay.GenericParcelable,
-	                                       global::Com.Cylera.Sdk.V3.Pay.IJSONifiable,
-	                                       global::Com.Cylera.Sdk.V3.Pay.IValidator {
+	public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable,
+	                                       global::Com.Cylera.Sdk.V3.IJSONifiable,
+	                                       global::Com.Cylera.Sdk.V3.IValidator {
+	                                       	static IntPtr id_setGwIssuerScriptTemplate2_Ljava_lang_String_;
+	                                       	static IntPtr id_setGwMessageControlField_Ljava_lang_String_;
+	                                       	static IntPtr id_setGwTxResult_Lcom_cylera_sdk_v3_pay_GwTxResult_;
+	                                       	static IntPtr id_setIccAdditionalTerminalCapabilities_Ljava_lang_String_;
+	                                       	static IntPtr id_setIccAmountAuthorized_Ljava_lang_String_;
+	                                       	static IntPtr id_setIccAmountOther_Ljava_lang_String_;
+	                                       	static IntPtr id_setIccApplicationCryptogram_Ljava_lang_String_;
+	                                       	static IntPtr id_setIccApplicationEffectiveDate_Ljava_lang_String_;
+	                                       	static IntPtr id_setIccApplicationExpirationDate_Ljava_lang_String_;
+	                                       	static IntPtr id_setIccApplicationIdentifierCard_Ljava_lang_String_;
+	                                       	static IntPtr id_setIccApplicationIdentifierTerminal_Ljava_lang_String_;
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']/method[@name='setGwIssuerScriptTemplate2' and count(parameter)=1 and parameter[1][@type='java.lang.String'] and @return='com.cylera.sdk.v3.pay.TransactionData']"
 		[Register ("setGwIssuerScriptTemplate2", "(Ljava/lang/String;)Lcom/cylera/sdk/v3/pay/TransactionData;", "GetSetGwIssuerScriptTemplate2_Ljava_lang_String_Handler")]

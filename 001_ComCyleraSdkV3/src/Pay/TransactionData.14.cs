@@ -3,6 +3,27 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
 	public partial class TransactionData {
+		static Delegate cb_setIccApplicationInterchangeProfile_Ljava_lang_String_;
+		static IntPtr id_setIccApplicationInterchangeProfile_Ljava_lang_String_;
+		static Delegate cb_setIccApplicationLabel_Ljava_lang_String_;
+		static IntPtr id_setIccApplicationLabel_Ljava_lang_String_;
+		static Delegate cb_setIccApplicationPanSequenceNumber_Ljava_lang_String_;
+		static IntPtr id_setIccApplicationPanSequenceNumber_Ljava_lang_String_;
+		static Delegate cb_setIccApplicationTransactionCounter_Ljava_lang_String_;
+		static IntPtr id_setIccApplicationTransactionCounter_Ljava_lang_String_;
+		static Delegate cb_setIccApplicationUsageControl_Ljava_lang_String_;
+		static IntPtr id_setIccApplicationUsageControl_Ljava_lang_String_;
+		static Delegate cb_setIccApplicationVersionNumber_Ljava_lang_String_;
+		static IntPtr id_setIccApplicationVersionNumber_Ljava_lang_String_;
+		static Delegate cb_setIccCardholderName_Ljava_lang_String_;
+		static IntPtr id_setIccCardholderName_Ljava_lang_String_;
+		static Delegate cb_setIccContainer_Ljava_lang_String_;
+		static IntPtr id_setIccContainer_Ljava_lang_String_;
+		static Delegate cb_setIccCryptogramInformationData_Ljava_lang_String_;
+		static IntPtr id_setIccCryptogramInformationData_Ljava_lang_String_;
+		static Delegate cb_setIccCvmResults_Ljava_lang_String_;
+		static IntPtr id_setIccCvmResults_Ljava_lang_String_;
+		static Delegate cb_setIccInterfaceDeviceSerialNumber_Ljava_lang_String_;
 
 		/// <summary>
 		/// The runtime calls this when it registers a managed subclass's native method. The

@@ -3,7 +3,28 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']"
-	public partial class TransactionData : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Org.Json.IJSONifiable, global::Com.Cylera.Sdk.Validator.IValidator {
+	public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_setIccPosEntryModeCode_Ljava_lang_String_;
+		static Delegate cb_setIccPosEntryModeCode_Ljava_lang_String_;
+		static IntPtr id_setIccTerminalCapabilities_Ljava_lang_String_;
+		static Delegate cb_setIccTerminalCapabilities_Ljava_lang_String_;
+		static IntPtr id_setIccTerminalCountryCode_Ljava_lang_String_;
+		static Delegate cb_setIccTerminalCountryCode_Ljava_lang_String_;
+		static IntPtr id_setIccTerminalType_Ljava_lang_String_;
+		static Delegate cb_setIccTerminalType_Ljava_lang_String_;
+		static IntPtr id_setIccTransactionCategoryCode_Ljava_lang_String_;
+		static Delegate cb_setIccTransactionCategoryCode_Ljava_lang_String_;
+		static IntPtr id_setIccTransactionCurrencyCode_Ljava_lang_String_;
+		static Delegate cb_setIccTransactionCurrencyCode_Ljava_lang_String_;
+		static IntPtr id_setIccTransactionCurrencyExponent_Ljava_lang_String_;
+		static Delegate cb_setIccTransactionCurrencyExponent_Ljava_lang_String_;
+		static IntPtr id_setIccTransactionDate_Ljava_lang_String_;
+		static Delegate cb_setIccTransactionDate_Ljava_lang_String_;
+		static IntPtr id_setIccTransactionTime_Ljava_lang_String_;
+		static Delegate cb_setIccTransactionTime_Ljava_lang_String_;
+		static IntPtr id_setIccTransactionType_Ljava_lang_String_;
+		static Delegate cb_setIccTransactionType_Ljava_lang_String_;
+		static Delegate cb_setIccTsi_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']/method[@name='setIccPosEntryModeCode' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("setIccPosEntryModeCode", "(Ljava/lang/String;)Lcom/cylera/sdk/v3/pay/TransactionData;", "GetSetIccPosEntryModeCode_Ljava_lang_String_Handler")]
 		public unsafe virtual global::Com.Cylera.Sdk.V3.Pay.TransactionData SetIccPosEntryModeCode (string p0)

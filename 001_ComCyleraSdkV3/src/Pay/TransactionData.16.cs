@@ -4,6 +4,28 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
 	public partial class TransactionData {
+		static IntPtr id_setIccTsi_Ljava_lang_String_;
+		static Delegate cb_setIccTvr_Ljava_lang_String_;
+		static IntPtr id_setIccTvr_Ljava_lang_String_;
+		static Delegate cb_setIccUnpredictableNumber_Ljava_lang_String_;
+		static IntPtr id_setIccUnpredictableNumber_Ljava_lang_String_;
+		static Delegate cb_setKsn_Ljava_lang_String_;
+		static IntPtr id_setKsn_Ljava_lang_String_;
+		static Delegate cb_setMaskedManualPan_Ljava_lang_String_;
+		static IntPtr id_setMaskedManualPan_Ljava_lang_String_;
+		static Delegate cb_setMsrContainer_Ljava_lang_String_;
+		static IntPtr id_setMsrContainer_Ljava_lang_String_;
+		static Delegate cb_setMsrMaskedTrack1_Ljava_lang_String_;
+		static IntPtr id_setMsrMaskedTrack1_Ljava_lang_String_;
+		static Delegate cb_setMsrMaskedTrack2_Ljava_lang_String_;
+		static IntPtr id_setMsrMaskedTrack2_Ljava_lang_String_;
+		static Delegate cb_setOfflineApprovalAuthCode_Ljava_lang_String_;
+		static IntPtr id_setOfflineApprovalAuthCode_Ljava_lang_String_;
+		static Delegate cb_setPinBlock_Ljava_lang_String_;
+		static IntPtr id_setPinBlock_Ljava_lang_String_;
+		static Delegate cb_setPinBlockContainer_Ljava_lang_String_;
+		static IntPtr id_setPinBlockContainer_Ljava_lang_String_;
+		static Delegate cb_setPinBlockKsn_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']/method[@name='setIccTsi' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("setIccTsi", "(Ljava/lang/String;)Lcom/cylera/sdk/v3/pay/TransactionData;", "GetSetIccTsi_Ljava_lang_String_Handler")]
 		public unsafe virtual global::Com.Cylera.Sdk.V3.Pay.TransactionData SetIccTsi (string p0)

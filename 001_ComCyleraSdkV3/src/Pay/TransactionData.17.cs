@@ -3,7 +3,18 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
 	
-	public partial class TransactionData : global::Com.Cylera.Sdk.Internal.Util.GenericParcelable, global::Com.Cylera.Sdk.Util.IJSONifiable, global::Com.Cylera.Sdk.Util.IValidator {
+	public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_setPinBlockKsn_Ljava_lang_String_;
+		static IntPtr id_setSchemeMerchantCustomData_Ljava_lang_String_;
+		static IntPtr id_setSchemePunATC_Ljava_lang_String_;
+		static IntPtr id_setSchemeTerminalEntryCapability_Ljava_lang_String_;
+		static IntPtr id_setSchemeThirdPartyData_Ljava_lang_String_;
+		static IntPtr id_setServiceCode1_Lcom_cylera_sdk_v3_pay_ServiceCode1_;
+		static IntPtr id_setServiceCode2_Lcom_cylera_sdk_v3_pay_ServiceCode2_;
+		static IntPtr id_setServiceCode3_Lcom_cylera_sdk_v3_pay_ServiceCode3_;
+		static IntPtr id_setSred_Ljava_lang_String_;
+		static IntPtr id_setSredContainer_Ljava_lang_String_;
+		static IntPtr id_setTipAmount_Ljava_lang_Double_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']/method[@name='setPinBlockKsn' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("setPinBlockKsn", "(Ljava/lang/String;)Lcom/cylera/sdk/v3/pay/TransactionData;", "GetSetPinBlockKsn_Ljava_lang_String_Handler")]
 		public virtual unsafe TransactionData SetPinBlockKsn (string p0)

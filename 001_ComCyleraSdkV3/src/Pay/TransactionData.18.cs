@@ -9,6 +9,27 @@ namespace Com.Cylera.Sdk.V3.Pay
 {
     public partial class TransactionData
     {
+        static Delegate cb_setTransArmorContainer_Ljava_lang_String_;
+        static IntPtr id_setTransArmorContainer_Ljava_lang_String_;
+        static Delegate cb_setTransArmorEncryptedEmvTag57_Ljava_lang_String_;
+        static IntPtr id_setTransArmorEncryptedEmvTag57_Ljava_lang_String_;
+        static Delegate cb_setTransArmorEncryptedEmvTag5A_Ljava_lang_String_;
+        static IntPtr id_setTransArmorEncryptedEmvTag5A_Ljava_lang_String_;
+        static Delegate cb_setTransArmorEncryptedManualKeyedData_Ljava_lang_String_;
+        static IntPtr id_setTransArmorEncryptedManualKeyedData_Ljava_lang_String_;
+        static Delegate cb_setTransArmorEncryptedTrack1_Ljava_lang_String_;
+        static IntPtr id_setTransArmorEncryptedTrack1_Ljava_lang_String_;
+        static Delegate cb_setTransArmorEncryptedTrack2_Ljava_lang_String_;
+        static IntPtr id_setTransArmorEncryptedTrack2_Ljava_lang_String_;
+        static Delegate cb_setTransArmorKey_Ljava_lang_String_;
+        static IntPtr id_setTransArmorKey_Ljava_lang_String_;
+        static Delegate cb_setTransArmorKeyId_Ljava_lang_String_;
+        static IntPtr id_setTransArmorKeyId_Ljava_lang_String_;
+        static Delegate cb_setTransactionDate_Ljava_lang_String_;
+        static IntPtr id_setTransactionDate_Ljava_lang_String_;
+        static Delegate cb_setTransactionTime_Ljava_lang_String_;
+        static IntPtr id_setTransactionTime_Ljava_lang_String_;
+        static Delegate cb_setTxError_Lcom_cylera_sdk_v3_pay_ErrorCode_;
 #pragma warning disable 0169
         private static Delegate GetSetTransArmorContainer_Ljava_lang_String_Handler()
         {

@@ -6,6 +6,49 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Pay {
 	public partial class TransactionData {
 		public abstract partial class CacheKey : global::Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum {
+			internal static IntPtr java_class_handle;
+
+			static IntPtr iccAmountOther_jfieldId;
+			static IntPtr iccApplicationCryptogram_jfieldId;
+			static IntPtr iccApplicationEffectiveDate_jfieldId;
+			static IntPtr iccApplicationExpirationDate_jfieldId;
+			static IntPtr iccApplicationIdentifierCard_jfieldId;
+			static IntPtr iccApplicationIdentifierTerminal_jfieldId;
+			static IntPtr iccApplicationInterchangeProfile_jfieldId;
+			static IntPtr iccApplicationLabel_jfieldId;
+			static IntPtr iccApplicationPanSequenceNumber_jfieldId;
+			static IntPtr iccApplicationTransactionCounter_jfieldId;
+			static IntPtr iccApplicationUsageControl_jfieldId;
+			static IntPtr iccApplicationVersionNumber_jfieldId;
+			static IntPtr iccCardholderName_jfieldId;
+			static IntPtr iccContainer_jfieldId;
+			static IntPtr iccCryptogramInformationData_jfieldId;
+			static IntPtr iccCvmResults_jfieldId;
+			static IntPtr iccInterfaceDeviceSerialNumber_jfieldId;
+			static IntPtr iccIssuerActionCodeDefault_jfieldId;
+			static IntPtr iccIssuerActionCodeDenial_jfieldId;
+			static IntPtr iccIssuerActionCodeOnline_jfieldId;
+			static IntPtr iccIssuerApplicationData_jfieldId;
+			static IntPtr iccIssuerApplicationPreferredName_jfieldId;
+			static IntPtr iccIssuerCodeTableIndex_jfieldId;
+			static IntPtr iccIssuerScriptResults_jfieldId;
+			static IntPtr iccIssuerScripts_jfieldId;
+			static IntPtr iccMaskedEmv57_jfieldId;
+			static IntPtr iccMaskedEmv5A_jfieldId;
+			static IntPtr iccPosEntryModeCode_jfieldId;
+			static IntPtr iccTerminalCapabilities_jfieldId;
+			static IntPtr iccTerminalCountryCode_jfieldId;
+			static IntPtr iccTerminalType_jfieldId;
+			static IntPtr iccTransactionCategoryCode_jfieldId;
+			static IntPtr iccTransactionCurrencyCode_jfieldId;
+			static IntPtr iccTransactionCurrencyExponent_jfieldId;
+			static IntPtr iccTransactionDate_jfieldId;
+			static IntPtr iccTransactionTime_jfieldId;
+			static IntPtr iccTransactionType_jfieldId;
+			static IntPtr iccTsi_jfieldId;
+			static IntPtr iccTvr_jfieldId;
+			static IntPtr iccUnpredictableNumber_jfieldId;
+			static IntPtr ksn_jfieldId;
 			/// <summary>
 			/// CacheKey is abstract on the managed side, so it cannot be created with new; callers
 			/// get keys only through these static properties. For every property, three spellings

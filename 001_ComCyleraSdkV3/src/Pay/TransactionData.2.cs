@@ -3,6 +3,47 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
 	public partial class TransactionData {
+		static Delegate cb_hasPinBlock;
+		static IntPtr id_hasPinBlock;
+		static Delegate cb_hasPinBlockContainer;
+		static IntPtr id_hasPinBlockContainer;
+		static Delegate cb_hasPinBlockKsn;
+		static IntPtr id_hasPinBlockKsn;
+		static Delegate cb_hasSchemeMerchantCustomData;
+		static IntPtr id_hasSchemeMerchantCustomData;
+		static Delegate cb_hasSchemePunATC;
+		static IntPtr id_hasSchemePunATC;
+		static Delegate cb_hasSchemeTerminalEntryCapability;
+		static IntPtr id_hasSchemeTerminalEntryCapability;
+		static Delegate cb_hasSchemeThirdPartyData;
+		static IntPtr id_hasSchemeThirdPartyData;
+		static Delegate cb_hasServiceCode1;
+		static IntPtr id_hasServiceCode1;
+		static Delegate cb_hasServiceCode2;
+		static IntPtr id_hasServiceCode2;
+		static Delegate cb_hasServiceCode3;
+		static IntPtr id_hasServiceCode3;
+		static Delegate cb_hasSred;
+		static IntPtr id_hasSred;
+		static Delegate cb_hasSredContainer;
+		static IntPtr id_hasSredContainer;
+		static Delegate cb_hasTipAmount;
+		static IntPtr id_hasTipAmount;
+		static Delegate cb_hasTransArmorContainer;
+		static IntPtr id_hasTransArmorContainer;
+		static Delegate cb_hasTransArmorEncryptedEmvTag57;
+		static IntPtr id_hasTransArmorEncryptedEmvTag57;
+		static Delegate cb_hasTransArmorEncryptedEmvTag5A;
+		static IntPtr id_hasTransArmorEncryptedEmvTag5A;
+		static Delegate cb_hasTransArmorEncryptedManualKeyedData;
+		static IntPtr id_hasTransArmorEncryptedManualKeyedData;
+		static Delegate cb_hasTransArmorEncryptedTrack1;
+		static IntPtr id_hasTransArmorEncryptedTrack1;
+		static Delegate cb_hasTransArmorEncryptedTrack2;
+		static IntPtr id_hasTransArmorEncryptedTrack2;
+		static Delegate cb_hasTransArmorKey;
+		static IntPtr id_hasTransArmorKey;
+		static Delegate cb_hasTransArmorKeyId;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is found only by name through the Register attribute below, so the compiler sees it

@@ -11,6 +11,38 @@ namespace Com.Cylera.Sdk.V3.Pay
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']/class[@name='CacheKey']"
 		public abstract partial class CacheKey : global::Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum
 		{
+			static IntPtr maskedManualPan_jfieldId;
+			static IntPtr msrContainer_jfieldId;
+			static IntPtr msrMaskedTrack1_jfieldId;
+			static IntPtr msrMaskedTrack2_jfieldId;
+			static IntPtr offlineApprovalAuthCode_jfieldId;
+			static IntPtr pinBlock_jfieldId;
+			static IntPtr pinBlockContainer_jfieldId;
+			static IntPtr pinBlockKsn_jfieldId;
+			static IntPtr schemeMerchantCustomData_jfieldId;
+			static IntPtr schemePunATC_jfieldId;
+			static IntPtr schemeTerminalEntryCapability_jfieldId;
+			static IntPtr schemeThirdPartyData_jfieldId;
+			static IntPtr serviceCode1_jfieldId;
+			static IntPtr serviceCode2_jfieldId;
+			static IntPtr serviceCode3_jfieldId;
+			static IntPtr sred_jfieldId;
+			static IntPtr sredContainer_jfieldId;
+			static IntPtr tipAmount_jfieldId;
+			static IntPtr transArmorContainer_jfieldId;
+			static IntPtr transArmorEncryptedEmvTag57_jfieldId;
+			static IntPtr transArmorEncryptedEmvTag5A_jfieldId;
+			static IntPtr transArmorEncryptedManualKeyedData_jfieldId;
+			static IntPtr transArmorEncryptedTrack1_jfieldId;
+			static IntPtr transArmorEncryptedTrack2_jfieldId;
+			static IntPtr transArmorKey_jfieldId;
+			static IntPtr transArmorKeyId_jfieldId;
+			static IntPtr transactionDate_jfieldId;
+			static IntPtr transactionTime_jfieldId;
+			static IntPtr txError_jfieldId;
+			static IntPtr txResult_jfieldId;
+			static Delegate cb_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
+			static IntPtr id_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']/class[@name='CacheKey']/field[@name='maskedManualPan']"
 			[Register ("maskedManualPan")]
 			public static global::Com.Cylera.Sdk.V3.Pay.TransactionData.CacheKey MaskedManualPan {

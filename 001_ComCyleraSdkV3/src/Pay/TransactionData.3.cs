@@ -4,8 +4,44 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Pay
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']"
-	public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.Util.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
+	public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
+		static IntPtr id_isNotNullDebugAmountOtherBinary;
+		static Delegate cb_isNotNullDebugApplicationPan;
+		static IntPtr id_isNotNullDebugApplicationPan;
+		static Delegate cb_isNotNullDebugPlainTrack1;
+		static IntPtr id_isNotNullDebugPlainTrack1;
+		static Delegate cb_isNotNullDebugPlainTrack2;
+		static IntPtr id_isNotNullDebugPlainTrack2;
+		static Delegate cb_isNotNullDebugTrack2EquivalentData;
+		static IntPtr id_isNotNullDebugTrack2EquivalentData;
+		static Delegate cb_isNotNullDebugTransactionStatusInformation;
+		static IntPtr id_isNotNullDebugTransactionStatusInformation;
+		static Delegate cb_isNotNullErrorCode;
+		static IntPtr id_isNotNullErrorCode;
+		static Delegate cb_isNotNullErrorText;
+		static IntPtr id_isNotNullErrorText;
+		static Delegate cb_isNotNullGwContainer;
+		static IntPtr id_isNotNullGwContainer;
+		static Delegate cb_isNotNullGwIssuerAuthenticationData;
+		static IntPtr id_isNotNullGwIssuerAuthenticationData;
+		static Delegate cb_isNotNullGwIssuerAuthorizationResponseCode;
+		static IntPtr id_isNotNullGwIssuerAuthorizationResponseCode;
+		static Delegate cb_isNotNullGwIssuerScriptTemplate1;
+		static IntPtr id_isNotNullGwIssuerScriptTemplate1;
+		static Delegate cb_isNotNullGwIssuerScriptTemplate2;
+		static IntPtr id_isNotNullGwIssuerScriptTemplate2;
+		static Delegate cb_isNotNullGwMessageControlField;
+		static IntPtr id_isNotNullGwMessageControlField;
+		static Delegate cb_isNotNullGwTxResult;
+		static IntPtr id_isNotNullGwTxResult;
+		static Delegate cb_isNotNullIccAdditionalTerminalCapabilities;
+		static IntPtr id_isNotNullIccAdditionalTerminalCapabilities;
+		static Delegate cb_isNotNullIccAmountAuthorized;
+		static IntPtr id_isNotNullIccAmountAuthorized;
+		static Delegate cb_isNotNullIccAmountOther;
+		static IntPtr id_isNotNullIccAmountOther;
+		static Delegate cb_isNotNullIccApplicationCryptogram;
 		/// <summary>
 		/// Native entry point for the Java method isNotNullDebugAmountOtherBinary. It runs only
 		/// when Java calls into a managed subclass that overrides this property. It resolves the

@@ -5,6 +5,42 @@ namespace Com.Cylera.Sdk.V3.Pay
 {
 	[Register("com/cylera/sdk/v3/pay/TransactionData", DoNotGenerateAcw=true)]
 	public partial class TransactionData : GenericParcelable, IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_isNotNullIccApplicationCryptogram;
+		static Delegate cb_isNotNullIccApplicationEffectiveDate;
+		static IntPtr id_isNotNullIccApplicationEffectiveDate;
+		static Delegate cb_isNotNullIccApplicationExpirationDate;
+		static IntPtr id_isNotNullIccApplicationExpirationDate;
+		static Delegate cb_isNotNullIccApplicationIdentifierCard;
+		static IntPtr id_isNotNullIccApplicationIdentifierCard;
+		static Delegate cb_isNotNullIccApplicationIdentifierTerminal;
+		static IntPtr id_isNotNullIccApplicationIdentifierTerminal;
+		static Delegate cb_isNotNullIccApplicationInterchangeProfile;
+		static IntPtr id_isNotNullIccApplicationInterchangeProfile;
+		static Delegate cb_isNotNullIccApplicationLabel;
+		static IntPtr id_isNotNullIccApplicationLabel;
+		static Delegate cb_isNotNullIccApplicationPanSequenceNumber;
+		static IntPtr id_isNotNullIccApplicationPanSequenceNumber;
+		static Delegate cb_isNotNullIccApplicationTransactionCounter;
+		static IntPtr id_isNotNullIccApplicationTransactionCounter;
+		static Delegate cb_isNotNullIccApplicationUsageControl;
+		static IntPtr id_isNotNullIccApplicationUsageControl;
+		static Delegate cb_isNotNullIccApplicationVersionNumber;
+		static IntPtr id_isNotNullIccApplicationVersionNumber;
+		static Delegate cb_isNotNullIccCardholderName;
+		static IntPtr id_isNotNullIccCardholderName;
+		static Delegate cb_isNotNullIccContainer;
+		static IntPtr id_isNotNullIccContainer;
+		static Delegate cb_isNotNullIccCryptogramInformationData;
+		static IntPtr id_isNotNullIccCryptogramInformationData;
+		static Delegate cb_isNotNullIccCvmResults;
+		static IntPtr id_isNotNullIccCvmResults;
+		static Delegate cb_isNotNullIccInterfaceDeviceSerialNumber;
+		static IntPtr id_isNotNullIccInterfaceDeviceSerialNumber;
+		static Delegate cb_isNotNullIccIssuerActionCodeDefault;
+		static IntPtr id_isNotNullIccIssuerActionCodeDefault;
+		static Delegate cb_isNotNullIccIssuerActionCodeDenial;
+		static IntPtr id_isNotNullIccIssuerActionCodeDenial;
+		static Delegate cb_isNotNullIccIssuerActionCodeOnline;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']/method[@name='isNotNullIccApplicationCryptogram' and count(parameter)=0]"
 		public virtual unsafe bool IsNotNullIccApplicationCryptogram {
 			// The third Register argument names the static method the runtime calls to get a

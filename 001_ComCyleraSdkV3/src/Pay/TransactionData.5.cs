@@ -2,7 +2,44 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
-public partial class TransactionData : global::Com.Cylera.Sdk.V3.Pay.GenericParcelable, global::Com.Cylera.Sdk.V3.Pay.IJSONifiable, global::Com.Cylera.Sdk.V3.Pay.IValidator {
+public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	static IntPtr id_isNotNullIccIssuerActionCodeOnline;
+	static Delegate cb_isNotNullIccIssuerApplicationData;
+	static IntPtr id_isNotNullIccIssuerApplicationData;
+	static Delegate cb_isNotNullIccIssuerApplicationPreferredName;
+	static IntPtr id_isNotNullIccIssuerApplicationPreferredName;
+	static Delegate cb_isNotNullIccIssuerCodeTableIndex;
+	static IntPtr id_isNotNullIccIssuerCodeTableIndex;
+	static Delegate cb_isNotNullIccIssuerScriptResults;
+	static IntPtr id_isNotNullIccIssuerScriptResults;
+	static Delegate cb_isNotNullIccIssuerScripts;
+	static IntPtr id_isNotNullIccIssuerScripts;
+	static Delegate cb_isNotNullIccMaskedEmv57;
+	static IntPtr id_isNotNullIccMaskedEmv57;
+	static Delegate cb_isNotNullIccMaskedEmv5A;
+	static IntPtr id_isNotNullIccMaskedEmv5A;
+	static Delegate cb_isNotNullIccPosEntryModeCode;
+	static IntPtr id_isNotNullIccPosEntryModeCode;
+	static Delegate cb_isNotNullIccTerminalCapabilities;
+	static IntPtr id_isNotNullIccTerminalCapabilities;
+	static Delegate cb_isNotNullIccTerminalCountryCode;
+	static IntPtr id_isNotNullIccTerminalCountryCode;
+	static Delegate cb_isNotNullIccTerminalType;
+	static IntPtr id_isNotNullIccTerminalType;
+	static Delegate cb_isNotNullIccTransactionCategoryCode;
+	static IntPtr id_isNotNullIccTransactionCategoryCode;
+	static Delegate cb_isNotNullIccTransactionCurrencyCode;
+	static IntPtr id_isNotNullIccTransactionCurrencyCode;
+	static Delegate cb_isNotNullIccTransactionCurrencyExponent;
+	static IntPtr id_isNotNullIccTransactionCurrencyExponent;
+	static Delegate cb_isNotNullIccTransactionDate;
+	static IntPtr id_isNotNullIccTransactionDate;
+	static Delegate cb_isNotNullIccTransactionTime;
+	static IntPtr id_isNotNullIccTransactionTime;
+	static Delegate cb_isNotNullIccTransactionType;
+	static IntPtr id_isNotNullIccTransactionType;
+	static Delegate cb_isNotNullIccTsi;
+	static IntPtr id_isNotNullIccTsi;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']/method[@name='isNotNullIccIssuerActionCodeOnline' and count(parameter)=0]"
 	public virtual unsafe bool IsNotNullIccIssuerActionCodeOnline {
 		// The JNI name and the "()Z" signature (no arguments, returns a Java boolean) must match

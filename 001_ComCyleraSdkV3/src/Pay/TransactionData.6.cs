@@ -5,6 +5,45 @@ namespace Com.Cylera.Sdk.V3.Pay
 {
 	public partial class TransactionData
 	{
+		static Delegate cb_isNotNullIccTvr;
+		static IntPtr id_isNotNullIccTvr;
+		static Delegate cb_isNotNullIccUnpredictableNumber;
+		static IntPtr id_isNotNullIccUnpredictableNumber;
+		static Delegate cb_isNotNullKsn;
+		static IntPtr id_isNotNullKsn;
+		static Delegate cb_isNotNullMaskedManualPan;
+		static IntPtr id_isNotNullMaskedManualPan;
+		static Delegate cb_isNotNullMsrContainer;
+		static IntPtr id_isNotNullMsrContainer;
+		static Delegate cb_isNotNullMsrMaskedTrack1;
+		static IntPtr id_isNotNullMsrMaskedTrack1;
+		static Delegate cb_isNotNullMsrMaskedTrack2;
+		static IntPtr id_isNotNullMsrMaskedTrack2;
+		static Delegate cb_isNotNullOfflineApprovalAuthCode;
+		static IntPtr id_isNotNullOfflineApprovalAuthCode;
+		static Delegate cb_isNotNullPinBlock;
+		static IntPtr id_isNotNullPinBlock;
+		static Delegate cb_isNotNullPinBlockContainer;
+		static IntPtr id_isNotNullPinBlockContainer;
+		static Delegate cb_isNotNullPinBlockKsn;
+		static IntPtr id_isNotNullPinBlockKsn;
+		static Delegate cb_isNotNullSchemeMerchantCustomData;
+		static IntPtr id_isNotNullSchemeMerchantCustomData;
+		static Delegate cb_isNotNullSchemePunATC;
+		static IntPtr id_isNotNullSchemePunATC;
+		static Delegate cb_isNotNullSchemeTerminalEntryCapability;
+		static IntPtr id_isNotNullSchemeTerminalEntryCapability;
+		static Delegate cb_isNotNullSchemeThirdPartyData;
+		static IntPtr id_isNotNullSchemeThirdPartyData;
+		static Delegate cb_isNotNullServiceCode1;
+		static IntPtr id_isNotNullServiceCode1;
+		static Delegate cb_isNotNullServiceCode2;
+		static IntPtr id_isNotNullServiceCode2;
+		static Delegate cb_isNotNullServiceCode3;
+		static IntPtr id_isNotNullServiceCode3;
+		static Delegate cb_isNotNullSred;
+		static IntPtr id_isNotNullSred;
+		static Delegate cb_isNotNullSredContainer;
 		static Delegate GetIsNotNullIccTvrHandler()
 		{
 			// The delegate is kept in a static field so it stays reachable while native code holds

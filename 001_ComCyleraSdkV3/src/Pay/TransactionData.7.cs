@@ -4,8 +4,7 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Pay {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']"
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/pay/TransactionData", DoNotGenerateAcw=true)]
-	public partial class TransactionData : global::Com.Cylera.Sdk.V3.Pay.GenericParcelable, global::Com.Cylera.Sdk.V3.Pay.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.Pay.IValidator {
+	public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.IValidator {
 
 		/// <summary>
 		/// Each Java field-clearing method is bound by the same parts: a cached method ID, a public

@@ -6,7 +6,27 @@ namespace Com.Cylera.Sdk.V3.Pay {
 
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']"
-	public partial class TransactionData : global::Com.Cylera.Sdk.V3.Base.GenericParcelable, global::Com.Cylera.Sdk.V3.Serializer.IJSONifiable, global::Com.Cylera.Sdk.V3.Base.IValidator {
+	public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_clearIccApplicationInterchangeProfile;
+		static IntPtr id_clearIccApplicationLabel;
+		static IntPtr id_clearIccApplicationPanSequenceNumber;
+		static IntPtr id_clearIccApplicationTransactionCounter;
+		static IntPtr id_clearIccApplicationUsageControl;
+		static IntPtr id_clearIccApplicationVersionNumber;
+		static IntPtr id_clearIccCardholderName;
+		static IntPtr id_clearIccContainer;
+		static IntPtr id_clearIccCryptogramInformationData;
+		static IntPtr id_clearIccCvmResults;
+		static IntPtr id_clearIccInterfaceDeviceSerialNumber;
+		static IntPtr id_clearIccIssuerActionCodeDefault;
+		static IntPtr id_clearIccIssuerActionCodeDenial;
+		static IntPtr id_clearIccIssuerActionCodeOnline;
+		static IntPtr id_clearIccIssuerApplicationData;
+		static IntPtr id_clearIccIssuerApplicationPreferredName;
+		static IntPtr id_clearIccIssuerCodeTableIndex;
+		static IntPtr id_clearIccIssuerScriptResults;
+		static IntPtr id_clearIccIssuerScripts;
+		static IntPtr id_clearIccMaskedEmv57;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']/method[@name='clearIccApplicationInterchangeProfile' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("clearIccApplicationInterchangeProfile", "()V", "GetClearIccApplicationInterchangeProfileHandler")]
 		public virtual unsafe void ClearIccApplicationInterchangeProfile ()

@@ -2,7 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
-	public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator {
+	public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_clearIccMaskedEmv5A;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.pay']/class[@name='TransactionData']/method[@name='clearIccMaskedEmv5A' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("clearIccMaskedEmv5A", "()V", "GetClearIccMaskedEmv5AHandler")]

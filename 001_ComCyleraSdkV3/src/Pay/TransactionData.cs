@@ -3,7 +3,76 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay
 {
-    public partial class TransactionData : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+    public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+    internal static new IntPtr java_class_handle;
+    internal static new IntPtr class_ref {
+    	get { return JNIEnv.FindClass ("com/cylera/sdk/v3/pay/TransactionData", ref java_class_handle); }
+    }
+
+    protected override IntPtr ThresholdClass {
+    	get { return class_ref; }
+    }
+
+    protected override global::System.Type ThresholdType {
+    	get { return typeof (TransactionData); }
+    }
+
+    protected TransactionData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+    static IntPtr id_ctor;
+    [Register (".ctor", "()V", "")]
+    public unsafe TransactionData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    {
+    	CreateInstance (typeof (TransactionData), class_ref, ref id_ctor, "()V", null);
+    }
+
+    static IntPtr id_ctor_Ljava_lang_String_;
+    [Register (".ctor", "(Ljava/lang/String;)V", "")]
+    public unsafe TransactionData (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    {
+    	CreateInstance (typeof (TransactionData), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+    }
+
+        static IntPtr id_hasDebugPlainTrack2;
+        static Delegate cb_hasDebugTrack2EquivalentData;
+        static IntPtr id_hasDebugTrack2EquivalentData;
+        static Delegate cb_hasDebugTransactionStatusInformation;
+        static IntPtr id_hasDebugTransactionStatusInformation;
+        static Delegate cb_hasErrorCode;
+        static IntPtr id_hasErrorCode;
+        static Delegate cb_hasErrorText;
+        static IntPtr id_hasErrorText;
+        static Delegate cb_hasGwContainer;
+        static IntPtr id_hasGwContainer;
+        static Delegate cb_hasGwIssuerAuthenticationData;
+        static IntPtr id_hasGwIssuerAuthenticationData;
+        static Delegate cb_hasGwIssuerAuthorizationResponseCode;
+        static IntPtr id_hasGwIssuerAuthorizationResponseCode;
+        static Delegate cb_hasGwIssuerScriptTemplate1;
+        static IntPtr id_hasGwIssuerScriptTemplate1;
+        static Delegate cb_hasGwIssuerScriptTemplate2;
+        static IntPtr id_hasGwIssuerScriptTemplate2;
+        static Delegate cb_hasGwMessageControlField;
+        static IntPtr id_hasGwMessageControlField;
+        static Delegate cb_hasGwTxResult;
+        static IntPtr id_hasGwTxResult;
+        static Delegate cb_hasIccAdditionalTerminalCapabilities;
+        static IntPtr id_hasIccAdditionalTerminalCapabilities;
+        static Delegate cb_hasIccAmountAuthorized;
+        static IntPtr id_hasIccAmountAuthorized;
+        static Delegate cb_hasIccAmountOther;
+        static IntPtr id_hasIccAmountOther;
+        static Delegate cb_hasIccApplicationCryptogram;
+        static IntPtr id_hasIccApplicationCryptogram;
+        static Delegate cb_hasIccApplicationEffectiveDate;
+        static IntPtr id_hasIccApplicationEffectiveDate;
+        static Delegate cb_hasIccApplicationExpirationDate;
+        static IntPtr id_hasIccApplicationExpirationDate;
+        static Delegate cb_hasIccApplicationIdentifierCard;
+        static IntPtr id_hasIccApplicationIdentifierCard;
+        static Delegate cb_hasIccApplicationIdentifierTerminal;
+        static IntPtr id_hasIccApplicationIdentifierTerminal;
+        static Delegate cb_hasIccApplicationInterchangeProfile;
         /// <summary>
         /// Reports whether the Java object holds a debug plain track 2 value. The property is
         /// virtual so a managed subclass can override it. Java callers reach such an override

@@ -6,7 +6,29 @@ using Java.Lang;
 
 namespace Com.Cylera.Sdk.V3.Payments {
 
-	public partial class CardTransaction : global::Com.Cylera.Sdk.V3.Payments.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class CardTransaction : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_setAuthCode_Ljava_lang_String_;
+		static Delegate cb_setAvsResult_Lcom_cylera_sdk_v3_payments_AVSResult_;
+		static IntPtr id_setAvsResult_Lcom_cylera_sdk_v3_payments_AVSResult_;
+		static Delegate cb_setBegBalance_Ljava_lang_Long_;
+		static IntPtr id_setBegBalance_Ljava_lang_Long_;
+		static Delegate cb_setCardType_Lcom_cylera_sdk_v3_payments_CardType_;
+		static IntPtr id_setCardType_Lcom_cylera_sdk_v3_payments_CardType_;
+		static Delegate cb_setCardholderName_Ljava_lang_String_;
+		static IntPtr id_setCardholderName_Ljava_lang_String_;
+		static Delegate cb_setEndBalance_Ljava_lang_Long_;
+		static IntPtr id_setEndBalance_Ljava_lang_Long_;
+		static Delegate cb_setEntryType_Lcom_cylera_sdk_v3_payments_CardEntryType_;
+		static IntPtr id_setEntryType_Lcom_cylera_sdk_v3_payments_CardEntryType_;
+		static Delegate cb_setExtra_Ljava_util_Map_;
+		static IntPtr id_setExtra_Ljava_util_Map_;
+		static Delegate cb_setFirst6_Ljava_lang_String_;
+		static IntPtr id_setFirst6_Ljava_lang_String_;
+		static Delegate cb_setLast4_Ljava_lang_String_;
+		static IntPtr id_setLast4_Ljava_lang_String_;
+		static Delegate cb_setReferenceId_Ljava_lang_String_;
+		static IntPtr id_setReferenceId_Ljava_lang_String_;
+		static Delegate cb_setState_Lcom_cylera_sdk_v3_payments_CardTransactionState_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='CardTransaction']/method[@name='setAuthCode' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("setAuthCode", "(Ljava/lang/String;)Lcom/cylera/sdk/v3/payments/CardTransaction;", "GetSetAuthCode_Ljava_lang_String_Handler")]

@@ -4,7 +4,79 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Payments
 {
 	[global::Android.Runtime.RegisterAttribute ("com/cylera/sdk/v3/payments/CardTransaction", DoNotGenerateAcw=true)]
-	public partial class CardTransaction : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class CardTransaction : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Cylera.Sdk.V3.IValidator {
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/payments/CardTransaction", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (CardTransaction); }
+	}
+
+	protected CardTransaction (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe CardTransaction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (CardTransaction), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe CardTransaction (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (CardTransaction), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static Delegate cb_getVaultedCard;
+		static IntPtr id_getVaultedCard;
+		static Delegate cb_clearAuthCode;
+		static IntPtr id_clearAuthCode;
+		static Delegate cb_clearAvsResult;
+		static IntPtr id_clearAvsResult;
+		static Delegate cb_clearBegBalance;
+		static IntPtr id_clearBegBalance;
+		static Delegate cb_clearCardType;
+		static IntPtr id_clearCardType;
+		static Delegate cb_clearCardholderName;
+		static IntPtr id_clearCardholderName;
+		static Delegate cb_clearEndBalance;
+		static IntPtr id_clearEndBalance;
+		static Delegate cb_clearEntryType;
+		static IntPtr id_clearEntryType;
+		static Delegate cb_clearExtra;
+		static IntPtr id_clearExtra;
+		static Delegate cb_clearFirst6;
+		static IntPtr id_clearFirst6;
+		static Delegate cb_clearLast4;
+		static IntPtr id_clearLast4;
+		static Delegate cb_clearReferenceId;
+		static IntPtr id_clearReferenceId;
+		static Delegate cb_clearState;
+		static IntPtr id_clearState;
+		static Delegate cb_clearToken;
+		static IntPtr id_clearToken;
+		static Delegate cb_clearTransactionNo;
+		static IntPtr id_clearTransactionNo;
+		static Delegate cb_clearType;
+		static IntPtr id_clearType;
+		static Delegate cb_clearVaultedCard;
+		static IntPtr id_clearVaultedCard;
+		static Delegate cb_containsChanges;
+		static IntPtr id_containsChanges;
+		static Delegate cb_copyChanges;
+		static IntPtr id_copyChanges;
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_payments_CardTransaction_;
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_payments_CardTransaction_;
+		static Delegate cb_resetChangeLog;
+		static IntPtr id_resetChangeLog;
+		static Delegate cb_setAuthCode_Ljava_lang_String_;
 
 		/// <summary>
 		/// Named in the Register attribute on getVaultedCard. The runtime asks for it when binding

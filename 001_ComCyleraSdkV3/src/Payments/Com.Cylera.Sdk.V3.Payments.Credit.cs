@@ -5,8 +5,18 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Payments
 {
-	public partial class Credit : GenericParcelable, global::Com.Cylera.Sdk.V3.Payments.IJSONifiable, global::Com.Cylera.Sdk.V3.Payments.IValidator
+	public partial class Credit : GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
+		static IntPtr id_setAppTracking_Lcom_cylera_sdk_v3_apps_AppTracking_;
+		static IntPtr id_setCardTransaction_Lcom_cylera_sdk_v3_payments_CardTransaction_;
+		static IntPtr id_setClientCreatedTime_Ljava_lang_Long_;
+		static IntPtr id_setCreatedTime_Ljava_lang_Long_;
+		static IntPtr id_setCreditRefunds_Ljava_util_List_;
+		static IntPtr id_setCustomers_Lcom_cylera_sdk_v3_customers_Customer_;
+		static IntPtr id_setDccInfo_Lcom_cylera_sdk_v3_payments_DCCInfo_;
+		static IntPtr id_setDevice_Lcom_cylera_sdk_v3_base_Reference_;
+		static IntPtr id_setEmployee_Lcom_cylera_sdk_v3_base_Reference_;
+		static IntPtr id_setGermanInfo_Lcom_cylera_sdk_v3_payments_GermanInfo_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='Credit']/method[@name='setAppTracking' and count(parameter)=1 and parameter[1][@type='com.cylera.sdk.v3.apps.AppTracking']]"
 		[Register("setAppTracking", "(Lcom/cylera/sdk/v3/apps/AppTracking;)Lcom/cylera/sdk/v3/payments/Credit;", "GetSetAppTracking_Lcom_cylera_sdk_v3_apps_AppTracking_Handler")]

@@ -5,7 +5,29 @@ namespace Com.Cylera.Sdk.V3.Payments
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='Payment']"
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/payments/Payment", DoNotGenerateAcw=true)]
-	public partial class Payment : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class Payment : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_setCashAdvanceExtra_Lcom_cylera_sdk_v3_payments_CashAdvanceExtra_;
+		static Delegate cb_setCashTendered_Ljava_lang_Long_;
+		static IntPtr id_setCashTendered_Ljava_lang_Long_;
+		static Delegate cb_setCashbackAmount_Ljava_lang_Long_;
+		static IntPtr id_setCashbackAmount_Ljava_lang_Long_;
+		static Delegate cb_setClientCreatedTime_Ljava_lang_Long_;
+		static IntPtr id_setClientCreatedTime_Ljava_lang_Long_;
+		static Delegate cb_setCreatedTime_Ljava_lang_Long_;
+		static IntPtr id_setCreatedTime_Ljava_lang_Long_;
+		static Delegate cb_setDccInfo_Lcom_cylera_sdk_v3_payments_DCCInfo_;
+		static IntPtr id_setDccInfo_Lcom_cylera_sdk_v3_payments_DCCInfo_;
+		static Delegate cb_setDevice_Lcom_cylera_sdk_v3_base_Reference_;
+		static IntPtr id_setDevice_Lcom_cylera_sdk_v3_base_Reference_;
+		static Delegate cb_setEmployee_Lcom_cylera_sdk_v3_base_Reference_;
+		static IntPtr id_setEmployee_Lcom_cylera_sdk_v3_base_Reference_;
+		static Delegate cb_setExternalPaymentId_Ljava_lang_String_;
+		static IntPtr id_setExternalPaymentId_Ljava_lang_String_;
+		static Delegate cb_setGermanInfo_Lcom_cylera_sdk_v3_payments_GermanInfo_;
+		static IntPtr id_setGermanInfo_Lcom_cylera_sdk_v3_payments_GermanInfo_;
+		static Delegate cb_setId_Ljava_lang_String_;
+		static IntPtr id_setId_Ljava_lang_String_;
+		static Delegate cb_setLineItemPayments_Ljava_util_List_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='Payment']/method[@name='setCashAdvanceExtra' and count(parameter)=1 and parameter[1][@type='com.cylera.sdk.v3.payments.CashAdvanceExtra']]"
 		[global::Android.Runtime.Register ("setCashAdvanceExtra", "(Lcom/cylera/sdk/v3/payments/CashAdvanceExtra;)Lcom/cylera/sdk/v3/payments/Payment;", "GetSetCashAdvanceExtra_Lcom_cylera_sdk_v3_payments_CashAdvanceExtra_Handler")]
 		public virtual unsafe global::Com.Cylera.Sdk.V3.Payments.Payment SetCashAdvanceExtra (global::Com.Cylera.Sdk.V3.Payments.CashAdvanceExtra p0)

@@ -1,10 +1,51 @@
 using System;
 using Android.Runtime;
-using Com.Cylera.Sdk.Util;
-using Java.IO;
 
 namespace Com.Cylera.Sdk.V3.Payments {
-    public partial class Credit : global::Com.Cylera.Sdk.V3.Base.GenericParcelable, global::Com.Cylera.Sdk.V3.Base.IJSONifiable, global::Com.Cylera.Sdk.V3.Base.IValidator {
+    public partial class Credit : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+        static IntPtr id_clearClientCreatedTime;
+        static Delegate cb_clearCreatedTime;
+        static IntPtr id_clearCreatedTime;
+        static Delegate cb_clearCreditRefunds;
+        static IntPtr id_clearCreditRefunds;
+        static Delegate cb_clearCustomers;
+        static IntPtr id_clearCustomers;
+        static Delegate cb_clearDccInfo;
+        static IntPtr id_clearDccInfo;
+        static Delegate cb_clearDevice;
+        static IntPtr id_clearDevice;
+        static Delegate cb_clearEmployee;
+        static IntPtr id_clearEmployee;
+        static Delegate cb_clearGermanInfo;
+        static IntPtr id_clearGermanInfo;
+        static Delegate cb_clearId;
+        static IntPtr id_clearId;
+        static Delegate cb_clearOrderRef;
+        static IntPtr id_clearOrderRef;
+        static Delegate cb_clearResult;
+        static IntPtr id_clearResult;
+        static Delegate cb_clearTaxAmount;
+        static IntPtr id_clearTaxAmount;
+        static Delegate cb_clearTaxRates;
+        static IntPtr id_clearTaxRates;
+        static Delegate cb_clearTender;
+        static IntPtr id_clearTender;
+        static Delegate cb_clearTransactionSettings;
+        static IntPtr id_clearTransactionSettings;
+        static Delegate cb_clearVoidReason;
+        static IntPtr id_clearVoidReason;
+        static Delegate cb_clearVoided;
+        static IntPtr id_clearVoided;
+        static Delegate cb_containsChanges;
+        static IntPtr id_containsChanges;
+        static Delegate cb_copyChanges;
+        static IntPtr id_copyChanges;
+        static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_payments_Credit_;
+        static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_payments_Credit_;
+        static Delegate cb_resetChangeLog;
+        static IntPtr id_resetChangeLog;
+        static Delegate cb_setAmount_Ljava_lang_Long_;
+        static IntPtr id_setAmount_Ljava_lang_Long_;
 
 #pragma warning disable 0169
         /// <summary>

@@ -4,6 +4,77 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Payments {
 	public partial class Credit {
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/payments/Credit", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (Credit); }
+	}
+
+	protected Credit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe Credit () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Credit), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe Credit (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (Credit), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static IntPtr id_hasTaxAmount;
+		static Delegate cb_hasTaxRates;
+		static IntPtr id_hasTaxRates;
+		static Delegate cb_hasTender;
+		static IntPtr id_hasTender;
+		static Delegate cb_hasTransactionSettings;
+		static IntPtr id_hasTransactionSettings;
+		static Delegate cb_hasVoidReason;
+		static IntPtr id_hasVoidReason;
+		static Delegate cb_hasVoided;
+		static IntPtr id_hasVoided;
+		static Delegate cb_getId;
+		static IntPtr id_getId;
+		static Delegate cb_isNotEmptyCreditRefunds;
+		static IntPtr id_isNotEmptyCreditRefunds;
+		static Delegate cb_isNotEmptyTaxRates;
+		static IntPtr id_isNotEmptyTaxRates;
+		static Delegate cb_isNotNullAmount;
+		static IntPtr id_isNotNullAmount;
+		static Delegate cb_isNotNullAppTracking;
+		static IntPtr id_isNotNullAppTracking;
+		static Delegate cb_isNotNullCardTransaction;
+		static IntPtr id_isNotNullCardTransaction;
+		static Delegate cb_isNotNullClientCreatedTime;
+		static IntPtr id_isNotNullClientCreatedTime;
+		static Delegate cb_isNotNullCreatedTime;
+		static IntPtr id_isNotNullCreatedTime;
+		static Delegate cb_isNotNullCreditRefunds;
+		static IntPtr id_isNotNullCreditRefunds;
+		static Delegate cb_isNotNullCustomers;
+		static IntPtr id_isNotNullCustomers;
+		static Delegate cb_isNotNullDccInfo;
+		static IntPtr id_isNotNullDccInfo;
+		static Delegate cb_isNotNullDevice;
+		static IntPtr id_isNotNullDevice;
+		static Delegate cb_isNotNullEmployee;
+		static IntPtr id_isNotNullEmployee;
+		static Delegate cb_isNotNullGermanInfo;
+		static IntPtr id_isNotNullGermanInfo;
+		static Delegate cb_isNotNullId;
+		static IntPtr id_isNotNullId;
+		static Delegate cb_isNotNullOrderRef;
 
 #pragma warning disable 0169
 		/// <summary>

@@ -2,7 +2,28 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Payments {
-	public partial class GermanInfo : global::Com.Cylera.Sdk.Util.GenericParcelable, global::Org.Json.IJSONifiable, global::Com.Cylera.Sdk.Util.IValidator {
+	public partial class GermanInfo : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_getTransactionTypeGermany;
+		static IntPtr id_clearCardSequenceNumber;
+		static IntPtr id_clearCardTrack2;
+		static IntPtr id_clearConfigMerchantId;
+		static IntPtr id_clearConfigProductLabel;
+		static IntPtr id_clearCustomerTransactionDOLValues;
+		static IntPtr id_clearHostResponseAidParBMP53;
+		static IntPtr id_clearHostResponsePrintDataBM60;
+		static IntPtr id_clearMerchantJournalDOL;
+		static IntPtr id_clearMerchantJournalDOLValues;
+		static IntPtr id_clearMerchantTransactionDOLValues;
+		static IntPtr id_clearOldTraceNumber;
+		static IntPtr id_clearReceiptNumber;
+		static IntPtr id_clearReceiptType;
+		static IntPtr id_clearTerminalID;
+		static IntPtr id_clearTraceNumber;
+		static IntPtr id_clearTransactionAID;
+		static IntPtr id_clearTransactionCaseGermany;
+		static IntPtr id_clearTransactionMSApp;
+		static IntPtr id_clearTransactionScriptResults;
+		static IntPtr id_clearTransactionTypeGermany;
 		/// <summary>
 		/// Binds a Java record of German card-payment fields. Each public member calls the Java
 		/// method of the same name through JNI, and each n_ method is how Java reaches a managed

@@ -4,6 +4,30 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Payments
 {
 	public partial class GermanInfo : GenericParcelable, IJSONifiable, IValidator {
+		static IntPtr id_containsChanges;
+		static IntPtr id_copyChanges;
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_payments_GermanInfo_;
+		static IntPtr id_resetChangeLog;
+		static IntPtr id_setCardSequenceNumber_Ljava_lang_String_;
+		static IntPtr id_setCardTrack2_Ljava_lang_String_;
+		static IntPtr id_setConfigMerchantId_Ljava_lang_String_;
+		static IntPtr id_setConfigProductLabel_Ljava_lang_String_;
+		static IntPtr id_setCustomerTransactionDOLValues_Ljava_lang_String_;
+		static IntPtr id_setHostResponseAidParBMP53_Ljava_lang_String_;
+		static IntPtr id_setHostResponsePrintDataBM60_Ljava_lang_String_;
+		static IntPtr id_setMerchantJournalDOL_Ljava_lang_String_;
+		static Delegate cb_copyChanges;
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_payments_GermanInfo_;
+		static Delegate cb_resetChangeLog;
+		static Delegate cb_setCardSequenceNumber_Ljava_lang_String_;
+		static Delegate cb_setCardTrack2_Ljava_lang_String_;
+		static Delegate cb_setConfigMerchantId_Ljava_lang_String_;
+		static Delegate cb_setConfigProductLabel_Ljava_lang_String_;
+		static Delegate cb_setCustomerTransactionDOLValues_Ljava_lang_String_;
+		static Delegate cb_setHostResponseAidParBMP53_Ljava_lang_String_;
+		static Delegate cb_setHostResponsePrintDataBM60_Ljava_lang_String_;
+		static Delegate cb_setMerchantJournalDOL_Ljava_lang_String_;
+		static Delegate cb_setMerchantJournalDOLValues_Ljava_lang_String_;
 
 		/// <java-name>containsChanges</java-name>
 		[global::Android.Runtime.Register ("containsChanges", "()Z", "GetContainsChangesHandler")]

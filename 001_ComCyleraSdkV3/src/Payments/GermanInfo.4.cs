@@ -4,7 +4,29 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Payments
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='GermanInfo']"
-	public partial class GermanInfo : global::Com.Cylera.Sdk.V3.GenericParcelable, IJSONifiable, IValidator {
+	public partial class GermanInfo : global::Com.Cylera.Sdk.GenericParcelable, IJSONifiable, IValidator {
+		static IntPtr id_setMerchantJournalDOLValues_Ljava_lang_String_;
+		static Delegate cb_setMerchantTransactionDOLValues_Ljava_lang_String_;
+		static IntPtr id_setMerchantTransactionDOLValues_Ljava_lang_String_;
+		static Delegate cb_setOldTraceNumber_Ljava_lang_String_;
+		static IntPtr id_setOldTraceNumber_Ljava_lang_String_;
+		static Delegate cb_setReceiptNumber_Ljava_lang_String_;
+		static IntPtr id_setReceiptNumber_Ljava_lang_String_;
+		static Delegate cb_setReceiptType_Ljava_lang_String_;
+		static IntPtr id_setReceiptType_Ljava_lang_String_;
+		static Delegate cb_setTerminalID_Ljava_lang_String_;
+		static IntPtr id_setTerminalID_Ljava_lang_String_;
+		static Delegate cb_setTraceNumber_Ljava_lang_String_;
+		static IntPtr id_setTraceNumber_Ljava_lang_String_;
+		static Delegate cb_setTransactionAID_Ljava_lang_String_;
+		static IntPtr id_setTransactionAID_Ljava_lang_String_;
+		static Delegate cb_setTransactionCaseGermany_Ljava_lang_String_;
+		static IntPtr id_setTransactionCaseGermany_Ljava_lang_String_;
+		static Delegate cb_setTransactionMSApp_Ljava_lang_String_;
+		static IntPtr id_setTransactionMSApp_Ljava_lang_String_;
+		static Delegate cb_setTransactionScriptResults_Ljava_lang_String_;
+		static IntPtr id_setTransactionScriptResults_Ljava_lang_String_;
+		static Delegate cb_setTransactionTypeGermany_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='GermanInfo']/method[@name='setMerchantJournalDOLValues' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("setMerchantJournalDOLValues", "(Ljava/lang/String;)Lcom/cylera/sdk/v3/payments/GermanInfo;", "GetSetMerchantJournalDOLValues_Ljava_lang_String_Handler")]
 		public virtual unsafe global::Com.Cylera.Sdk.V3.Payments.GermanInfo SetMerchantJournalDOLValues (string p0)

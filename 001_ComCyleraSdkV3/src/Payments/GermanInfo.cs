@@ -4,7 +4,74 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Payments
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='GermanInfo']"
-	public partial class GermanInfo : GenericParcelable, global::Com.Cylera.Sdk.GeneratedInterface.IJSONifiable, global::Com.Cylera.Sdk.GeneratedInterface.IValidator {
+	public partial class GermanInfo : GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/payments/GermanInfo", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (GermanInfo); }
+	}
+
+	protected GermanInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe GermanInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (GermanInfo), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe GermanInfo (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (GermanInfo), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static IntPtr id_hasTransactionScriptResults;
+		static Delegate cb_hasTransactionTypeGermany;
+		static IntPtr id_hasTransactionTypeGermany;
+		static Delegate cb_getHostResponseAidParBMP53;
+		static IntPtr id_getHostResponseAidParBMP53;
+		static Delegate cb_getHostResponsePrintDataBM60;
+		static IntPtr id_getHostResponsePrintDataBM60;
+		static Delegate cb_isNotNullCardSequenceNumber;
+		static IntPtr id_isNotNullCardSequenceNumber;
+		static Delegate cb_isNotNullCardTrack2;
+		static IntPtr id_isNotNullCardTrack2;
+		static Delegate cb_isNotNullConfigMerchantId;
+		static IntPtr id_isNotNullConfigMerchantId;
+		static Delegate cb_isNotNullConfigProductLabel;
+		static IntPtr id_isNotNullConfigProductLabel;
+		static Delegate cb_isNotNullCustomerTransactionDOLValues;
+		static IntPtr id_isNotNullCustomerTransactionDOLValues;
+		static Delegate cb_isNotNullHostResponseAidParBMP53;
+		static IntPtr id_isNotNullHostResponseAidParBMP53;
+		static Delegate cb_isNotNullHostResponsePrintDataBM60;
+		static IntPtr id_isNotNullHostResponsePrintDataBM60;
+		static Delegate cb_isNotNullMerchantJournalDOL;
+		static IntPtr id_isNotNullMerchantJournalDOL;
+		static Delegate cb_isNotNullMerchantJournalDOLValues;
+		static IntPtr id_isNotNullMerchantJournalDOLValues;
+		static Delegate cb_isNotNullMerchantTransactionDOLValues;
+		static IntPtr id_isNotNullMerchantTransactionDOLValues;
+		static Delegate cb_isNotNullOldTraceNumber;
+		static IntPtr id_isNotNullOldTraceNumber;
+		static Delegate cb_isNotNullReceiptNumber;
+		static IntPtr id_isNotNullReceiptNumber;
+		static Delegate cb_isNotNullReceiptType;
+		static IntPtr id_isNotNullReceiptType;
+		static Delegate cb_isNotNullTerminalID;
+		static IntPtr id_isNotNullTerminalID;
+		static Delegate cb_isNotNullTraceNumber;
+		static IntPtr id_isNotNullTraceNumber;
+		static Delegate cb_isNotNullTransactionAID;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='GermanInfo']/method[@name='hasTransactionScriptResults' and count(parameter)=0]"
 		public virtual unsafe bool HasTransactionScriptResults {

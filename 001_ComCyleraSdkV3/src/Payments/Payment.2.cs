@@ -1,14 +1,32 @@
 using System;
 using Android.Runtime;
-using Com.Cylera.Common2;
 using Java.Lang;
-using Org.Json;
 
 namespace Com.Cylera.Sdk.V3.Payments
 {
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/payments/Payment", DoNotGenerateAcw=true)]
-	public partial class Payment : Com.Cylera.Common2.GenericParcelable, global::Com.Cylera.Validation.IValidator, global::Com.Cylera.Sdk.V3.IJSONifiable
+	public partial class Payment : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IValidator, global::Com.Cylera.Sdk.V3.IJSONifiable
 	{
+		static IntPtr id_isNotEmptyTaxRates;
+		static IntPtr id_isNotNullAmount;
+		static IntPtr id_isNotNullAppTracking;
+		static IntPtr id_isNotNullCardTransaction;
+		static IntPtr id_isNotNullCashAdvanceExtra;
+		static IntPtr id_isNotNullCashTendered;
+		static IntPtr id_isNotNullCashbackAmount;
+		static IntPtr id_isNotNullClientCreatedTime;
+		static IntPtr id_isNotNullCreatedTime;
+		static IntPtr id_isNotNullDccInfo;
+		static IntPtr id_isNotNullDevice;
+		static IntPtr id_isNotNullEmployee;
+		static IntPtr id_isNotNullExternalPaymentId;
+		static IntPtr id_isNotNullGermanInfo;
+		static IntPtr id_isNotNullId;
+		static IntPtr id_isNotNullLineItemPayments;
+		static IntPtr id_isNotNullModifiedTime;
+		static IntPtr id_isNotNullNote;
+		static IntPtr id_isNotNullOffline;
+		static IntPtr id_isNotNullOrder;
+		static IntPtr id_isNotNullRefunds;
 		/// <summary>
 		/// This field keeps the callback delegate referenced for the lifetime of the type, so it is
 		/// not collected while native code may still call through it. Every property below follows

@@ -4,8 +4,29 @@ using Java.Interop;
 
 
 namespace Com.Cylera.Sdk.V3.Payments {
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/payments/Payment", DoNotGenerateAcw=true)]
-	public partial class Payment : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class Payment : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_getTender;
+		static IntPtr id_getTipAmount;
+		static IntPtr id_getTransactionSettings;
+		static IntPtr id_getVoidReason;
+		static IntPtr id_clearAmount;
+		static IntPtr id_clearAppTracking;
+		static IntPtr id_clearCardTransaction;
+		static IntPtr id_clearCashAdvanceExtra;
+		static IntPtr id_clearCashTendered;
+		static IntPtr id_clearCashbackAmount;
+		static IntPtr id_clearClientCreatedTime;
+		static IntPtr id_clearCreatedTime;
+		static IntPtr id_clearDccInfo;
+		static IntPtr id_clearDevice;
+		static IntPtr id_clearEmployee;
+		static IntPtr id_clearExternalPaymentId;
+		static IntPtr id_clearGermanInfo;
+		static IntPtr id_clearId;
+		static IntPtr id_clearLineItemPayments;
+		static IntPtr id_clearModifiedTime;
+		static IntPtr id_clearNote;
+		static IntPtr id_clearOffline;
 #pragma warning disable 0169
 		/// <summary>
 		/// Java calls this when getTender runs on an object whose managed type overrides Tender.

@@ -3,7 +3,41 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Payments {
-	public partial class Payment : global::Com.Cylera.Sdk.V3.Generic.GenericParcelable, global::Com.Cylera.Sdk.V3.Generic.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+	public partial class Payment : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_clearOrder;
+		static Delegate cb_clearRefunds;
+		static IntPtr id_clearRefunds;
+		static Delegate cb_clearResult;
+		static IntPtr id_clearResult;
+		static Delegate cb_clearServiceCharge;
+		static IntPtr id_clearServiceCharge;
+		static Delegate cb_clearTaxAmount;
+		static IntPtr id_clearTaxAmount;
+		static Delegate cb_clearTaxRates;
+		static IntPtr id_clearTaxRates;
+		static Delegate cb_clearTender;
+		static IntPtr id_clearTender;
+		static Delegate cb_clearTipAmount;
+		static IntPtr id_clearTipAmount;
+		static Delegate cb_clearTransactionSettings;
+		static IntPtr id_clearTransactionSettings;
+		static Delegate cb_clearVoidReason;
+		static IntPtr id_clearVoidReason;
+		static Delegate cb_containsChanges;
+		static IntPtr id_containsChanges;
+		static Delegate cb_copyChanges;
+		static IntPtr id_copyChanges;
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_payments_Payment_;
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_payments_Payment_;
+		static Delegate cb_resetChangeLog;
+		static IntPtr id_resetChangeLog;
+		static Delegate cb_setAmount_Ljava_lang_Long_;
+		static IntPtr id_setAmount_Ljava_lang_Long_;
+		static Delegate cb_setAppTracking_Lcom_cylera_sdk_v3_apps_AppTracking_;
+		static IntPtr id_setAppTracking_Lcom_cylera_sdk_v3_apps_AppTracking_;
+		static Delegate cb_setCardTransaction_Lcom_cylera_sdk_v3_payments_CardTransaction_;
+		static IntPtr id_setCardTransaction_Lcom_cylera_sdk_v3_payments_CardTransaction_;
+		static Delegate cb_setCashAdvanceExtra_Lcom_cylera_sdk_v3_payments_CashAdvanceExtra_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Entry point for Java calls to clearOrder. jnienv and native__this come from JNI and are

@@ -9,6 +9,27 @@ namespace Com.Cylera.Sdk.V3.Payments
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='Payment']"
 	public partial class Payment : GenericParcelable, IJSONifiable, IValidator {
+		static IntPtr id_setLineItemPayments_Ljava_util_List_;
+		static Delegate cb_setModifiedTime_Ljava_lang_Long_;
+		static IntPtr id_setModifiedTime_Ljava_lang_Long_;
+		static Delegate cb_setNote_Ljava_lang_String_;
+		static IntPtr id_setNote_Ljava_lang_String_;
+		static Delegate cb_setOffline_Ljava_lang_Boolean_;
+		static IntPtr id_setOffline_Ljava_lang_Boolean_;
+		static Delegate cb_setOrder_Lcom_cylera_sdk_v3_base_Reference_;
+		static IntPtr id_setOrder_Lcom_cylera_sdk_v3_base_Reference_;
+		static Delegate cb_setRefunds_Ljava_util_List_;
+		static IntPtr id_setRefunds_Ljava_util_List_;
+		static Delegate cb_setResult_Lcom_cylera_sdk_v3_payments_Result_;
+		static IntPtr id_setResult_Lcom_cylera_sdk_v3_payments_Result_;
+		static Delegate cb_setServiceCharge_Lcom_cylera_sdk_v3_payments_ServiceChargeAmount_;
+		static IntPtr id_setServiceCharge_Lcom_cylera_sdk_v3_payments_ServiceChargeAmount_;
+		static Delegate cb_setTaxAmount_Ljava_lang_Long_;
+		static IntPtr id_setTaxAmount_Ljava_lang_Long_;
+		static Delegate cb_setTaxRates_Ljava_util_List_;
+		static IntPtr id_setTaxRates_Ljava_util_List_;
+		static Delegate cb_setTender_Lcom_cylera_sdk_v3_base_Tender_;
+		static IntPtr id_setTender_Lcom_cylera_sdk_v3_base_Tender_;
 
 		/// <summary>
 		/// Java calls this when setLineItemPayments runs on the Java peer of a managed subclass.

@@ -7,9 +7,36 @@ using Java.Interop;
 namespace Com.Cylera.Sdk.V3.Payments
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='Payment']"
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/payments/Payment", DoNotGenerateAcw=true)]
-	public partial class Payment : global::Com.Cylera.Sdk.V3.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator
+	public partial class Payment : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/payments/Payment", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Payment); }
+		}
+
+		protected Payment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public unsafe Payment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Payment), class_ref, ref id_ctor, "()V", null);
+		}
+
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe Payment (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Payment), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+		}
 
 		/// <summary>
 		/// Connector delegate for hasDccInfo, kept in a static field. The Java runtime holds a

@@ -3,8 +3,30 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Payments
 {
-    public partial class Refund : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable
+    public partial class Refund : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable
 	{
+		static IntPtr id_getPayment;
+		static IntPtr id_getServiceChargeAmount;
+		static IntPtr id_getTaxAmount;
+		static IntPtr id_getTaxableAmountRates;
+		static IntPtr id_getTipAmount;
+		static IntPtr id_clearAmount;
+		static IntPtr id_clearAppTracking;
+		static IntPtr id_clearClientCreatedTime;
+		static IntPtr id_clearCreatedTime;
+		static IntPtr id_clearDevice;
+		static IntPtr id_clearEmployee;
+		static IntPtr id_clearGermanInfo;
+		static IntPtr id_clearId;
+		static IntPtr id_clearLineItems;
+		static IntPtr id_clearOrderRef;
+		static IntPtr id_clearOverrideMerchantTender;
+		static IntPtr id_clearPayment;
+		static IntPtr id_clearServiceChargeAmount;
+		static IntPtr id_clearTaxAmount;
+		static IntPtr id_clearTaxableAmountRates;
+		static IntPtr id_clearTipAmount;
+		static IntPtr id_containsChanges;
         #region Abstract and virtual methods
         public virtual unsafe global::Com.Cylera.Sdk.V3.Base.Reference Payment {
 			// The name and JNI signature must match the Java method exactly, or the lookup fails.

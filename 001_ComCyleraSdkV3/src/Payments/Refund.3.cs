@@ -10,6 +10,28 @@ namespace Com.Cylera.Sdk.V3.Payments
 {
     public partial class Refund : GenericParcelable, IJSONifiable, IJavaObject, IDisposable, IValidator
     {
+        static Delegate cb_copyChanges;
+        static IntPtr id_copyChanges;
+        static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_payments_Refund_;
+        static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_payments_Refund_;
+        static Delegate cb_resetChangeLog;
+        static IntPtr id_resetChangeLog;
+        static Delegate cb_setAmount_Ljava_lang_Long_;
+        static IntPtr id_setAmount_Ljava_lang_Long_;
+        static Delegate cb_setAppTracking_Lcom_cylera_sdk_v3_apps_AppTracking_;
+        static IntPtr id_setAppTracking_Lcom_cylera_sdk_v3_apps_AppTracking_;
+        static Delegate cb_setClientCreatedTime_Ljava_lang_Long_;
+        static IntPtr id_setClientCreatedTime_Ljava_lang_Long_;
+        static Delegate cb_setCreatedTime_Ljava_lang_Long_;
+        static IntPtr id_setCreatedTime_Ljava_lang_Long_;
+        static Delegate cb_setDevice_Lcom_cylera_sdk_v3_base_Reference_;
+        static IntPtr id_setDevice_Lcom_cylera_sdk_v3_base_Reference_;
+        static Delegate cb_setEmployee_Lcom_cylera_sdk_v3_base_Reference_;
+        static IntPtr id_setEmployee_Lcom_cylera_sdk_v3_base_Reference_;
+        static Delegate cb_setGermanInfo_Lcom_cylera_sdk_v3_payments_GermanInfo_;
+        static IntPtr id_setGermanInfo_Lcom_cylera_sdk_v3_payments_GermanInfo_;
+        static Delegate cb_setId_Ljava_lang_String_;
+        static IntPtr id_setId_Ljava_lang_String_;
         /// <summary>
         /// This field caches the setLineItems connector delegate, which
         /// GetSetLineItems_Ljava_util_List_Handler creates on first use.

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Cylera.Sdk.V3.Payments {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='Refund']"
-	public partial class Refund : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.IJSONifiable, global::Com.Cylera.Sdk.IValidator
+	public partial class Refund : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator
 	{
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='Refund.CacheKey']"
@@ -46,6 +46,22 @@ namespace Com.Cylera.Sdk.V3.Payments {
 		}
 		public abstract partial class CacheKey : global::Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum
 		{
+			internal static IntPtr java_class_handle;
+
+			static IntPtr device_jfieldId;
+			static IntPtr employee_jfieldId;
+			static IntPtr germanInfo_jfieldId;
+			static IntPtr id_jfieldId;
+			static IntPtr lineItems_jfieldId;
+			static IntPtr orderRef_jfieldId;
+			static IntPtr overrideMerchantTender_jfieldId;
+			static IntPtr payment_jfieldId;
+			static IntPtr serviceChargeAmount_jfieldId;
+			static IntPtr taxAmount_jfieldId;
+			static IntPtr taxableAmountRates_jfieldId;
+			static IntPtr tipAmount_jfieldId;
+			static Delegate cb_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
+			static IntPtr id_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='Refund.CacheKey']/field[@name='device']"
 			[global::Android.Runtime.Register ("device")]

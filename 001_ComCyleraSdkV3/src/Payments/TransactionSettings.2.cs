@@ -3,7 +3,37 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Payments
 {
-	public partial class TransactionSettings : global::Com.Cylera.Sdk.Util.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.IValidator {
+	public partial class TransactionSettings : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_clearDisableRestartTransactionOnFailure;
+		static Delegate cb_clearForceOfflinePayment;
+		static IntPtr id_clearForceOfflinePayment;
+		static Delegate cb_clearForcePinEntryOnSwipe;
+		static IntPtr id_clearForcePinEntryOnSwipe;
+		static Delegate cb_clearSignatureEntryLocation;
+		static IntPtr id_clearSignatureEntryLocation;
+		static Delegate cb_clearSignatureThreshold;
+		static IntPtr id_clearSignatureThreshold;
+		static Delegate cb_clearTipMode;
+		static IntPtr id_clearTipMode;
+		static Delegate cb_clearTippableAmount;
+		static IntPtr id_clearTippableAmount;
+		static Delegate cb_containsChanges;
+		static IntPtr id_containsChanges;
+		static Delegate cb_copyChanges;
+		static IntPtr id_copyChanges;
+		static Delegate cb_mergeChanges_Lcom_cylera_sdk_v3_payments_TransactionSettings_;
+		static IntPtr id_mergeChanges_Lcom_cylera_sdk_v3_payments_TransactionSettings_;
+		static Delegate cb_resetChangeLog;
+		static IntPtr id_resetChangeLog;
+		static Delegate cb_setAllowOfflinePayment_Ljava_lang_Boolean_;
+		static IntPtr id_setAllowOfflinePayment_Ljava_lang_Boolean_;
+		static Delegate cb_setApproveOfflinePaymentWithoutPrompt_Ljava_lang_Boolean_;
+		static IntPtr id_setApproveOfflinePaymentWithoutPrompt_Ljava_lang_Boolean_;
+		static Delegate cb_setAutoAcceptPaymentConfirmations_Ljava_lang_Boolean_;
+		static IntPtr id_setAutoAcceptPaymentConfirmations_Ljava_lang_Boolean_;
+		static Delegate cb_setAutoAcceptSignature_Ljava_lang_Boolean_;
+		static IntPtr id_setAutoAcceptSignature_Ljava_lang_Boolean_;
+		static Delegate cb_setCardEntryMethods_Ljava_lang_Integer_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Java enters here when clearDisableRestartTransactionOnFailure is called on the peer of a

@@ -6,7 +6,17 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Payments
 {
 
-	public partial class TransactionSettings : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.Json.IJSONifiable, global::Com.Cylera.Sdk.Validators.IValidator {
+	public partial class TransactionSettings : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
+		static IntPtr id_setCardEntryMethods_Ljava_lang_Integer_;
+		static IntPtr id_setCyleraShouldHandleReceipts_Ljava_lang_Boolean_;
+		static IntPtr id_setDisableCashBack_Ljava_lang_Boolean_;
+		static IntPtr id_setDisableDuplicateCheck_Ljava_lang_Boolean_;
+		static IntPtr id_setDisableReceiptSelection_Ljava_lang_Boolean_;
+		static IntPtr id_setDisableRestartTransactionOnFailure_Ljava_lang_Boolean_;
+		static IntPtr id_setForceOfflinePayment_Ljava_lang_Boolean_;
+		static IntPtr id_setForcePinEntryOnSwipe_Ljava_lang_Boolean_;
+		static IntPtr id_setSignatureEntryLocation_Lcom_cylera_sdk_v3_payments_DataEntryLocation_;
+		static IntPtr id_setSignatureThreshold_Ljava_lang_Long_;
 
 		/// <summary>
 		/// Binding for the Java setter setCardEntryMethods. The first string is the Java name, the

@@ -3,15 +3,79 @@ using Android.Runtime;
 using Java.Interop;
 using Android.Accounts;
 using Android.Content;
-using Android.Database;
 using Android.OS;
 using Android.Views;
-using Java.Security;
-using Java.Text;
 
 namespace Com.Cylera.Sdk.V3.Payments {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='TransactionSettings']"
 	public partial class TransactionSettings : GenericParcelable, IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, IValidator {
+	internal static new IntPtr java_class_handle;
+	internal static new IntPtr class_ref {
+		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/payments/TransactionSettings", ref java_class_handle); }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (TransactionSettings); }
+	}
+
+	protected TransactionSettings (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[Register (".ctor", "()V", "")]
+	public unsafe TransactionSettings () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (TransactionSettings), class_ref, ref id_ctor, "()V", null);
+	}
+
+	static IntPtr id_ctor_Ljava_lang_String_;
+	[Register (".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe TransactionSettings (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		CreateInstance (typeof (TransactionSettings), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+	}
+
+		static IntPtr id_hasDisableReceiptSelection;
+		static Delegate cb_hasDisableRestartTransactionOnFailure;
+		static IntPtr id_hasDisableRestartTransactionOnFailure;
+		static Delegate cb_hasForceOfflinePayment;
+		static IntPtr id_hasForceOfflinePayment;
+		static Delegate cb_hasForcePinEntryOnSwipe;
+		static IntPtr id_hasForcePinEntryOnSwipe;
+		static Delegate cb_hasSignatureEntryLocation;
+		static IntPtr id_hasSignatureEntryLocation;
+		static Delegate cb_hasSignatureThreshold;
+		static IntPtr id_hasSignatureThreshold;
+		static Delegate cb_hasTipMode;
+		static IntPtr id_hasTipMode;
+		static Delegate cb_hasTippableAmount;
+		static IntPtr id_hasTippableAmount;
+		static Delegate cb_isNotNullAllowOfflinePayment;
+		static IntPtr id_isNotNullAllowOfflinePayment;
+		static Delegate cb_isNotNullApproveOfflinePaymentWithoutPrompt;
+		static IntPtr id_isNotNullApproveOfflinePaymentWithoutPrompt;
+		static Delegate cb_isNotNullAutoAcceptPaymentConfirmations;
+		static IntPtr id_isNotNullAutoAcceptPaymentConfirmations;
+		static Delegate cb_isNotNullAutoAcceptSignature;
+		static IntPtr id_isNotNullAutoAcceptSignature;
+		static Delegate cb_isNotNullCardEntryMethods;
+		static IntPtr id_isNotNullCardEntryMethods;
+		static Delegate cb_isNotNullCyleraShouldHandleReceipts;
+		static IntPtr id_isNotNullCyleraShouldHandleReceipts;
+		static Delegate cb_isNotNullDisableCashBack;
+		static IntPtr id_isNotNullDisableCashBack;
+		static Delegate cb_isNotNullDisableDuplicateCheck;
+		static IntPtr id_isNotNullDisableDuplicateCheck;
+		static Delegate cb_isNotNullDisableReceiptSelection;
+		static IntPtr id_isNotNullDisableReceiptSelection;
+		static Delegate cb_isNotNullDisableRestartTransactionOnFailure;
+		static IntPtr id_isNotNullDisableRestartTransactionOnFailure;
+		static Delegate cb_isNotNullForceOfflinePayment;
+		static IntPtr id_isNotNullForceOfflinePayment;
+		static Delegate cb_isNotNullForcePinEntryOnSwipe;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='TransactionSettings']/method[@name='hasDisableReceiptSelection' and count(parameter)=0]"
 		public virtual unsafe bool HasDisableReceiptSelection {
 			// Binds this getter to the Java method hasDisableReceiptSelection with JNI signature

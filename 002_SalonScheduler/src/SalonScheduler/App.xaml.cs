@@ -13,13 +13,11 @@ using Android.Media;
 using SalonScheduler.Page;
 using ObdaTra.SalonScheduler.Backend.Shared;
 using Newtonsoft.Json;
-using static PCLStorage.FileSystem;
 using Plugin.LocalNotifications;
 using Android.OS;
 using PhoneNumbers;
 using Plugin.LocalNotifications.Abstractions;
 using System.Data;
-using PCLStorage;
 
 namespace SalonScheduler
 {
@@ -1082,24 +1080,24 @@ namespace SalonScheduler
             try
             {
                 Ping pinger = new Ping();
-                string host = "api.cylera.com";
+                string host = Environment.GetEnvironmentVariable("SALON_NETCHECK_HOST") ?? "api.cylera.com";
                 byte[] buffer = new byte[32];
                 int timeout = 2000;
                 PingOptions pingOptions = new PingOptions();
 
                 PingReply reply = pinger.Send(host, timeout, buffer, pingOptions);
-                // Only a nonzero round trip counts as success. The second host is tried only when
-                // the first gives 0.
-                if (reply.RoundtripTime > 0)
+                // A successful reply or a nonzero round trip counts as success. The second host is
+                // tried only when the first fails.
+                if (reply.Status == IPStatus.Success || reply.RoundtripTime > 0)
                 {
                     lastGoodPingTicks = DateTime.Now.Ticks;
                     return true;
                 }
 
-                host = "broker.example";
+                host = Environment.GetEnvironmentVariable("SALON_NETCHECK_HOST") ?? "broker.example";
 
                 reply = pinger.Send(host, timeout, buffer, pingOptions);
-                if (reply.RoundtripTime > 0)
+                if (reply.Status == IPStatus.Success || reply.RoundtripTime > 0)
                 {
                     lastGoodPingTicks = DateTime.Now.Ticks;
                     return true;

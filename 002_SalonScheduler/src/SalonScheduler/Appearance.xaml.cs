@@ -4,7 +4,6 @@ using Acr.UserDialogs;
 using Newtonsoft.Json;
 using ObdaTra.SalonScheduler.Backend.Shared;
 using Plugin.LocalNotifications;
-using SalonScheduler.Controllers;
 using SalonScheduler.Helpers;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -31,7 +30,7 @@ namespace SalonScheduler
 		{
 			App.timebar = switchTimeBar.IsToggled;
 			Application.Current.Properties["timebar"] = switchTimeBar.IsToggled;
-			if (App.timebar)
+			if (!App.timebar)
 			{
 				App.root.ShowAlert("Time Bar Turned Off");
 			}
@@ -47,7 +46,7 @@ namespace SalonScheduler
 		{
 			App.squeeze = switchSqueeze.IsToggled;
 			Application.Current.Properties["squeeze"] = switchSqueeze.IsToggled;
-			if (App.squeeze)
+			if (!App.squeeze)
 			{
 				App.root.ShowAlert("Single Screen Mode Turned Off");
 			}
@@ -299,7 +298,7 @@ namespace SalonScheduler
 
 					if (!kvp.Value.Color.Contains(","))
 					{
-						kvp.Value.Color = ObdaTra.SalonScheduler.Backend.Shared.ExtensionMethods.ToRGBString(AppointmentHelper.mycolors[ctr]);
+						kvp.Value.Color = ExtensionMethods.ToRGBString(AppointmentHelper.mycolors[ctr]);
 						ctr++;
 						if (ctr > 144)
 

@@ -2,8 +2,6 @@ namespace SalonScheduler
 {
 using Acr.UserDialogs;
 using ObdaTra.SalonScheduler.Backend.Shared;
-using ObdaTra.SalonScheduler.DomainModel.Cylera;
-using ObdaTra.SalonScheduler.Services.Shared;
 using SalonScheduler.Helpers;
 using System;
 using System.Net.NetworkInformation;
@@ -34,7 +32,7 @@ using Xamarin.Forms;
             // while this page is showing.
             MessagingCenter.Subscribe<BackEnd, bool>(this, "DBPushResult", (sender, result) =>
             {
-                Device.BeginInvokeOnMainThread(() =>
+                Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
                 {
                     DialogHelper.ShowWaiting(null);
 
@@ -210,13 +208,13 @@ using Xamarin.Forms;
 
 
                             case "NOPRICES":
-                                Xamarin.Forms.Application.Current.Properties["checkinprint"] = false;
-                                App.checkInPrint = false;
+                                Xamarin.Forms.Application.Current.Properties["hideprices"] = true;
+                                App.hidePrices = true;
                                 App.root.ShowAlert("Prices will no longer show when printing notes.");
                                 break;
                             case "YESPRICES":
-                                Xamarin.Forms.Application.Current.Properties["checkinprint"] = true;
-                                App.checkInPrint = true;
+                                Xamarin.Forms.Application.Current.Properties["hideprices"] = false;
+                                App.hidePrices = false;
                                 App.root.ShowAlert("Prices will now show when printing notes.");
                                 break;
 
@@ -481,14 +479,14 @@ using Xamarin.Forms;
                                         // The result is posted to the main thread through
                                         // BeginInvokeOnMainThread. Code 053 shows the same result
                                         // directly instead.
-                                        Device.BeginInvokeOnMainThread(() =>
+                                        Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
                     {
                         DialogHelper.ShowInfo("Ping Obdatra Successful:" + reply.RoundtripTime);
                     });
                                     }
                                     catch (Exception)
                                     {
-                                        Device.BeginInvokeOnMainThread(() =>
+                                        Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
                     {
                         App.root.ShowAlert("Ping Obdatra Failed");
                     });

@@ -2,11 +2,9 @@ using System;
 using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using SalonScheduler.Messages;
 
 using Acr.UserDialogs;
 
-using SalonScheduler.Services;
 using SalonScheduler.Helpers;
 using Newtonsoft.Json;
 using System.Net.Http;

@@ -67,6 +67,12 @@ namespace SalonScheduler
                         case 1:
                             remoteEmployeesEdit.Text = "Appointments Only";
                             break;
+                        case 2:
+                            remoteEmployeesEdit.Text = "Schedules Only";
+                            break;
+                        case 3:
+                            remoteEmployeesEdit.Text = "Time On-Off Only";
+                            break;
                         case 4:
                             remoteEmployeesEdit.Text = "Appointments and Schedules";
                             break;
@@ -197,7 +203,7 @@ namespace SalonScheduler
                         remoteEmployeesEdit.Text = "No Appts or Schedules";
                         break;
                     case 3:
-                        remoteEmployeesEdit.Text = "Appts and Time On/Off";
+                        remoteEmployeesEdit.Text = "Appointments and Time On-Off";
                         break;
                 }
                 switch (App.Merchant.CAccess)

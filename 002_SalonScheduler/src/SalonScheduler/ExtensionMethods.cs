@@ -7,6 +7,7 @@ using SalonScheduler.Helpers;
 using Xamarin.Forms;
 using MindFusion.Drawing;
 using MindFusion.Scheduling;
+using Appointment = ObdaTra.SalonScheduler.Backend.Shared.Appointment;
 
 namespace SalonScheduler
 {

@@ -681,7 +681,7 @@ namespace SalonScheduler
 
                 case "onlinelinks":
                     title = "Enter Mobile Phone Number:";
-                    str = after.CouponCode;
+                    str = "";
                     iType = InputType.Phone;
                     break;
 
@@ -1539,7 +1539,7 @@ namespace SalonScheduler
 
             try
             {
-                PhoneNumber number;
+                PhoneNumbers.PhoneNumber number;
                 ulong phoneNumberEntered;
 
                 if (App.Merchant.AuthURL.Contains(".eu"))

@@ -6,10 +6,8 @@ using System.Reflection;
 using System.Drawing;
 using Acr.UserDialogs;
 using SalonScheduler;
-using SalonScheduler.Scheduler;
 using SalonScheduler.Helpers;
 using MindFusion.Scheduling;
-using MindFusion.Scheduling.Xamarin.Forms;
 using Color = Xamarin.Forms.Color;
 using SalonScheduler.Views;
 

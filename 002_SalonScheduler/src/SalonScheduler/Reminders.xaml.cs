@@ -2,7 +2,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SalonScheduler.Helpers;
-using ObdaTra.SalonScheduler.Models.Shared;
 using Acr.UserDialogs;
 using ObdaTra.SalonScheduler.Backend.Shared;
 

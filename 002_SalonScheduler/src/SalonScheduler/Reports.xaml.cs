@@ -1,6 +1,5 @@
 using System;
 using SalonScheduler.Helpers;
-using SalonScheduler.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -9,13 +9,11 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SalonScheduler.Helpers;
-using SalonScheduler.Service.Behaviors;
 using Plugin.LocalNotifications;
 using PhoneNumbers;
 using Xamarin.RangeSlider.Forms;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
-using Salon.Core;
 using Acr.UserDialogs;
 
 
@@ -226,7 +224,7 @@ namespace SalonScheduler.CustomElements
                                     Title = "Enter Email Address:",
                                     OkText = "Done",
                                     CancelText = "Cancel",
-                                    InputType = InputType.EmailAddress,
+                                    InputType = InputType.Email,
                                     AndroidStyleId = 16974127
                                 };
                                 var input3 = await UserDialogs.Instance.PromptAsync(promptConfig2);
@@ -529,7 +527,7 @@ namespace SalonScheduler.CustomElements
             // SMS reminder the default text is returned.
             foreach (var reminder in App.CurrentAppointment.Reminders.Values)
             {
-                if (reminder.Method == ReminderMethod.SMS)
+                if (reminder.Method == ReminderMethod.Text)
                 {
                     switch (reminder.Alert.Status)
                     {
@@ -741,7 +739,7 @@ namespace SalonScheduler.CustomElements
             }
         }
 
-        private void AddToNoteList(string name, string other, string services, long Id, Note note)
+        private void AddToNoteList(string name, string other, string services, long Id, Note note = null)
         {
             var date2 = App.MediumFont;
             // The second font size is always one point smaller than the first.

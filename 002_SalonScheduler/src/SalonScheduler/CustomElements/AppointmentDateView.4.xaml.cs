@@ -5,8 +5,6 @@ using ObdaTra.SalonScheduler.Backend.Shared;
 using App = SalonScheduler.App;
 using ObdaTra.SalonScheduler.Backend.Shared;
 using SalonScheduler.Helpers;
-using SalonScheduler.CustomViews;
-using SalonScheduler.ServicesForm;
 using Xamarin.Forms;
 
 namespace SalonScheduler.CustomElements

@@ -13,8 +13,9 @@ using Salon;
 using SalonScheduler.Helpers;
 using PhoneNumbers;
 using Newtonsoft.Json;
-using static Salon.Helpers.Constants;
-using Salon.Helpers;
+using ErrorType = ObdaTra.SalonScheduler.Backend.Shared.ErrorType;
+using TextAlignment = Xamarin.Forms.TextAlignment;
+using Item = ObdaTra.SalonScheduler.Backend.Shared.Item;
 
 namespace SalonScheduler.CustomElements
 {
@@ -173,7 +174,7 @@ namespace SalonScheduler.CustomElements
                 empStr = emp.Name;
                 empColor = AppointmentHelper.Lighten(emp.Color.ToColor(), 0.80f);
                 var empColumn = AppointmentHelper.EmployeeColumn(empStr);
-                if (App.screenView== Salon.Helpers.Constants.ScreenView.Calendar)
+                if (App.screenView== App.ScreenView.Day)
                 {
                     if (App.doubleBookingCheck || App.preventDoubleBooking)
                     {
@@ -463,7 +464,7 @@ namespace SalonScheduler.CustomElements
 
                 cal.Selection.SelectedElementsStyle.Brush = new SolidBrush(Color.Gray);
                 cal.Selection.SelectedElementsStyle.HeaderBrush = new SolidBrush(Color.Gray);
-                cal.Selection.AllowMultiple = State.False;
+                cal.Selection.AllowMultiple = State.No;
                 cal.DateClick += Handle_DateClick;
                 // Screens 400 wide or more get a 400-unit calendar scaled by ScaleFactorX;
                 // narrower ones get the screen width less 20.

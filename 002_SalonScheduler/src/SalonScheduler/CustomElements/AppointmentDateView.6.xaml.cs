@@ -10,14 +10,11 @@ using System.Threading.Tasks;
 using Android.OS;
 using ObdaTra.SalonScheduler.Backend.Shared;
 
-using Salon.Helpers;
 using SalonScheduler;
 using SalonScheduler.Helpers;
-using SalonScheduler.Logic;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Acr.UserDialogs;
-using SalonScheduler.Messages;
 using System.Linq.Expressions;
 
 namespace SalonScheduler.CustomElements
@@ -230,7 +227,7 @@ namespace SalonScheduler.CustomElements
 
 
 						// Minutes are truncated to whole numbers, so 45.9 becomes 45.
-						App.CurrentAppointment.AddServiceBinding(servicePOSID: servicePOSID, svcEmployeePOSID: employeePOSID, duration: TimeSpan.FromMinutes((int)duration), breakDuration: TimeSpan.FromMinutes((int)breakDuration), isTimeSet: false, finish: serviceConfig.Finish, varprice: serviceConfig.Varprice);
+						App.CurrentAppointment.AddServiceBinding(servicePOSID: servicePOSID, serviceEmployeePOSID: employeePOSID, duration: TimeSpan.FromMinutes((int)duration), breakDuration: TimeSpan.FromMinutes((int)breakDuration), isParallel: false, finishtime: serviceConfig.Finish, varprice: serviceConfig.Varprice);
 
 						// The indexer throws if the id is missing from AllServices; by then the
 						// binding above is already added, and the inner catch reports the error.
@@ -283,7 +280,7 @@ namespace SalonScheduler.CustomElements
 								UserDialogs.Instance.ActionSheet(theconfig);
 							}
 						}
-						RefreshServices(usecloud: false);
+						RefreshServices(false);
 					}
 					catch (Exception ex)
 					{
@@ -319,9 +316,9 @@ namespace SalonScheduler.CustomElements
 					duration = 60;
 				}
 
-				App.CurrentAppointment.AddServiceBinding(servicePOSID: o.POSID, svcEmployeePOSID: App.AppointmentPrimaryEmployee, duration: TimeSpan.FromMinutes((int)duration), breakDuration: TimeSpan.FromMinutes((int)breakDuration), isTimeSet:false, finish: o.Finish, varprice: o.Varprice);
+				App.CurrentAppointment.AddServiceBinding(servicePOSID: o.POSID, serviceEmployeePOSID: App.AppointmentPrimaryEmployee, duration: TimeSpan.FromMinutes((int)duration), breakDuration: TimeSpan.FromMinutes((int)breakDuration), isParallel: false, finishtime: o.Finish, varprice: o.Varprice);
 
-				RefreshServices(usecloud: false);
+				RefreshServices(false);
 
 			}
 			else

@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using Acr.UserDialogs;
-using ObdaTra.MindFusion.Scheduling;
-using ObdaTra.SalonScheduler.Backend.Persistence;
 using ObdaTra.SalonScheduler.Backend.Shared;
-using ObdaTra.Shared;
-using SalonScheduler.DependencyServices;
 using Xamarin.Forms;
 
 namespace SalonScheduler.CustomElements

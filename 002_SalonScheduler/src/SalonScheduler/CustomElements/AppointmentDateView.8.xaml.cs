@@ -127,7 +127,7 @@ namespace SalonScheduler.CustomElements
 
                         gone = true;
                         await this.ScaleTo(0, 400, Easing.SpringIn);
-                        App.root.HideNavigation();
+                        App.root.HideNavigation(false);
 
                         return;
                     }
@@ -665,7 +665,7 @@ namespace SalonScheduler.CustomElements
 
             gone = true;
             await this.ScaleTo(0, 400, Easing.SpringIn);
-            App.root.HideNavigation();
+            App.root.HideNavigation(false);
 
         }
 

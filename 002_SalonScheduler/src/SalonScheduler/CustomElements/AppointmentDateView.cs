@@ -1,12 +1,9 @@
 using System;
 using System.Linq;
-using SalonScheduler.Backend;
 using SalonScheduler.Helpers;
 using System.Collections.Generic;
 using Xamarin.Forms;
-using SalonScheduler.Droid;
 using Acr.UserDialogs;
-using PCLStorage;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using MindFusion.Scheduling;
@@ -340,9 +337,9 @@ namespace SalonScheduler.CustomElements
                                     UserDialogs.Instance.ShowLoading("Updating...");
                                     // Serialize runs after MKT is set, so the local update writes
                                     // the new referral source.
-                                    customerData.MKT = str;
+                                    customerData.ReferredBy = str;
                                     customerData.Serialize();
-                                    await MerchantService.UpdateLocalCustomerPlaintext(customerData);
+                                    await App.MerchantService.UpdateLocalCustomerPlaintext(customerData);
                                     UserDialogs.Instance.HideLoading();
                                     await InsightsHelper.PlusOne(customerData.POSID);
                                     DialogHelper.SendToast("Customer Updated.", 2000);
@@ -384,8 +381,8 @@ namespace SalonScheduler.CustomElements
                                 config.Add(str, async () =>
                                 {
                                     DialogHelper.SendToast("Updating employee preference.", 2000);
-                                    customerData.EmployeePreference = str;
-                                    var success = await MerchantService.UpdateLocalCustomerPlaintext(this.customerData);
+                                    customerData.PreferredStylist = str;
+                                    var success = await App.MerchantService.UpdateLocalCustomerPlaintext(this.customerData);
                                     // On failure the in-memory customer and the button colour stay
                                     // unchanged.
                                     if (success != true)
@@ -515,14 +512,6 @@ namespace SalonScheduler.CustomElements
             }
         }
 
-
-        /// <summary>
-        /// Cancel handler for the action sheets. Cancelling closes the sheet and changes nothing.
-        /// </summary>
-        void GotCancel()
-        {
-
-        }
 
     }
 }

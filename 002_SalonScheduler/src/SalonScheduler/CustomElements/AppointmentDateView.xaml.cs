@@ -8,8 +8,6 @@ using SalonScheduler.Helpers;
 using Xamarin.Essentials;
 using System.Linq;
 using System.Text;
-using Android.App.Admin;
-using Android.Webkit;
 
 namespace SalonScheduler.CustomElements
 {

@@ -1,6 +1,5 @@
 using System;
 using Xamarin.Forms;
-using PCLStorage;
 using System.Threading.Tasks;
 using SalonScheduler.Helpers;
 using ObdaTra.SalonScheduler.Backend.Shared;
@@ -980,7 +979,7 @@ namespace SalonScheduler.CustomElements
                 var servicemployeePOSID = AppointmentHelper.POSIDByColumn(1);
                 if (!string.IsNullOrEmpty(servicemployeePOSID))
                 {
-                    App.root.ShowAppointmentWizard(selectedItem.posID, servicemployeePOSID, false, App.FilterDate);
+                    App.root.ShowAppointmentWizard(selectedItem.posID, servicemployeePOSID, false, App.FilterDate, false);
                 }
                 return;
             }

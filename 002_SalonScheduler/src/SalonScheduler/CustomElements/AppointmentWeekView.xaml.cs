@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using Device = Xamarin.Forms.Device;
 
 namespace SalonScheduler.CustomElements
 {
@@ -295,7 +296,7 @@ namespace SalonScheduler.CustomElements
             switch (action)
             {
                 case "new":
-                    App.root.ShowAppointmentWizard(null, forEmployeeId, false, App.FilterDate);
+                    App.root.ShowAppointmentWizard(null, forEmployeeId, false, App.FilterDate, false);
                     break;
                 case "date":
                     App.root.SingleDayMode();
@@ -438,7 +439,7 @@ namespace SalonScheduler.CustomElements
 
                         Device.BeginInvokeOnMainThread(new Action(() =>
                         {
-                            App.root.ShowAppointmentWizard(null, forEmployeeId, false, startDateVal);
+                            App.root.ShowAppointmentWizard(null, forEmployeeId, false, startDateVal, false);
                         }));
                     }
                 }

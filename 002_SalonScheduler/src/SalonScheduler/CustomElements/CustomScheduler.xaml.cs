@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using Android.OS;
 using Acr.UserDialogs;
 using Color = Xamarin.Forms.Color;
+using Device = Xamarin.Forms.Device;
 
 namespace SalonScheduler.CustomElements
 {
@@ -1984,7 +1985,7 @@ namespace SalonScheduler.CustomElements
 						// the block shows as Pending.
 						foreach (var r1 in r.Reminders.Values)
 						{
-							if (r1.Method == ReminderMethod.SMS)
+							if (r1.Method == ReminderMethod.Text)
 							{
 								ast = r1.Alert.Status;
 								comment = r1.Alert.Comment;

@@ -4,7 +4,6 @@ using Acr.UserDialogs;
 using Xamarin.Forms;
 
 using SalonScheduler.Helpers;
-using SalonScheduler.Services;
 
 namespace SalonScheduler.CustomElements
 {

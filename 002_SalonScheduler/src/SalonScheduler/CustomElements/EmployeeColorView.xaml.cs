@@ -3,8 +3,6 @@ using System.Linq;
 using System.Reflection;
 using Acr.UserDialogs;
 using ObdaTra.SalonScheduler.Backend.Shared;
-using Salon.Helpers;
-using Salon.Shared;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SalonScheduler.Helpers;

@@ -1,5 +1,3 @@
-using SalonScheduler.Constants;
-using SalonScheduler.Models;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
@@ -13,16 +11,9 @@ namespace SalonScheduler.CustomElements
         private int performsDifference;
         private int onlineDifference;
         private int durationDifference;
-        private Employee CurrentEmployee;
-        List<ServicePrice> servicePriceList;
-        List<Service> servicesFound;
 
         StackLayout configListLayout = new StackLayout();
-        List<CommissionClass> options2Show = new List<CommissionClass> { };
         IEnumerable<string> optionsList = new List<string>();
-        IList<ServicePrice> listDurationChanged;
-        IList<ServicePrice> listOnlineChanged;
-        IList<ServicePrice> listPerformsChanged;
 
         private Image del;
         private Button select;
@@ -44,11 +35,6 @@ namespace SalonScheduler.CustomElements
         private Image variable;
         private Label pricex;
         private Label entryPrice;
-
-        public EmployeeCommissionsView()
-        {
-            InitializeComponent();
-        }
 
         private void InitializeComponent()
         {

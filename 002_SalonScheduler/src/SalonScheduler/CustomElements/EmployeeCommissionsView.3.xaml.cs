@@ -1,17 +1,11 @@
 using SQLite;
-using SalonScheduler.Database;
-using SalonScheduler.CustomControl;
 
 using Xamarin.Forms;
 using PhoneNumbers;
-using PCLStorage;
 using Android.OS;
 using Xamarin.Essentials;
-using Android.Graphics;
-using Android.Net.Http;
 using System.Drawing.Text;
 using Android.Media;
-using static Android.Graphics.ImageDecoder;
 using System.Timers;
 using System.Xml.Serialization;
 
@@ -20,14 +14,9 @@ namespace SalonScheduler.CustomElements
     public partial class EmployeeCommissionsView : ContentPage
     {
 
-        public EmployeeCommissionsView()
-        {
-            // Must run before listServices is used, because that field is only assigned by the
-            // XAML load.
-            InitializeComponent();
-            // The factory runs for every row the list creates, so each row gets its own set of
-            // views bound to that row's item.
-            DataTemplate empAppointmentsTemplate = new DataTemplate(() =>
+        // The factory runs for every row the list creates, so each row gets its own set of
+        // views bound to that row's item.
+        private object LoadServiceTemplate()
              {
                  Label nextAppointmentTime = new Label();
                  nextAppointmentTime.HorizontalTextAlignment = TextAlignment.Center;
@@ -64,9 +53,6 @@ namespace SalonScheduler.CustomElements
                  empLayout.Orientation = StackOrientation.Horizontal;
                  empLayout.Spacing = 1;
                  return empLayout;
-             });
-            listServices.ItemTemplate = empAppointmentsTemplate;
-            
-        }
+             }
     }
 }

@@ -66,7 +66,7 @@ namespace SalonScheduler.CustomElements
 					UpdateAllEmployees();
 					if (updateEmployees == true)
 						{
-						var employees = App.GetAllSvcEmployees(true).Values.ToList();
+						var employees = App.GetAllSvcEmployees(true, false).Values.ToList();
 
 						foreach (var emp in employees)
 							{

@@ -1,7 +1,6 @@
 using System;
 using ObdaTra.SalonScheduler.Backend.Shared;
 using SalonScheduler.Helpers;
-using SalonScheduler.Resources;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -372,7 +371,7 @@ namespace SalonScheduler.CustomElements
         TimeSpan ShiftTimeSpan(string shiftTimeValue, int daysToAdd)
         {
             var dMaster = DateTime.Parse(DateTime.Now.ToString("d") + " " + shiftTimeValue);
-            return dMaster.TimeOfDay.AddDays(daysToAdd);
+            return AppointmentHelper.AddDays(dMaster.TimeOfDay, daysToAdd);
         }
     }
 }

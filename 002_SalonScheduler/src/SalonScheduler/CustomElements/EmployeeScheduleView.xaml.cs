@@ -7,15 +7,6 @@ using Xamarin.Forms;
 using Acr.UserDialogs;
 using Plugin.LocalNotifications;
 
-using SalonScheduler.Common;
-using SalonScheduler.Interfaces;
-using SalonScheduler.Google;
-using SalonScheduler.Messaging;
-using SalonScheduler.Models;
-using SalonScheduler.ServicesContainers;
-using SalonScheduler.Services;
-using SalonScheduler.Views.Employees;
-using SalonScheduler.Views.Services;
 
 using Color = Xamarin.Forms.Color;
 using Font = Xamarin.Forms.Font;
@@ -87,6 +78,7 @@ namespace SalonScheduler.CustomElements
                 labelHeaderTitle.Text = App.CurrentEmployee.Name + "'s Schedule";
                 // Row n of the grid holds the day built with index n (0 to 6), so the rows follow
                 // the index order.
+                stackDay.Children.Clear();
                 int row = 0;
                 day0 = new EmployeeScheduleDay(0);
                 stackDay.Children.Add(day0, 0, row++);

@@ -153,7 +153,7 @@ namespace SalonScheduler.CustomElements
                             OkText = "Done",
                             Text = serviceCost,
                             CancelText = "Cancel",
-                            InputType = InputType.Decimal,
+                            InputType = InputType.DecimalNumber,
                             AndroidStyleId = 16974127
                         });
 
@@ -223,7 +223,7 @@ namespace SalonScheduler.CustomElements
                             OkText = "Done",
                             Text = employeeCommission,
                             CancelText = "Cancel",
-                            InputType = InputType.Decimal,
+                            InputType = InputType.DecimalNumber,
                             AndroidStyleId = 16974127
                         });
 

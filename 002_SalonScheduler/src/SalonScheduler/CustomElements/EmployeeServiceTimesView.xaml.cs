@@ -65,7 +65,7 @@ namespace SalonScheduler.CustomElements
             }
             catch (Exception e)
             {
-                e.HandleException();
+                ExceptionHelper.HandleException(e);
                 // If counting fails, the search is treated as having no matches.
                 itemCount = 0;
             }
@@ -89,7 +89,7 @@ namespace SalonScheduler.CustomElements
             {
                 if (itemCount > 10)
                 {
-                    var showing = start + "-" + (start + 10);
+                    var showing = start + "-" + (start + 9);
                     labelMessage.Text = itemCount +
                                         " services. Please type more letters to narrow search.\nShowing " +
                                         showing;
@@ -134,7 +134,7 @@ namespace SalonScheduler.CustomElements
             }
             catch (Exception e)
             {
-                e.HandleException();
+                ExceptionHelper.HandleException(e);
             }
         }
 

@@ -2,7 +2,6 @@ using ObdaTra.SalonScheduler.Backend.Shared;
 
 using ColorExtensions;
 
-using PCLStorage;
 
 using SalonScheduler.Helpers;
 

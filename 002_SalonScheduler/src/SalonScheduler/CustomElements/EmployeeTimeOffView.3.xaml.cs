@@ -8,10 +8,16 @@ namespace SalonScheduler.CustomElements
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class EmployeeTimeOffView : ContentView
     {
-        public EmployeeTimeOffView()
-        {
-            InitializeComponent();
-        }
+        private StackLayout main;
+        private Frame frameList, frameAdd;
+        private Button buttonDayOff, buttonDayOn, done, btnam, btnpm;
+        private Button btn1, btn2, btn3, btn4, btn5, btn6, btn7, btn8, btn9, btn10, btn11, btn12;
+        private Button btni1, btni2, btni3, btni4, btni5, btni6;
+        private Image del1, showcalendar;
+        private Label extra, header, datechosen, reasondays, labelHour, labelMinute;
+        private CollectionView listTimes;
+        private AbsoluteLayout stackCalendar;
+        private Grid timepick;
 
         /// <summary>
         /// Starts with the list frame shown and the add frame, calendar and time picker hidden.
@@ -101,11 +107,7 @@ namespace SalonScheduler.CustomElements
                 SelectionMode = SelectionMode.Single
             };
             listTimes.SelectionChanged += HandleListTap;
-            var timeTemplateLoader = new TimeItemTemplate();
-            var timeTemplate = new DataTemplate(timeTemplateLoader.LoadDataTemplate);
-            timeTemplateLoader.parentValues = new object[] { timeTemplate, listTimes, listStack, frameList, main, this };
-            timeTemplateLoader.root = this;
-            listTimes.ItemTemplate = timeTemplate;
+            listTimes.ItemTemplate = CreateTimesTemplate();
             listStack.Children.Add(listTimes);
 
             frameList.Content = listStack;

@@ -1,7 +1,4 @@
-using MindFusion.Scheduling;
-using MindFusion.Scheduling.XamarinForms;
 using Newtonsoft.Json;
-using PCLStorage;
 using ObdaTra.SalonScheduler.Backend.Shared;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -28,7 +25,7 @@ namespace SalonScheduler.CustomElements
 
 				var noteLabel = new Label
 				{
-					FontSize = Device.GetNamedSize(NamedSize.Small, typeof(Label)),
+					FontSize = Xamarin.Forms.Device.GetNamedSize(NamedSize.Small, typeof(Label)),
 					HorizontalTextAlignment = TextAlignment.Center,
 					Margin = new Thickness(0, 0, 10, 0)
 				};
@@ -38,7 +35,7 @@ namespace SalonScheduler.CustomElements
 
 				var reasonLabel = new Label
 				{
-					FontSize = Device.GetNamedSize(NamedSize.Small, typeof(Label)),
+					FontSize = Xamarin.Forms.Device.GetNamedSize(NamedSize.Small, typeof(Label)),
 					HorizontalTextAlignment = TextAlignment.Center,
 					Margin = new Thickness(0, 0, 10, 0)
 				};

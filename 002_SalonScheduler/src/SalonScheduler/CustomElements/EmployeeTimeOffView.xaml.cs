@@ -341,7 +341,7 @@ namespace SalonScheduler.CustomElements
                 App.timeOffCalendar.Selection.SelectedElementsStyle.HeaderBrush = new MindFusion.Drawing.SolidBrush(Color.Gray);
                 App.timeOffCalendar.Selection.AllowMultiple = MindFusion.Scheduling.State.Disabled;
                 App.timeOffCalendar.DateClick += Handle_DateClick;
-                App.timeOffCalendar.FormatCalendar(false);
+                CalendarHelper.FormatCalendar(App.timeOffCalendar, false);
                 App.timeOffCalendar.MonthSettings.Style.HeaderFont = Xamarin.Forms.Font.SystemFontOfSize(20);
                 App.timeOffCalendar.ButtonSize = 30;
                 App.timeOffCalendar.MonthSettings.MainHeaderHeight = 30;

@@ -1,4 +1,3 @@
-using ObdaTra.SalonScheduler.Backend.Domain.SystemFramework;
 using ObdaTra.SalonScheduler.Backend.Shared;
 using Xamarin.Forms;
 using Acr.UserDialogs;
@@ -10,6 +9,7 @@ using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Android.Content;
 using PhoneNumbers;
+using PhoneNumber = PhoneNumbers.PhoneNumber;
 
 namespace SalonScheduler.CustomElements
 {
@@ -811,7 +811,7 @@ namespace SalonScheduler.CustomElements
         {
             // Services and employees are reloaded before closing so the calendar reflects edits
             // made in the settings pages.
-            App.AllServiceEmployees = App.GetAllSvcEmployees(false);
+            App.AllServiceEmployees = App.GetAllSvcEmployees(false, false);
             App.AllServices = App.MerchantService.GetAllServices();
             if (App.schedule != null)
             {

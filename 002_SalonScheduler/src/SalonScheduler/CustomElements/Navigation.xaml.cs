@@ -6,6 +6,7 @@ using Acr.UserDialogs;
 using ObdaTra.SalonScheduler.Backend.Shared;
 using SalonScheduler.Helpers;
 using Newtonsoft.Json;
+using Device = Xamarin.Forms.Device;
 
 namespace SalonScheduler.CustomElements
 {

@@ -1,6 +1,4 @@
 using ObdaTra.SalonScheduler.Backend.Shared;
-using Salon.Helpers;
-using Salon.Shared;
 using Xamarin.Forms;
 
 namespace SalonScheduler.CustomElements

@@ -195,7 +195,7 @@ namespace SalonScheduler.Helpers
 		{
 			foreach (Reminder reminder in appointment.Reminders.Values)
 			{
-				if (reminder.Method == ReminderMethod.Sms)
+				if (reminder.Method == ReminderMethod.Text)
 				{
 					switch (reminder.Alert.Status)
 					{
@@ -249,7 +249,7 @@ namespace SalonScheduler.Helpers
 		/// </summary>
 		public static void LoadEmployeeColumnInformation(){
 			int i = 0;
-			if (App.CalendarEmployees == null) App.GetCalendarEmployees();
+			if (App.CalendarEmployees == null) App.GetCalendarEmployees(false, null);
 			colFromName.Clear();
 			foreach (ServiceEmployee emp in App.CalendarEmployees)
 			{
@@ -296,7 +296,7 @@ namespace SalonScheduler.Helpers
 			{
 				int retVal = 0;
 				int count = 0;
-				if (App.CalendarEmployees == null) App.GetCalendarEmployees();
+				if (App.CalendarEmployees == null) App.GetCalendarEmployees(false, null);
 				foreach (ServiceEmployee employee in App.CalendarEmployees)
 				{
 					count++;

@@ -87,6 +87,14 @@ namespace SalonScheduler.Helpers
 
 			UserDialogs.Instance.HideLoading();
 		}
+		// The colour of the employee whose name, letters and spaces only, is the given text.
+		public static Xamarin.Forms.Color StringColor(string name)
+		{
+			foreach (var e in App.AllServiceEmployees.Values)
+				if (string.Concat(System.Linq.Enumerable.Where(e.Name, c => char.IsLetter(c) || char.IsWhiteSpace(c))).Trim() == name)
+					return e.Color.ToColor();
+			return Xamarin.Forms.Color.Default;
+		}
 
 	}
 }

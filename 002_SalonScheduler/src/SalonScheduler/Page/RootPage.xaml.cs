@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.OS;
-using Salon.Helpers;
 using PhoneNumbers;
 using Xamarin.Forms;
 using ObdaTra.SalonScheduler.Backend.Shared;
@@ -11,9 +10,10 @@ using SalonScheduler.Helpers;
 using Acr.UserDialogs;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using PCLStorage;
 using SalonScheduler.Views;
 using Plugin.LocalNotifications;
+using Device = Xamarin.Forms.Device;
+using PhoneNumber = PhoneNumbers.PhoneNumber;
 
 namespace SalonScheduler.Page
 {
@@ -470,7 +470,7 @@ namespace SalonScheduler.Page
 
                 if (App.AllServiceEmployees != null)
                 {
-                    App.GetCalendarEmployees(forceRefresh: false);
+                    App.GetCalendarEmployees(false, null);
                     int res = 10;
                     if (App.everything && App.Merchant != null)
                     {
@@ -1587,7 +1587,7 @@ namespace SalonScheduler.Page
             if (awv == null)
             {
                 // The navigation calendar is created once and reused across layout resets.
-                awv = new Navigation(App.FilterDate, connected: true, cloud: true);
+                awv = new Navigation(App.FilterDate, true, true);
                 stackNavigate.Content = awv;
                 nav = stackNavigate;
             }

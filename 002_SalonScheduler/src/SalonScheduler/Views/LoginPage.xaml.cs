@@ -3,7 +3,7 @@ using ObdaTra.SalonScheduler.Backend.Shared;
 using SalonScheduler.Helpers;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using SalonScheduler.ServicesV1;
+using Device = Xamarin.Forms.Device;
 
 namespace SalonScheduler.Views
 {
@@ -66,7 +66,7 @@ namespace SalonScheduler.Views
                 {
                     ExceptionHelper.Log("Authorize User Successful");
                     InitStatus s = App.MerchantService.Initialize();
-                    if (s == InitStatus.OK || s == InitStatus.DBNotReady)
+                    if (s == InitStatus.Success || s == InitStatus.DBNotReady)
                     {
                         var prefs = Android.App.Application.Context.GetSharedPreferences("Employees", Android.Content.FileCreationMode.Private);
                         var prefEditor = prefs.Edit();
@@ -92,7 +92,7 @@ namespace SalonScheduler.Views
                     ExceptionHelper.Log("App not authorized");
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        DialogHelper.ShowWaiting();
+                        DialogHelper.ShowWaiting(null);
                         this.passwordEntry.Text = string.Empty;
                         App.root.ShowAlert("Authorization Failed. Please confirm you are using the 13 digit alphanumeric Merchant Token from the Scheduler:Menu:Get App Web Info. Also, please check that your merchant token correctly uses 'O' vs '0' (zero) and correctly uses '5' vs 'S' as these are common mistakes in data entry.");
                     });

@@ -93,9 +93,9 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
 
             MerchantID = merchantID;
             RESTClient.BaseAddress  = new Uri(authURL);
-            SCLClient.BaseAddress   = new Uri("https://scl.cylera.com");
-            HookClient.BaseAddress  = new Uri("https://hooks.salonbackend.example");
-            ReportsClient.BaseAddress   = new Uri("https://reports.salonbackend.example");
+            SCLClient.BaseAddress   = new Uri(Environment.GetEnvironmentVariable("SALON_SCL_URL") ?? "https://scl.cylera.com");
+            HookClient.BaseAddress  = new Uri(Environment.GetEnvironmentVariable("SALON_HOOKS_URL") ?? "https://hooks.salonbackend.example");
+            ReportsClient.BaseAddress   = new Uri(Environment.GetEnvironmentVariable("SALON_REPORTS_URL") ?? "https://reports.salonbackend.example");
             // Only the REST and SCL clients carry the bearer token. Hook and reports requests pass
             // their credentials in the query string.
             RESTClient.DefaultRequestHeaders.Authorization  = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", authToken);

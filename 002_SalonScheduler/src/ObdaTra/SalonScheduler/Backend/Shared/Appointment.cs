@@ -319,7 +319,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
         /// Returns null if either string fails to parse, so a partly restored appointment is never
         /// returned.
         /// </summary>
-        public static Appointment Deserialize(string JSON, string JSON2)
+        public static Appointment Deserialize(string JSON, string JSON2 = "[]")
         {
             Appointment apmt = BackEnd.DeserializeJSONToObj<Appointment>(JSON);
             if (apmt == null)

@@ -22,7 +22,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
         /// </summary>
         public Customer(string firstName, string middleName, string lastName, 
                         DateTime since_utc, bool marketingAllowed,
-                        DateTime birthday_utc, string phoneNumber, string emailAddress,
+                        DateTime birthday_utc, string phoneNumber = "", string emailAddress = "",
                         int type = 1, int type2 = 0)
         {
             ID                  = BackEnd.GenerateUUID();
@@ -107,7 +107,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
         /// is "" and Birthday_UTC is DateTime's default. Contact entries are keyed by their POS
         /// ids.
         /// </summary>
-        public Customer(CyleraCustomer cyleraCustomer, int type, int type2)
+        public Customer(CyleraCustomer cyleraCustomer, int type = 1, int type2 = 0)
         {
             ID                  = BackEnd.GenerateUUID();
             POSID               = cyleraCustomer.id;
@@ -166,6 +166,12 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
 
         [JsonProperty("type2")]
         public int Type2 { get; set; }
+
+        /// <summary>
+        /// Preferred employee as last chosen on screen; kept in the customer's metadata, not here.
+        /// </summary>
+        [JsonIgnore]
+        public string EmployeePreference { get; set; }
 
         /// <summary>
         /// Json.NET reads and writes this private list. It is only filled from PhoneNumbers in

@@ -83,7 +83,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
             BackEnd.LOG("CustomerData["+NoShowHistory+","+PreferredStylist+","+ReferredBy+","+Type+"]");
         }
 
-        private string Serialize()
+        public string Serialize()
         {
             return BackEnd.SerializeObjToJSON(this);
         }

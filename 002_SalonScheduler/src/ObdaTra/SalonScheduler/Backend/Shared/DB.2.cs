@@ -842,7 +842,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
             {
                 // Personal maps to the app's private files folder on Android, so the database goes
                 // away with the app's data.
-                string sqLiteDBFilePath_ = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.Personal ), sqLiteDBFileName );
+                string sqLiteDBFilePath_ = Path.Combine( Environment.GetEnvironmentVariable( "SALON_DATA_DIR" ) ?? Environment.GetFolderPath( Environment.SpecialFolder.Personal ), sqLiteDBFileName );
 
                 LOG( Name + ".BuildSQLiteFilePath.SUCCESS.SQLiteDBFilePath=" + sqLiteDBFilePath_ );
                 return sqLiteDBFilePath_;

@@ -105,7 +105,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
             ID = id;
             // A zero lead time creates the alert already dismissed; any other value makes it an
             // active reminder. Comment starts as an empty string, not null.
-            Status = (remindAt == TimeSpan.Zero) ? AlertStatus.Dismissed : AlertStatus.Reminder;
+            Status = (remindAt == TimeSpan.Zero) ? AlertStatus.Inactive : AlertStatus.Waiting;
             RemindAt = remindAt;
             Message = message;
             Comment = "";

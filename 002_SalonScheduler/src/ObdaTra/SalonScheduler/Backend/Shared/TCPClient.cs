@@ -24,8 +24,8 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
         private TcpClient client;
         private NetworkStream netStream;
 
-        public string HostSSLNameOrAddr { get; set; } = "www.scheduler-backend.example";
-        public string HostNameOrAddr { get; set; } = "mqtt.scheduler-backend.example";
+        public string HostSSLNameOrAddr { get; set; } = Environment.GetEnvironmentVariable("SALON_BACKEND_HOST") ?? "www.scheduler-backend.example";
+        public string HostNameOrAddr { get; set; } = Environment.GetEnvironmentVariable("SALON_BACKEND_HOST") ?? "mqtt.scheduler-backend.example";
         public int HostPort { get; set; } = 18202;
         public int ConnectTimeout_mS { get; set; } = 15000;
         public int SendTimeout_mS { get; set; } = 10000;

@@ -10,31 +10,31 @@ namespace Com.Cylera.Sdk.V1.Merchant
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v1.merchant']/interface[@name='IMerchantService']/method[@name='addListener' and count(parameter)=2 and parameter[1][@type='com.cylera.sdk.v1.merchant.IMerchantListener'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
-		[global::Android.Runtime.Register ("addListener", "(Lcom/cylera/sdk/v1/merchant/IMerchantListener;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetAddListener_Lcom_cylera_sdk_v1_merchant_IMerchantListener_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V1.Merchant.IMerchantServiceInvoker, Cylera-Android-SDK-Library", "")]
+		[global::Android.Runtime.Register ("addListener", "(Lcom/cylera/sdk/v1/merchant/IMerchantListener;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetAddListener_Lcom_cylera_sdk_v1_merchant_IMerchantListener_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V1.Merchant.IMerchantServiceInvoker, Cylera-Android-SDK-Library")]
 		void AddListener (global::Com.Cylera.Sdk.V1.Merchant.IMerchantListener p0, global::Com.Cylera.Sdk.V1.ResultStatus p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v1.merchant']/interface[@name='IMerchantService']/method[@name='getMerchant' and count(parameter)=1 and parameter[1][@type='com.cylera.sdk.v1.ResultStatus']]"
-		[global::Android.Runtime.Register ("getMerchant", "(Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v1/merchant/Merchant;", "GetGetMerchant_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V1.Merchant.IMerchantServiceInvoker, Cylera-Android-SDK-Library", "")]
+		[global::Android.Runtime.Register ("getMerchant", "(Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v1/merchant/Merchant;", "GetGetMerchant_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V1.Merchant.IMerchantServiceInvoker, Cylera-Android-SDK-Library")]
 		global::Com.Cylera.Sdk.V1.Merchant.Merchant GetMerchant (global::Com.Cylera.Sdk.V1.ResultStatus p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v1.merchant']/interface[@name='IMerchantService']/method[@name='removeListener' and count(parameter)=2 and parameter[1][@type='com.cylera.sdk.v1.merchant.IMerchantListener'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
-		[global::Android.Runtime.Register ("removeListener", "(Lcom/cylera/sdk/v1/merchant/IMerchantListener;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetRemoveListener_Lcom_cylera_sdk_v1_merchant_IMerchantListener_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V1.Merchant.IMerchantServiceInvoker, Cylera-Android-SDK-Library", "")]
+		[global::Android.Runtime.Register ("removeListener", "(Lcom/cylera/sdk/v1/merchant/IMerchantListener;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetRemoveListener_Lcom_cylera_sdk_v1_merchant_IMerchantListener_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V1.Merchant.IMerchantServiceInvoker, Cylera-Android-SDK-Library")]
 		void RemoveListener (global::Com.Cylera.Sdk.V1.Merchant.IMerchantListener p0, global::Com.Cylera.Sdk.V1.ResultStatus p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v1.merchant']/interface[@name='IMerchantService']/method[@name='setAddress' and count(parameter)=2 and parameter[1][@type='com.cylera.sdk.v1.merchant.MerchantAddress'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
-		[global::Android.Runtime.Register ("setAddress", "(Lcom/cylera/sdk/v1/merchant/MerchantAddress;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetSetAddress_Lcom_cylera_sdk_v1_merchant_MerchantAddress_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V1.Merchant.IMerchantServiceInvoker, Cylera-Android-SDK-Library", "")]
+		[global::Android.Runtime.Register ("setAddress", "(Lcom/cylera/sdk/v1/merchant/MerchantAddress;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetSetAddress_Lcom_cylera_sdk_v1_merchant_MerchantAddress_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V1.Merchant.IMerchantServiceInvoker, Cylera-Android-SDK-Library")]
 		void SetAddress (global::Com.Cylera.Sdk.V1.Merchant.MerchantAddress p0, global::Com.Cylera.Sdk.V1.ResultStatus p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v1.merchant']/interface[@name='IMerchantService']/method[@name='setPhoneNumber' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
-		[global::Android.Runtime.Register ("setPhoneNumber", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetSetPhoneNumber_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V1.Merchant.IMerchantServiceInvoker, Cylera-Android-SDK-Library", "")]
+		[global::Android.Runtime.Register ("setPhoneNumber", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)V", "GetSetPhoneNumber_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V1.Merchant.IMerchantServiceInvoker, Cylera-Android-SDK-Library")]
 		void SetPhoneNumber (string p0, global::Com.Cylera.Sdk.V1.ResultStatus p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v1.merchant']/interface[@name='IMerchantService']/method[@name='setTrackStock' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
-		[global::Android.Runtime.Register ("setTrackStock", "(ZLcom/cylera/sdk/v1/ResultStatus;)V", "GetSetTrackStock_ZLcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V1.Merchant.IMerchantServiceInvoker, Cylera-Android-SDK-Library", "")]
+		[global::Android.Runtime.Register ("setTrackStock", "(ZLcom/cylera/sdk/v1/ResultStatus;)V", "GetSetTrackStock_ZLcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V1.Merchant.IMerchantServiceInvoker, Cylera-Android-SDK-Library")]
 		void SetTrackStock (bool p0, global::Com.Cylera.Sdk.V1.ResultStatus p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v1.merchant']/interface[@name='IMerchantService']/method[@name='setUpdateStock' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
-		[global::Android.Runtime.Register ("setUpdateStock", "(ZLcom/cylera/sdk/v1/ResultStatus;)V", "GetSetUpdateStock_ZLcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V1.Merchant.IMerchantServiceInvoker, Cylera-Android-SDK-Library", "")]
+		[global::Android.Runtime.Register ("setUpdateStock", "(ZLcom/cylera/sdk/v1/ResultStatus;)V", "GetSetUpdateStock_ZLcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V1.Merchant.IMerchantServiceInvoker, Cylera-Android-SDK-Library")]
 		void SetUpdateStock (bool p0, global::Com.Cylera.Sdk.V1.ResultStatus p1);
 	}
 

@@ -1,0 +1,8 @@
+namespace SalonScheduler
+{
+    // Customer.Type values (3 = referred).
+    public enum CustomerType
+    {
+        Spread = 3
+    }
+}

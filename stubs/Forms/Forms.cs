@@ -1,0 +1,55 @@
+// Stand-in for the Xamarin.Forms Android platform entry points: Forms.Init and FormsAppCompatActivity.LoadApplication,
+// which hand the app's pages to the text screen.
+using Android.Content;
+using Android.OS;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
+
+namespace Xamarin.Forms
+{
+    public static class Forms
+    {
+        public static bool IsInitialized { get; private set; }
+
+        public static void Init(Context activity, Bundle bundle)
+        {
+            if (IsInitialized) return;
+            MainQueue.Attach();
+            Device.PlatformServices = new PlatformServices();
+            Device.Info = new ScreenDeviceInfo();
+            Device.SetIdiom(TargetIdiom.Tablet);
+            DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
+            DependencyService.Register<IDeserializer, PropertiesDeserializer>();
+            TextScreen.Attach();
+            IsInitialized = true;
+        }
+    }
+}
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public class FormsAppCompatActivity : global::Android.App.Activity
+    {
+        Application application;
+        bool started;
+
+        public void LoadApplication(Application application)
+        {
+            this.application = application;
+            Application.SetCurrentApplication(application);
+        }
+
+        protected override void OnStart()
+        {
+            base.OnStart();
+            if (!started) application?.SendStart();
+            started = true;
+        }
+
+        protected override void OnPause()
+        {
+            application?.SendSleep();
+            base.OnPause();
+        }
+    }
+}
