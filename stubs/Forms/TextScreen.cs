@@ -30,7 +30,7 @@ namespace Xamarin.Forms.Platform.Android
     {
         class Dialog { public string Kind, Title, Message; public string[] Options; public TaskCompletionSource<string> Answer; }
 
-        class Target { public Element Element; public string Name; public object Item; public int ItemIndex = -1; }
+        class Target { public Element Element; public string Name; public int ItemIndex = -1; }
 
         static readonly List<Dialog> dialogs = new List<Dialog>();
         static readonly List<Target> targets = new List<Target>();
@@ -76,7 +76,7 @@ namespace Xamarin.Forms.Platform.Android
         public static void Run(TextReader input)
         {
             var next = new SemaphoreSlim(0);
-            busy = true;
+            busy = true; quitting = false;
             MainQueue.Post(() => Settle(DateTime.UtcNow, next));
             MainQueue.StartTimer(TimeSpan.FromMilliseconds(50), () => { ShowTop(); return true; });
             new Thread(() =>
@@ -137,7 +137,8 @@ namespace Xamarin.Forms.Platform.Android
             var left = started.AddMilliseconds(100) - DateTime.UtcNow;
             if (left > TimeSpan.Zero) { MainQueue.At(left < TimeSpan.FromMilliseconds(20) ? left : TimeSpan.FromMilliseconds(20), () => Settle(started, next)); return; }
             if (ShowTop()) { MainQueue.Post(() => Settle(started, next)); return; }
-            PrintPage();
+            try { PrintPage(); }
+            catch (Exception e) { Print("screen: " + e); }
             busy = false;
             next.Release();
         }
@@ -158,16 +159,21 @@ namespace Xamarin.Forms.Platform.Android
         static bool ShowTop()
         {
             var root = Root(Application.Current);
+            var old = shown;
             if (root == null) return false;
-            Enable(root);
-            var m = global::Android.Content.Res.Resources.System.DisplayMetrics;
-            var bounds = new Rectangle(0, 0, m.WidthPixels / m.Density, m.HeightPixels / m.Density);
-            if (root.Bounds != bounds) root.Layout(bounds);
-            if (root == shown) return false;
-            shown?.SendDisappearing();
             shown = root;
-            root.SendAppearing();
-            return true;
+            try
+            {
+                Enable(root);
+                var m = global::Android.Content.Res.Resources.System.DisplayMetrics;
+                var bounds = new Rectangle(0, 0, m.WidthPixels / m.Density, m.HeightPixels / m.Density);
+                if (root.Bounds != bounds) root.Layout(bounds);
+                if (root == old) return false;
+                old?.SendDisappearing();
+                root.SendAppearing();
+            }
+            catch (Exception e) { Print("unhandled exception on the main thread: " + e); }
+            return root != old;
         }
 
         static void Enable(Element element)
@@ -227,7 +233,7 @@ namespace Xamarin.Forms.Platform.Android
             names.TryGetValue(e, out var name);
             name = name ?? e.StyleId;
             targets.Add(new Target { Element = e, Name = name });
-            lines.Add(new string(' ', depth * 2) + (targets.Count - 1) + " " + e.GetType().Name + (name != null ? " " + name : "") + (value != null ? " " + value : "") + (tappable ? " (tap)" : "") + (e is VisualElement ve && !ve.IsEnabled ? " (disabled)" : ""));
+            lines.Add(new string(' ', depth * 2) + (targets.Count - 1) + " " + e.GetType().Name + (name != null ? " " + name : "") + (!string.IsNullOrEmpty(value) ? " " + value : "") + (tappable ? " (tap)" : "") + (e is VisualElement ve && !ve.IsEnabled ? " (disabled)" : ""));
             foreach (var span in (e as Label)?.FormattedText?.Spans.Where(x => x.GestureRecognizers.Count > 0) ?? Enumerable.Empty<Span>())
             {
                 targets.Add(new Target { Element = span });
@@ -238,7 +244,7 @@ namespace Xamarin.Forms.Platform.Android
             var items = Items(e);
             for (int i = 0; i < items.Count; i++)
             {
-                targets.Add(new Target { Element = e, Item = items[i].Item, ItemIndex = i });
+                targets.Add(new Target { Element = e, ItemIndex = i });
                 lines.Add(new string(' ', depth * 2 + 4) + (targets.Count - 1) + " [" + i + "] " + items[i].Text + (Selected(e, items[i].Item) ? " (selected)" : ""));
             }
             return true;
@@ -316,15 +322,15 @@ namespace Xamarin.Forms.Platform.Android
         static Target Find(string key)
         {
             if (int.TryParse(key, out var n) && n >= 0 && n < targets.Count) return targets[n];
-            return targets.FirstOrDefault(t => t.Item == null && t.Name == key)
-                ?? targets.FirstOrDefault(t => t.Item == null && string.Equals(Value(t.Element)?.Trim('"'), key, StringComparison.OrdinalIgnoreCase))
-                ?? targets.FirstOrDefault(t => t.Item == null && (Value(t.Element) ?? "").IndexOf(key, StringComparison.OrdinalIgnoreCase) >= 0)
+            return targets.FirstOrDefault(t => t.ItemIndex < 0 && t.Name == key)
+                ?? targets.FirstOrDefault(t => t.ItemIndex < 0 && string.Equals(Value(t.Element)?.Trim('"'), key, StringComparison.OrdinalIgnoreCase))
+                ?? targets.FirstOrDefault(t => t.ItemIndex < 0 && (Value(t.Element) ?? "").IndexOf(key, StringComparison.OrdinalIgnoreCase) >= 0)
                 ?? throw new ArgumentException("no element " + key + " on the screen");
         }
 
         static void Tap(Target target)
         {
-            if (target.Item != null) { PickItem(target.Element, target.ItemIndex); return; }
+            if (target.ItemIndex >= 0) { PickItem(target.Element, target.ItemIndex); return; }
             if (target.Element is VisualElement v && !v.IsEnabled) throw new InvalidOperationException("it is disabled");
             for (var e = target.Element; e != null; e = e.Parent)
             {

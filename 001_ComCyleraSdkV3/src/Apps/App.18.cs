@@ -8,7 +8,7 @@ namespace Com.Cylera.Sdk.V3.Apps
     {
         public abstract partial class CacheKey : Java.Lang.Enum
         {
-        	internal static IntPtr java_class_handle;
+            internal static IntPtr java_class_handle;
 
             static IntPtr appSecret_jfieldId;
             static IntPtr applicationId_jfieldId;

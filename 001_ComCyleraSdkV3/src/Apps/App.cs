@@ -5,31 +5,31 @@ namespace Com.Cylera.Sdk.V3.Apps
 {
 
 	public partial class App : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
-	internal static new IntPtr class_ref {
-		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/apps/App", ref java_class_handle); }
-	}
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/apps/App", ref java_class_handle); }
+		}
 
-	protected override IntPtr ThresholdClass {
-		get { return class_ref; }
-	}
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
 
-	protected override global::System.Type ThresholdType {
-		get { return typeof (App); }
-	}
+		protected override global::System.Type ThresholdType {
+			get { return typeof (App); }
+		}
 
-	protected App (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected App (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-	[Register (".ctor", "()V", "")]
-	public unsafe App () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (App), class_ref, ref id_ctor, "()V", null);
-	}
+		[Register (".ctor", "()V", "")]
+		public unsafe App () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (App), class_ref, ref id_ctor, "()V", null);
+		}
 
-	[Register (".ctor", "(Ljava/lang/String;)V", "")]
-	public unsafe App (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (App), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
-	}
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe App (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (App), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+		}
 
 
 		/// <summary>

@@ -9,35 +9,36 @@ using Android.Views;
 using Android.OS;
 
 namespace Com.Cylera.Sdk.V3.Billing {
+	[global::Android.Runtime.Register ("com/cylera/sdk/v3/billing/Charge", DoNotGenerateAcw=true)]
 	public partial class Charge : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
-	internal static new IntPtr java_class_handle;
-	internal static new IntPtr class_ref {
-		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/billing/Charge", ref java_class_handle); }
-	}
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/billing/Charge", ref java_class_handle); }
+		}
 
-	protected override IntPtr ThresholdClass {
-		get { return class_ref; }
-	}
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
 
-	protected override global::System.Type ThresholdType {
-		get { return typeof (Charge); }
-	}
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Charge); }
+		}
 
-	protected Charge (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected Charge (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-	static IntPtr id_ctor;
-	[Register (".ctor", "()V", "")]
-	public unsafe Charge () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (Charge), class_ref, ref id_ctor, "()V", null);
-	}
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public unsafe Charge () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Charge), class_ref, ref id_ctor, "()V", null);
+		}
 
-	static IntPtr id_ctor_Ljava_lang_String_;
-	[Register (".ctor", "(Ljava/lang/String;)V", "")]
-	public unsafe Charge (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (Charge), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
-	}
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe Charge (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Charge), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+		}
 
 		static Delegate cb_hasAmount;
 		static IntPtr id_hasAmount;

@@ -14,7 +14,7 @@ namespace Com.Cylera.Sdk.V3.Developer
         /// </summary>
         public abstract partial class CacheKey : global::Java.Lang.Enum, IValueExtractorEnum
         {
-        	internal static IntPtr java_class_handle;
+            internal static IntPtr java_class_handle;
 
             static Delegate cb_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
             static IntPtr approvalStatus_jfieldId;

@@ -5,34 +5,34 @@ namespace Com.Cylera.Sdk.V3.Device {
 	
 	
 	public partial class Device : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
-	internal static new IntPtr java_class_handle;
-	internal static new IntPtr class_ref {
-		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/device/Device", ref java_class_handle); }
-	}
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/device/Device", ref java_class_handle); }
+		}
 
-	protected override IntPtr ThresholdClass {
-		get { return class_ref; }
-	}
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
 
-	protected override global::System.Type ThresholdType {
-		get { return typeof (Device); }
-	}
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Device); }
+		}
 
-	protected Device (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected Device (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-	static IntPtr id_ctor;
-	[Register (".ctor", "()V", "")]
-	public unsafe Device () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (Device), class_ref, ref id_ctor, "()V", null);
-	}
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public unsafe Device () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Device), class_ref, ref id_ctor, "()V", null);
+		}
 
-	static IntPtr id_ctor_Ljava_lang_String_;
-	[Register (".ctor", "(Ljava/lang/String;)V", "")]
-	public unsafe Device (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (Device), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
-	}
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe Device (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Device), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+		}
 
 		static IntPtr id_hasOfflinePaymentsAll;
 		static Delegate cb_hasOfflinePaymentsLimit;

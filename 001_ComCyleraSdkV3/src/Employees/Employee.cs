@@ -3,35 +3,36 @@ using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Employees {
+	[global::Android.Runtime.Register ("com/cylera/sdk/v3/employees/Employee", DoNotGenerateAcw=true)]
 	public partial class Employee {
-	internal static new IntPtr java_class_handle;
-	internal static new IntPtr class_ref {
-		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/employees/Employee", ref java_class_handle); }
-	}
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/employees/Employee", ref java_class_handle); }
+		}
 
-	protected override IntPtr ThresholdClass {
-		get { return class_ref; }
-	}
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
 
-	protected override global::System.Type ThresholdType {
-		get { return typeof (Employee); }
-	}
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Employee); }
+		}
 
-	protected Employee (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected Employee (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-	static IntPtr id_ctor;
-	[Register (".ctor", "()V", "")]
-	public unsafe Employee () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (Employee), class_ref, ref id_ctor, "()V", null);
-	}
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public unsafe Employee () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Employee), class_ref, ref id_ctor, "()V", null);
+		}
 
-	static IntPtr id_ctor_Ljava_lang_String_;
-	[Register (".ctor", "(Ljava/lang/String;)V", "")]
-	public unsafe Employee (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (Employee), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
-	}
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe Employee (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Employee), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+		}
 
 		static IntPtr id_getNickname;
 		static Delegate cb_getOrders;

@@ -5,46 +5,46 @@ namespace Com.Cylera.Sdk.V3.Inventory {
 
 
 	public partial class InventoryConnector : global::Com.Cylera.Sdk.V1.ServiceConnector {
-	internal static new IntPtr class_ref {
-		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/inventory/InventoryConnector", ref java_class_handle); }
-	}
-
-	protected override IntPtr ThresholdClass {
-		get { return class_ref; }
-	}
-
-	protected override global::System.Type ThresholdType {
-		get { return typeof (InventoryConnector); }
-	}
-
-	protected InventoryConnector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-	[Register (".ctor", "(Landroid/content/Context;Landroid/accounts/Account;Lcom/cylera/sdk/v1/ServiceConnector$OnServiceConnectedListener;)V", "")]
-	public unsafe InventoryConnector (global::Android.Content.Context p0, global::Android.Accounts.Account p1, global::Com.Cylera.Sdk.V1.ServiceConnector.IOnServiceConnectedListener p2)
-		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		if (Handle != IntPtr.Zero)
-			return;
-		try {
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
-			__args [2] = new JValue (p2);
-			if (GetType () != typeof (InventoryConnector)) {
-				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/accounts/Account;Lcom/cylera/sdk/v1/ServiceConnector$OnServiceConnectedListener;)V", __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/accounts/Account;Lcom/cylera/sdk/v1/ServiceConnector$OnServiceConnectedListener;)V", __args);
-				return;
-			}
-			if (id_ctor_Landroid_content_Context_Landroid_accounts_Account_Lcom_cylera_sdk_v1_ServiceConnector_OnServiceConnectedListener_ == IntPtr.Zero)
-				id_ctor_Landroid_content_Context_Landroid_accounts_Account_Lcom_cylera_sdk_v1_ServiceConnector_OnServiceConnectedListener_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/accounts/Account;Lcom/cylera/sdk/v1/ServiceConnector$OnServiceConnectedListener;)V");
-			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_accounts_Account_Lcom_cylera_sdk_v1_ServiceConnector_OnServiceConnectedListener_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_accounts_Account_Lcom_cylera_sdk_v1_ServiceConnector_OnServiceConnectedListener_, __args);
-		} finally {
-			GC.KeepAlive (p0);
-			GC.KeepAlive (p1);
-			GC.KeepAlive (p2);
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/inventory/InventoryConnector", ref java_class_handle); }
 		}
-	}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (InventoryConnector); }
+		}
+
+		protected InventoryConnector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/accounts/Account;Lcom/cylera/sdk/v1/ServiceConnector$OnServiceConnectedListener;)V", "")]
+		public unsafe InventoryConnector (global::Android.Content.Context p0, global::Android.Accounts.Account p1, global::Com.Cylera.Sdk.V1.ServiceConnector.IOnServiceConnectedListener p2)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (GetType () != typeof (InventoryConnector)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/accounts/Account;Lcom/cylera/sdk/v1/ServiceConnector$OnServiceConnectedListener;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/accounts/Account;Lcom/cylera/sdk/v1/ServiceConnector$OnServiceConnectedListener;)V", __args);
+					return;
+				}
+				if (id_ctor_Landroid_content_Context_Landroid_accounts_Account_Lcom_cylera_sdk_v1_ServiceConnector_OnServiceConnectedListener_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_accounts_Account_Lcom_cylera_sdk_v1_ServiceConnector_OnServiceConnectedListener_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/accounts/Account;Lcom/cylera/sdk/v1/ServiceConnector$OnServiceConnectedListener;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_accounts_Account_Lcom_cylera_sdk_v1_ServiceConnector_OnServiceConnectedListener_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_accounts_Account_Lcom_cylera_sdk_v1_ServiceConnector_OnServiceConnectedListener_, __args);
+			} finally {
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p1);
+				GC.KeepAlive (p2);
+			}
+		}
 
 
 		/// <summary>

@@ -6,35 +6,35 @@ namespace Com.Cylera.Sdk.V3.Inventory
 {
 	public abstract partial class InventoryServiceStub : global::Android.OS.Binder, IInventoryService
 	{
-	internal static new IntPtr class_ref {
-		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/inventory/IInventoryService$Stub", ref java_class_handle); }
-	}
-
-	protected override IntPtr ThresholdClass {
-		get { return class_ref; }
-	}
-
-	protected override global::System.Type ThresholdType {
-		get { return typeof (InventoryServiceStub); }
-	}
-
-	protected InventoryServiceStub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-	[Register (".ctor", "()V", "")]
-	public unsafe InventoryServiceStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		if (Handle != IntPtr.Zero)
-			return;
-		if (GetType () != typeof (InventoryServiceStub)) {
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, "()V");
-			return;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/inventory/IInventoryService$Stub", ref java_class_handle); }
 		}
-		if (id_ctor == IntPtr.Zero)
-			id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-		SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
-		JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-	}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (InventoryServiceStub); }
+		}
+
+		protected InventoryServiceStub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe InventoryServiceStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			if (GetType () != typeof (InventoryServiceStub)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "()V");
+				return;
+			}
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+		}
 		/// <summary>
 		/// Holds the JNI class reference for the Java stub type. It is declared new because Binder
 		/// has a field of the same name, and the binding code for this class must resolve its own

@@ -13,6 +13,7 @@ namespace Com.Cylera.Sdk.V3.Merchant
 		/// com/cylera/sdk/v3/merchant/Gateway$CacheKey
 		/// </java-name>
 		public abstract partial class CacheKey : global::Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum {
+			protected CacheKey (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 			static IntPtr id_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
 			static Delegate cb_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
 			/// <java-name>

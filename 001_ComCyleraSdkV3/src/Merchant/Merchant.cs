@@ -5,36 +5,37 @@ using Object = Java.Lang.Object;
 
 namespace Com.Cylera.Sdk.V3.Merchant
 {
+    [global::Android.Runtime.Register ("com/cylera/sdk/v3/merchant/Merchant", DoNotGenerateAcw=true)]
     public partial class Merchant : GenericParcelable, IJSONifiable, IValidator
     {
-    internal static new IntPtr java_class_handle;
-    internal static new IntPtr class_ref {
-    	get { return JNIEnv.FindClass ("com/cylera/sdk/v3/merchant/Merchant", ref java_class_handle); }
-    }
+        internal static new IntPtr java_class_handle;
+        internal static new IntPtr class_ref {
+        	get { return JNIEnv.FindClass ("com/cylera/sdk/v3/merchant/Merchant", ref java_class_handle); }
+        }
 
-    protected override IntPtr ThresholdClass {
-    	get { return class_ref; }
-    }
+        protected override IntPtr ThresholdClass {
+        	get { return class_ref; }
+        }
 
-    protected override global::System.Type ThresholdType {
-    	get { return typeof (Merchant); }
-    }
+        protected override global::System.Type ThresholdType {
+        	get { return typeof (Merchant); }
+        }
 
-    protected Merchant (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+        protected Merchant (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-    static IntPtr id_ctor;
-    [Register (".ctor", "()V", "")]
-    public unsafe Merchant () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-    {
-    	CreateInstance (typeof (Merchant), class_ref, ref id_ctor, "()V", null);
-    }
+        static IntPtr id_ctor;
+        [Register (".ctor", "()V", "")]
+        public unsafe Merchant () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+        	CreateInstance (typeof (Merchant), class_ref, ref id_ctor, "()V", null);
+        }
 
-    static IntPtr id_ctor_Ljava_lang_String_;
-    [Register (".ctor", "(Ljava/lang/String;)V", "")]
-    public unsafe Merchant (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-    {
-    	CreateInstance (typeof (Merchant), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
-    }
+        static IntPtr id_ctor_Ljava_lang_String_;
+        [Register (".ctor", "(Ljava/lang/String;)V", "")]
+        public unsafe Merchant (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+        	CreateInstance (typeof (Merchant), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+        }
 
         static IntPtr id_isNotEmptyEmployees;
         static Delegate cb_isNotEmptyItems;

@@ -7,31 +7,31 @@ using Java.Lang;
 namespace Com.Cylera.Sdk.V3.Merchant
 {
 	public partial class MerchantProperties : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, IValidator {
-	internal static new IntPtr class_ref {
-		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/merchant/MerchantProperties", ref java_class_handle); }
-	}
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/merchant/MerchantProperties", ref java_class_handle); }
+		}
 
-	protected override IntPtr ThresholdClass {
-		get { return class_ref; }
-	}
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
 
-	protected override global::System.Type ThresholdType {
-		get { return typeof (MerchantProperties); }
-	}
+		protected override global::System.Type ThresholdType {
+			get { return typeof (MerchantProperties); }
+		}
 
-	protected MerchantProperties (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected MerchantProperties (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-	[Register (".ctor", "()V", "")]
-	public unsafe MerchantProperties () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (MerchantProperties), class_ref, ref id_ctor, "()V", null);
-	}
+		[Register (".ctor", "()V", "")]
+		public unsafe MerchantProperties () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (MerchantProperties), class_ref, ref id_ctor, "()V", null);
+		}
 
-	[Register (".ctor", "(Ljava/lang/String;)V", "")]
-	public unsafe MerchantProperties (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (MerchantProperties), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
-	}
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe MerchantProperties (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (MerchantProperties), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+		}
 
 
 

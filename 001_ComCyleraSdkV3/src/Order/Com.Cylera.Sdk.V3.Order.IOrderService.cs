@@ -127,7 +127,7 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// Resolved once when the type initialises and kept for the process lifetime. Validate uses
 		/// it to check that each incoming handle really implements the interface.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/cylera/sdk/v3/order/IOrderService", typeof (global::Com.Cylera.Sdk.V3.Order.IOrderService));
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/cylera/sdk/v3/order/IOrderService");
 		/// <summary>
 		/// The binding base class compares against this class and type to tell a plain invoker from
 		/// a managed subclass. It returns the concrete runtime class so that calls dispatch to the

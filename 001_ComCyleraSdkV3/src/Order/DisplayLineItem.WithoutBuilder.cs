@@ -8,7 +8,7 @@ namespace Com.Cylera.Sdk.V3.Order
 {
     public partial class DisplayLineItem : GenericParcelable, global::System.IDisposable {
         public abstract partial class CacheKey : global::Java.Lang.Enum, global::Com.Cylera.Sdk.IValueExtractorEnum, global::Android.Runtime.IJavaObject, global::System.IDisposable {
-        	internal static IntPtr java_class_handle;
+            internal static IntPtr java_class_handle;
 
             static IntPtr id_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;
             static Delegate cb_ExtractValue_Lcom_cylera_sdk_GenericParcelable_;

@@ -7,34 +7,34 @@ namespace Com.Cylera.Sdk.V3.Order
 {
     public partial class LineItem : GenericParcelable, IJSONifiable, IValidator
     {
-    internal static new IntPtr java_class_handle;
-    internal static new IntPtr class_ref {
-    	get { return JNIEnv.FindClass ("com/cylera/sdk/v3/order/LineItem", ref java_class_handle); }
-    }
+        internal static new IntPtr java_class_handle;
+        internal static new IntPtr class_ref {
+        	get { return JNIEnv.FindClass ("com/cylera/sdk/v3/order/LineItem", ref java_class_handle); }
+        }
 
-    protected override IntPtr ThresholdClass {
-    	get { return class_ref; }
-    }
+        protected override IntPtr ThresholdClass {
+        	get { return class_ref; }
+        }
 
-    protected override global::System.Type ThresholdType {
-    	get { return typeof (LineItem); }
-    }
+        protected override global::System.Type ThresholdType {
+        	get { return typeof (LineItem); }
+        }
 
-    protected LineItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+        protected LineItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-    static IntPtr id_ctor;
-    [Register (".ctor", "()V", "")]
-    public unsafe LineItem () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-    {
-    	CreateInstance (typeof (LineItem), class_ref, ref id_ctor, "()V", null);
-    }
+        static IntPtr id_ctor;
+        [Register (".ctor", "()V", "")]
+        public unsafe LineItem () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+        	CreateInstance (typeof (LineItem), class_ref, ref id_ctor, "()V", null);
+        }
 
-    static IntPtr id_ctor_Ljava_lang_String_;
-    [Register (".ctor", "(Ljava/lang/String;)V", "")]
-    public unsafe LineItem (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-    {
-    	CreateInstance (typeof (LineItem), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
-    }
+        static IntPtr id_ctor_Ljava_lang_String_;
+        [Register (".ctor", "(Ljava/lang/String;)V", "")]
+        public unsafe LineItem (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+        	CreateInstance (typeof (LineItem), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+        }
 
         static IntPtr id_hasTaxRates;
         static Delegate cb_hasUnitName;

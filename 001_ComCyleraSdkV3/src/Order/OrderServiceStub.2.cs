@@ -52,7 +52,7 @@ namespace Com.Cylera.Sdk.V3.Order
 			string p1 = global::Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Cylera.Sdk.V3.Order.Discount p2 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Order.Discount> (native_p2, JniHandleOwnership.DoNotTransfer);
 			global::Com.Cylera.Sdk.V1.ResultStatus p3 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V1.ResultStatus> (native_p3, JniHandleOwnership.DoNotTransfer);
-			global::Com.Cylera.Sdk.V3.Order.LineItem __ret = __this.AddLineItemDiscount (p0, p1, p2, p3);
+			global::Com.Cylera.Sdk.V3.Order.Order __ret = __this.AddLineItemDiscount (p0, p1, p2, p3);
 			// The Java caller takes the result as a new local reference. A change to the managed
 			// return type here must keep the Java return type in the signature in step with it.
 			return JNIEnv.ToLocalJniHandle (__ret);
@@ -77,7 +77,7 @@ namespace Com.Cylera.Sdk.V3.Order
 			string p1 = global::Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Cylera.Sdk.V3.Inventory.Modifier p2 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Inventory.Modifier> (native_p2, JniHandleOwnership.DoNotTransfer);
 			global::Com.Cylera.Sdk.V1.ResultStatus p3 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V1.ResultStatus> (native_p3, JniHandleOwnership.DoNotTransfer);
-			global::Com.Cylera.Sdk.V3.Order.LineItemModification __ret = __this.AddLineItemModification (p0, p1, p2, p3);
+			global::Com.Cylera.Sdk.V3.Order.Order __ret = __this.AddLineItemModification (p0, p1, p2, p3);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 
@@ -145,7 +145,7 @@ namespace Com.Cylera.Sdk.V3.Order
 			// reference.
 			global::System.Collections.Generic.IList<global::Com.Cylera.Sdk.V3.Order.LineItem> p2 = global::Android.Runtime.JavaList<global::Com.Cylera.Sdk.V3.Order.LineItem>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
 			global::Com.Cylera.Sdk.V1.ResultStatus p3 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V1.ResultStatus> (native_p3, JniHandleOwnership.DoNotTransfer);
-			global::Com.Cylera.Sdk.V3.Payments.Payment __ret = __this.AddPayment2 (p0, p1, p2, p3);
+			global::Com.Cylera.Sdk.V3.Order.Order __ret = __this.AddPayment2 (p0, p1, p2, p3);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 
@@ -168,7 +168,7 @@ namespace Com.Cylera.Sdk.V3.Order
 			global::Com.Cylera.Sdk.V3.Payments.Payment p1 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Payments.Payment> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IList<global::Com.Cylera.Sdk.V3.Order.LineItem> p2 = global::Android.Runtime.JavaList<global::Com.Cylera.Sdk.V3.Order.LineItem>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
 			global::Com.Cylera.Sdk.V1.ResultStatus p3 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V1.ResultStatus> (native_p3, JniHandleOwnership.DoNotTransfer);
-			global::Com.Cylera.Sdk.V3.Payments.Payment __ret = __this.AddPayment (p0, p1, p2, p3);
+			global::Com.Cylera.Sdk.V3.Order.Order __ret = __this.AddPayment (p0, p1, p2, p3);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 
@@ -198,7 +198,7 @@ namespace Com.Cylera.Sdk.V3.Order
 			global::Com.Cylera.Sdk.V1.ResultStatus p5 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V1.ResultStatus> (native_p5, JniHandleOwnership.DoNotTransfer);
 			// The result is typed as PerUnitLineItem. It is returned through the same local-handle
 			// path as the other line-item results.
-			global::Com.Cylera.Sdk.V3.Order.PerUnitLineItem __ret = __this.AddPerUnitLineItem (p0, p1, p2, p3, p4, p5);
+			global::Com.Cylera.Sdk.V3.Order.LineItem __ret = __this.AddPerUnitLineItem (p0, p1, p2, p3, p4, p5);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 
@@ -264,7 +264,7 @@ namespace Com.Cylera.Sdk.V3.Order
 			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = global::Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Cylera.Sdk.V1.ResultStatus p2 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V1.ResultStatus> (native_p2, JniHandleOwnership.DoNotTransfer);
-			global::Com.Cylera.Sdk.V3.Order.LineItem __ret = __this.AddServiceCharge (p0, p1, p2);
+			global::Com.Cylera.Sdk.V3.Order.Order __ret = __this.AddServiceCharge (p0, p1, p2);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 
@@ -290,7 +290,7 @@ namespace Com.Cylera.Sdk.V3.Order
 			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = global::Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Cylera.Sdk.V1.ResultStatus p4 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V1.ResultStatus> (native_p4, JniHandleOwnership.DoNotTransfer);
-			global::Com.Cylera.Sdk.V3.Order.LineItem __ret = __this.AddTip (p0, p1, p2, p3, p4);
+			global::Com.Cylera.Sdk.V3.Order.Order __ret = __this.AddTip (p0, p1, p2, p3, p4);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 
@@ -318,7 +318,7 @@ namespace Com.Cylera.Sdk.V3.Order
 			string p3 = global::Android.Runtime.JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
 			string p4 = global::Android.Runtime.JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
 			global::Com.Cylera.Sdk.V1.ResultStatus p5 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V1.ResultStatus> (native_p5, JniHandleOwnership.DoNotTransfer);
-			global::Com.Cylera.Sdk.V3.Order.VariablePriceLineItem __ret = __this.AddVariablePriceLineItem (p0, p1, p2, p3, p4, p5);
+			global::Com.Cylera.Sdk.V3.Order.LineItem __ret = __this.AddVariablePriceLineItem (p0, p1, p2, p3, p4, p5);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 

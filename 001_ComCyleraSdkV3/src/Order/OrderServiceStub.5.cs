@@ -10,20 +10,20 @@ using Com.Cylera.Sdk.V3.Payments;
 namespace Com.Cylera.Sdk.V3.Order {
 	public abstract partial class OrderServiceStub : global::Android.OS.Binder, global::Com.Cylera.Sdk.V3.Order.IOrderService {
 		public partial class Proxy : Java.Lang.Object {
-		internal static IntPtr java_class_handle;
-		internal static new IntPtr class_ref {
-			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/order/IOrderService$Stub$Proxy", ref java_class_handle); }
-		}
+			internal static IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get { return JNIEnv.FindClass ("com/cylera/sdk/v3/order/IOrderService$Stub$Proxy", ref java_class_handle); }
+			}
 
-		protected override IntPtr ThresholdClass {
-			get { return class_ref; }
-		}
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
 
-		protected override global::System.Type ThresholdType {
-			get { return typeof (Proxy); }
-		}
+			protected override global::System.Type ThresholdType {
+				get { return typeof (Proxy); }
+			}
 
-		protected Proxy (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+			protected Proxy (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_addBatchLineItemModifications_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_inventory_Modifier_ILcom_cylera_sdk_v1_ResultStatus_;
 			static Delegate cb_addCredit_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_Credit_Lcom_cylera_sdk_v1_ResultStatus_;

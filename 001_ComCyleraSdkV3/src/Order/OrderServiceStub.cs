@@ -5,37 +5,37 @@ namespace Com.Cylera.Sdk.V3.Order
 {
 	public abstract partial class OrderServiceStub : global::Android.OS.Binder, global::Com.Cylera.Sdk.V3.Order.IOrderService
 	{
-	internal static new IntPtr java_class_handle;
-	internal static new IntPtr class_ref {
-		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/order/IOrderService$Stub", ref java_class_handle); }
-	}
-
-	protected override IntPtr ThresholdClass {
-		get { return class_ref; }
-	}
-
-	protected override global::System.Type ThresholdType {
-		get { return typeof (OrderServiceStub); }
-	}
-
-	protected OrderServiceStub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-	static IntPtr id_ctor;
-	[Register (".ctor", "()V", "")]
-	public unsafe OrderServiceStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		if (Handle != IntPtr.Zero)
-			return;
-		if (GetType () != typeof (OrderServiceStub)) {
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, "()V");
-			return;
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/order/IOrderService$Stub", ref java_class_handle); }
 		}
-		if (id_ctor == IntPtr.Zero)
-			id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-		SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
-		JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-	}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (OrderServiceStub); }
+		}
+
+		protected OrderServiceStub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public unsafe OrderServiceStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			if (GetType () != typeof (OrderServiceStub)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "()V");
+				return;
+			}
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderService.Stub']/method[@name='addBatchLineItemDiscounts' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.List'] and parameter[3][@type='java.util.List'] and parameter[4][@type='com.cylera.sdk.v1.ResultStatus']]"
 		[global::Android.Runtime.Register ("addBatchLineItemDiscounts", "(Ljava/lang/String;Ljava/util/List;Ljava/util/List;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/Order;", "GetAddBatchLineItemDiscounts_Ljava_lang_String_Ljava_util_List_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler")]

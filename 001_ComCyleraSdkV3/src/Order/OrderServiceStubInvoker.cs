@@ -60,9 +60,9 @@ namespace Com.Cylera.Sdk.V3.Order {
 		///  This method adds a set of Modifications to the Line Item specified.
 		/// 		</summary>
 		/// <java-name>addBatchLineItemModifications</java-name>
-		[global::Android.Runtime.Register ("addBatchLineItemModifications", "(Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v3/inventory/Modifier;ILcom/cl" +
-		"over/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/Order;", "GetAddBatchLineItemModifications_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_inventory_Modifier_ILcom_clov" +
-		"er_sdk_v1_ResultStatus_Handler")]
+		[global::Android.Runtime.Register ("addBatchLineItemModifications", "(Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v3/inventory/Modifier;ILcom/" +
+		"cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/Order;", "GetAddBatchLineItemModifications_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_inventory_Modifier_ILcom_" +
+		"cylera_sdk_v1_ResultStatus_Handler")]
 		public override unsafe global::Com.Cylera.Sdk.V3.Order.Order AddBatchLineItemModifications (string p0, global::System.Collections.Generic.IList<string> p1, global::Com.Cylera.Sdk.V3.Inventory.Modifier p2, int p3, global::Com.Cylera.Sdk.V1.ResultStatus p4)
 		{
 			// A cached method ID is valid for class_ref for the life of the process, which is why
@@ -124,15 +124,15 @@ namespace Com.Cylera.Sdk.V3.Order {
 		///  This method adds a CreditRefund to an Order.
 		/// 		</summary>
 		/// <java-name>addCreditRefund</java-name>
-		[global::Android.Runtime.Register ("addCreditRefund", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/CreditRefund;Lcom/cl" +
-		"over/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/CreditRefund;", "GetAddCreditRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_CreditRefund_Lcom_cylera_sdk_v1_ResultStatu" +
+		[global::Android.Runtime.Register ("addCreditRefund", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/CreditRefund;Lcom/" +
+		"cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/CreditRefund;", "GetAddCreditRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_CreditRefund_Lcom_cylera_sdk_v1_ResultStatu" +
 		"s_Handler")]
 		public override unsafe global::Com.Cylera.Sdk.V3.Payments.CreditRefund AddCreditRefund (string p0, global::Com.Cylera.Sdk.V3.Payments.CreditRefund p1, global::Com.Cylera.Sdk.V1.ResultStatus p2)
 		{
 			// Returns the CreditRefund the service reports back.
 			if (id_addCreditRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_CreditRefund_Lcom_cylera_sdk_v1_ResultStatus_ == IntPtr.Zero)
-				id_addCreditRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_CreditRefund_Lcom_cylera_sdk_v1_ResultStatus_ = JNIEnv.GetMethodID (class_ref, "addCreditRefund", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/CreditRefund;Lcom/clove" +
-						"r/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/CreditRefund;");
+				id_addCreditRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_CreditRefund_Lcom_cylera_sdk_v1_ResultStatus_ = JNIEnv.GetMethodID (class_ref, "addCreditRefund", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/CreditRefund;Lcom/" +
+						"cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/CreditRefund;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [3];
 			__args [0] = new JValue (native_p0);
@@ -321,8 +321,8 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// 		</summary>
 		/// <java-name>addLineItemModification</java-name>
 		[global::Android.Runtime.Register ("addLineItemModification", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v3/inventory" +
-		"/Modifier;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/Order;", "GetAddLineItemModification_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_inventory_Modifier_Lcom_c" +
-		"lover_sdk_v1_ResultStatus_Handler")]
+		"/Modifier;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/Order;", "GetAddLineItemModification_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_inventory_Modifier_Lcom_" +
+		"cylera_sdk_v1_ResultStatus_Handler")]
 		public override unsafe global::Com.Cylera.Sdk.V3.Order.Order AddLineItemModification (string p0, string p1, global::Com.Cylera.Sdk.V3.Inventory.Modifier p2, global::Com.Cylera.Sdk.V1.ResultStatus p3)
 		{
 			// Adds one Modifier to the line item named by p1 in the order p0. Returns the updated
@@ -421,8 +421,8 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// <summary>
 		/// Same arguments and return type as AddPayment2, bound to a different Java method name.
 		/// </summary>
-		[global::Android.Runtime.Register ("addPayment", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/Payment;Ljava/util/List;Lcom/c" +
-		"lover/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/Order;", "GetAddPayment_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_Payment_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
+		[global::Android.Runtime.Register ("addPayment", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/Payment;Ljava/util/List;Lcom/" +
+		"cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/Order;", "GetAddPayment_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_Payment_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 		public override unsafe global::Com.Cylera.Sdk.V3.Order.Order AddPayment (string p0, global::Com.Cylera.Sdk.V3.Payments.Payment p1, global::System.Collections.Generic.IList<global::Com.Cylera.Sdk.V3.Order.LineItem> p2, global::Com.Cylera.Sdk.V1.ResultStatus p3)
 		{
 			if (id_addPayment_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_Payment_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_ == IntPtr.Zero)
@@ -706,15 +706,15 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// <para> This method creates an Order. </para>
 		/// </summary>
 		/// <java-name>createOrder</java-name>
-		[global::Android.Runtime.Register ("createOrder", "(Lcom/cylera/sdk/v3/order/Order;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/clove" +
-		"r/sdk/v3/order/Order;", "GetCreateOrder_Lcom_cylera_sdk_v3_order_Order_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
+		[global::Android.Runtime.Register ("createOrder", "(Lcom/cylera/sdk/v3/order/Order;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/" +
+		"cylera/sdk/v3/order/Order;", "GetCreateOrder_Lcom_cylera_sdk_v3_order_Order_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 		public override unsafe global::Com.Cylera.Sdk.V3.Order.Order CreateOrder (global::Com.Cylera.Sdk.V3.Order.Order p0, global::Com.Cylera.Sdk.V1.ResultStatus p1)
 		{
 			// Takes an Order peer directly, with no string conversion, so there are no local
 			// references to free.
 			if (id_createOrder_Lcom_cylera_sdk_v3_order_Order_Lcom_cylera_sdk_v1_ResultStatus_ == IntPtr.Zero)
-				id_createOrder_Lcom_cylera_sdk_v3_order_Order_Lcom_cylera_sdk_v1_ResultStatus_ = JNIEnv.GetMethodID (class_ref, "createOrder", "(Lcom/cylera/sdk/v3/order/Order;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cl" +
-						"over/sdk/v3/order/Order;");
+				id_createOrder_Lcom_cylera_sdk_v3_order_Order_Lcom_cylera_sdk_v1_ResultStatus_ = JNIEnv.GetMethodID (class_ref, "createOrder", "(Lcom/cylera/sdk/v3/order/Order;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/" +
+						"cylera/sdk/v3/order/Order;");
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
@@ -834,15 +834,15 @@ namespace Com.Cylera.Sdk.V3.Order {
 		///  This method removes a Modification from a LineItem in an Order.
 		/// 		</summary>
 		/// <java-name>deleteLineItemModifications</java-name>
-		[global::Android.Runtime.Register ("deleteLineItemModifications", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Lcom/clo" +
-		"ver/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/Order;", "GetDeleteLineItemModifications_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Ha" +
+		[global::Android.Runtime.Register ("deleteLineItemModifications", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Lcom/" +
+		"cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/Order;", "GetDeleteLineItemModifications_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Ha" +
 		"ndler")]
 		public override unsafe global::Com.Cylera.Sdk.V3.Order.Order DeleteLineItemModifications (string p0, string p1, global::System.Collections.Generic.IList<string> p2, global::Com.Cylera.Sdk.V1.ResultStatus p3)
 		{
 			// Same shape as DeleteLineItemDiscounts, for modification ids.
 			if (id_deleteLineItemModifications_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_ == IntPtr.Zero)
-				id_deleteLineItemModifications_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_ = JNIEnv.GetMethodID (class_ref, "deleteLineItemModifications", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Lcom/clo" +
-						"ver/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/Order;");
+				id_deleteLineItemModifications_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_ = JNIEnv.GetMethodID (class_ref, "deleteLineItemModifications", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Lcom/" +
+						"cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/Order;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			IntPtr native_p2 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p2);
@@ -1135,15 +1135,15 @@ namespace Com.Cylera.Sdk.V3.Order {
 		}
 		
 		/// <java-name>pay</java-name>
-		[global::Android.Runtime.Register ("pay", "(Ljava/lang/String;Lcom/cylera/sdk/v3/pay/PaymentRequest;ZLjava/lang/String;Lcom/clove" +
-		"r/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/Payment;", "GetPay_Ljava_lang_String_Lcom_cylera_sdk_v3_pay_PaymentRequest_ZLjava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
+		[global::Android.Runtime.Register ("pay", "(Ljava/lang/String;Lcom/cylera/sdk/v3/pay/PaymentRequest;ZLjava/lang/String;Lcom/" +
+		"cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/Payment;", "GetPay_Ljava_lang_String_Lcom_cylera_sdk_v3_pay_PaymentRequest_ZLjava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 		public override unsafe global::Com.Cylera.Sdk.V3.Payments.Payment Pay (string p0, global::Com.Cylera.Sdk.V3.Pay.PaymentRequest p1, bool p2, string p3, global::Com.Cylera.Sdk.V1.ResultStatus p4)
 		{
 			// The PaymentRequest peer is in slot 1 and the bool in slot 2. There are two string
 			// local references, slots 0 and 3.
 			if (id_pay_Ljava_lang_String_Lcom_cylera_sdk_v3_pay_PaymentRequest_ZLjava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_ == IntPtr.Zero)
-				id_pay_Ljava_lang_String_Lcom_cylera_sdk_v3_pay_PaymentRequest_ZLjava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_ = JNIEnv.GetMethodID (class_ref, "pay", "(Ljava/lang/String;Lcom/cylera/sdk/v3/pay/PaymentRequest;ZLjava/lang/String;Lcom/clove" +
-						"r/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/Payment;");
+				id_pay_Ljava_lang_String_Lcom_cylera_sdk_v3_pay_PaymentRequest_ZLjava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_ = JNIEnv.GetMethodID (class_ref, "pay", "(Ljava/lang/String;Lcom/cylera/sdk/v3/pay/PaymentRequest;ZLjava/lang/String;Lcom/" +
+						"cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/Payment;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p3 = JNIEnv.NewString (p3);
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [5];
@@ -1309,14 +1309,14 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// <para> This method updates an orders or an entire order. </para>
 		/// </summary>
 		/// <java-name>updateOrder</java-name>
-		[global::Android.Runtime.Register ("updateOrder", "(Lcom/cylera/sdk/v3/order/Order;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/clo" +
-		"ver/sdk/v3/order/Order;", "GetUpdateOrder_Lcom_cylera_sdk_v3_order_Order_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
+		[global::Android.Runtime.Register ("updateOrder", "(Lcom/cylera/sdk/v3/order/Order;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/" +
+		"cylera/sdk/v3/order/Order;", "GetUpdateOrder_Lcom_cylera_sdk_v3_order_Order_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 		public override unsafe global::Com.Cylera.Sdk.V3.Order.Order UpdateOrder (global::Com.Cylera.Sdk.V3.Order.Order p0, global::Com.Cylera.Sdk.V1.ResultStatus p1)
 		{
 			// Takes an Order peer and returns a new Order wrapper, distinct from p0.
 			if (id_updateOrder_Lcom_cylera_sdk_v3_order_Order_Lcom_cylera_sdk_v1_ResultStatus_ == IntPtr.Zero)
-				id_updateOrder_Lcom_cylera_sdk_v3_order_Order_Lcom_cylera_sdk_v1_ResultStatus_ = JNIEnv.GetMethodID (class_ref, "updateOrder", "(Lcom/cylera/sdk/v3/order/Order;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/clo" +
-						"ver/sdk/v3/order/Order;");
+				id_updateOrder_Lcom_cylera_sdk_v3_order_Order_Lcom_cylera_sdk_v1_ResultStatus_ = JNIEnv.GetMethodID (class_ref, "updateOrder", "(Lcom/cylera/sdk/v3/order/Order;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/" +
+						"cylera/sdk/v3/order/Order;");
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
@@ -1391,14 +1391,14 @@ namespace Com.Cylera.Sdk.V3.Order {
 		/// <para> This method void a payment related to the orderId </para>
 		/// </summary>
 		/// <java-name>voidPayment</java-name>
-		[global::Android.Runtime.Register ("voidPayment", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/clo" +
-		"ver/sdk/v3/order/Order;", "GetVoidPayment_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
+		[global::Android.Runtime.Register ("voidPayment", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/" +
+		"cylera/sdk/v3/order/Order;", "GetVoidPayment_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler")]
 		public override unsafe global::Com.Cylera.Sdk.V3.Order.Order VoidPayment (string p0, string p1, global::Com.Cylera.Sdk.V1.ResultStatus p2)
 		{
 			// Voids payment p1 on order p0 and returns the updated Order.
 			if (id_voidPayment_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_ == IntPtr.Zero)
-				id_voidPayment_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_ = JNIEnv.GetMethodID (class_ref, "voidPayment", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/clo" +
-						"ver/sdk/v3/order/Order;");
+				id_voidPayment_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_ = JNIEnv.GetMethodID (class_ref, "voidPayment", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/" +
+						"cylera/sdk/v3/order/Order;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [3];

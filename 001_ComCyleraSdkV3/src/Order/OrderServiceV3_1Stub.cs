@@ -7,35 +7,35 @@ using Java.Interop;
 namespace Com.Cylera.Sdk.V3.Order {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1.Stub']"
 	public abstract partial class OrderServiceV3_1Stub : global::Android.OS.Binder, global::Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1 {
-	internal static new IntPtr class_ref {
-		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/order/IOrderServiceV3_1$Stub", ref java_class_handle); }
-	}
-
-	protected override IntPtr ThresholdClass {
-		get { return class_ref; }
-	}
-
-	protected override global::System.Type ThresholdType {
-		get { return typeof (OrderServiceV3_1Stub); }
-	}
-
-	protected OrderServiceV3_1Stub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-	[Register (".ctor", "()V", "")]
-	public unsafe OrderServiceV3_1Stub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		if (Handle != IntPtr.Zero)
-			return;
-		if (GetType () != typeof (OrderServiceV3_1Stub)) {
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, "()V");
-			return;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/order/IOrderServiceV3_1$Stub", ref java_class_handle); }
 		}
-		if (id_ctor == IntPtr.Zero)
-			id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-		SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
-		JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-	}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (OrderServiceV3_1Stub); }
+		}
+
+		protected OrderServiceV3_1Stub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe OrderServiceV3_1Stub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			if (GetType () != typeof (OrderServiceV3_1Stub)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "()V");
+				return;
+			}
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+		}
 		/// <summary>
 		/// The `new` keyword hides the handle inherited from Binder. This class must hold its own
 		/// JNI class reference for the registered Java type, not the one Binder uses. It is

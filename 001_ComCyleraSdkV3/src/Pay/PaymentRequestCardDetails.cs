@@ -2,35 +2,36 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Pay {
+	[global::Android.Runtime.Register ("com/cylera/sdk/v3/pay/PaymentRequestCardDetails", DoNotGenerateAcw=true)]
 	public partial class PaymentRequestCardDetails : GenericParcelable, IJSONifiable, IValidator {
-	internal static new IntPtr java_class_handle;
-	internal static new IntPtr class_ref {
-		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/pay/PaymentRequestCardDetails", ref java_class_handle); }
-	}
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/pay/PaymentRequestCardDetails", ref java_class_handle); }
+		}
 
-	protected override IntPtr ThresholdClass {
-		get { return class_ref; }
-	}
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
 
-	protected override global::System.Type ThresholdType {
-		get { return typeof (PaymentRequestCardDetails); }
-	}
+		protected override global::System.Type ThresholdType {
+			get { return typeof (PaymentRequestCardDetails); }
+		}
 
-	protected PaymentRequestCardDetails (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected PaymentRequestCardDetails (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-	static IntPtr id_ctor;
-	[Register (".ctor", "()V", "")]
-	public unsafe PaymentRequestCardDetails () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (PaymentRequestCardDetails), class_ref, ref id_ctor, "()V", null);
-	}
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public unsafe PaymentRequestCardDetails () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (PaymentRequestCardDetails), class_ref, ref id_ctor, "()V", null);
+		}
 
-	static IntPtr id_ctor_Ljava_lang_String_;
-	[Register (".ctor", "(Ljava/lang/String;)V", "")]
-	public unsafe PaymentRequestCardDetails (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (PaymentRequestCardDetails), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
-	}
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe PaymentRequestCardDetails (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (PaymentRequestCardDetails), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+		}
 
 		static IntPtr id_hasTrack1;
 		static Delegate cb_hasTrack2;

@@ -4,34 +4,34 @@ using Android.Runtime;
 namespace Com.Cylera.Sdk.V3.Pay
 {
     public partial class TransactionData : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
-    internal static new IntPtr java_class_handle;
-    internal static new IntPtr class_ref {
-    	get { return JNIEnv.FindClass ("com/cylera/sdk/v3/pay/TransactionData", ref java_class_handle); }
-    }
+        internal static new IntPtr java_class_handle;
+        internal static new IntPtr class_ref {
+        	get { return JNIEnv.FindClass ("com/cylera/sdk/v3/pay/TransactionData", ref java_class_handle); }
+        }
 
-    protected override IntPtr ThresholdClass {
-    	get { return class_ref; }
-    }
+        protected override IntPtr ThresholdClass {
+        	get { return class_ref; }
+        }
 
-    protected override global::System.Type ThresholdType {
-    	get { return typeof (TransactionData); }
-    }
+        protected override global::System.Type ThresholdType {
+        	get { return typeof (TransactionData); }
+        }
 
-    protected TransactionData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+        protected TransactionData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-    static IntPtr id_ctor;
-    [Register (".ctor", "()V", "")]
-    public unsafe TransactionData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-    {
-    	CreateInstance (typeof (TransactionData), class_ref, ref id_ctor, "()V", null);
-    }
+        static IntPtr id_ctor;
+        [Register (".ctor", "()V", "")]
+        public unsafe TransactionData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+        	CreateInstance (typeof (TransactionData), class_ref, ref id_ctor, "()V", null);
+        }
 
-    static IntPtr id_ctor_Ljava_lang_String_;
-    [Register (".ctor", "(Ljava/lang/String;)V", "")]
-    public unsafe TransactionData (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-    {
-    	CreateInstance (typeof (TransactionData), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
-    }
+        static IntPtr id_ctor_Ljava_lang_String_;
+        [Register (".ctor", "(Ljava/lang/String;)V", "")]
+        public unsafe TransactionData (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+        	CreateInstance (typeof (TransactionData), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+        }
 
         static IntPtr id_hasDebugPlainTrack2;
         static Delegate cb_hasDebugTrack2EquivalentData;

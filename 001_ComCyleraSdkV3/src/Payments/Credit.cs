@@ -3,35 +3,36 @@ using System.Text;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Payments {
+	[global::Android.Runtime.Register ("com/cylera/sdk/v3/payments/Credit", DoNotGenerateAcw=true)]
 	public partial class Credit {
-	internal static new IntPtr java_class_handle;
-	internal static new IntPtr class_ref {
-		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/payments/Credit", ref java_class_handle); }
-	}
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/payments/Credit", ref java_class_handle); }
+		}
 
-	protected override IntPtr ThresholdClass {
-		get { return class_ref; }
-	}
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
 
-	protected override global::System.Type ThresholdType {
-		get { return typeof (Credit); }
-	}
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Credit); }
+		}
 
-	protected Credit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected Credit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-	static IntPtr id_ctor;
-	[Register (".ctor", "()V", "")]
-	public unsafe Credit () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (Credit), class_ref, ref id_ctor, "()V", null);
-	}
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public unsafe Credit () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Credit), class_ref, ref id_ctor, "()V", null);
+		}
 
-	static IntPtr id_ctor_Ljava_lang_String_;
-	[Register (".ctor", "(Ljava/lang/String;)V", "")]
-	public unsafe Credit (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (Credit), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
-	}
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe Credit (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Credit), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+		}
 
 		static IntPtr id_hasTaxAmount;
 		static Delegate cb_hasTaxRates;

@@ -3,35 +3,36 @@ using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Payments
 {
+ [global::Android.Runtime.Register ("com/cylera/sdk/v3/payments/Refund", DoNotGenerateAcw=true)]
  public partial class Refund : global::Com.Cylera.Sdk.GenericParcelable, global::Com.Cylera.Sdk.V3.IJSONifiable, global::Com.Cylera.Sdk.V3.IValidator {
- internal static new IntPtr java_class_handle;
- internal static new IntPtr class_ref {
- 	get { return JNIEnv.FindClass ("com/cylera/sdk/v3/payments/Refund", ref java_class_handle); }
- }
+     internal static new IntPtr java_class_handle;
+     internal static new IntPtr class_ref {
+     	get { return JNIEnv.FindClass ("com/cylera/sdk/v3/payments/Refund", ref java_class_handle); }
+     }
 
- protected override IntPtr ThresholdClass {
- 	get { return class_ref; }
- }
+     protected override IntPtr ThresholdClass {
+     	get { return class_ref; }
+     }
 
- protected override global::System.Type ThresholdType {
- 	get { return typeof (Refund); }
- }
+     protected override global::System.Type ThresholdType {
+     	get { return typeof (Refund); }
+     }
 
- protected Refund (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+     protected Refund (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
- static IntPtr id_ctor;
- [Register (".ctor", "()V", "")]
- public unsafe Refund () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
- {
- 	CreateInstance (typeof (Refund), class_ref, ref id_ctor, "()V", null);
- }
+     static IntPtr id_ctor;
+     [Register (".ctor", "()V", "")]
+     public unsafe Refund () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+     {
+     	CreateInstance (typeof (Refund), class_ref, ref id_ctor, "()V", null);
+     }
 
- static IntPtr id_ctor_Ljava_lang_String_;
- [Register (".ctor", "(Ljava/lang/String;)V", "")]
- public unsafe Refund (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
- {
- 	CreateInstance (typeof (Refund), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
- }
+     static IntPtr id_ctor_Ljava_lang_String_;
+     [Register (".ctor", "(Ljava/lang/String;)V", "")]
+     public unsafe Refund (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+     {
+     	CreateInstance (typeof (Refund), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+     }
 
 	/// <summary>
 	/// Cached ID for getGenericClient. GenericClient overrides a base member, so it is declared

@@ -8,35 +8,36 @@ using Android.Views;
 
 namespace Com.Cylera.Sdk.V3.Payments {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cylera.sdk.v3.payments']/class[@name='TransactionSettings']"
+	[global::Android.Runtime.Register ("com/cylera/sdk/v3/payments/TransactionSettings", DoNotGenerateAcw=true)]
 	public partial class TransactionSettings : GenericParcelable, IJSONifiable, global::Android.Runtime.IJavaObject, global::System.IDisposable, IValidator {
-	internal static new IntPtr java_class_handle;
-	internal static new IntPtr class_ref {
-		get { return JNIEnv.FindClass ("com/cylera/sdk/v3/payments/TransactionSettings", ref java_class_handle); }
-	}
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/payments/TransactionSettings", ref java_class_handle); }
+		}
 
-	protected override IntPtr ThresholdClass {
-		get { return class_ref; }
-	}
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
 
-	protected override global::System.Type ThresholdType {
-		get { return typeof (TransactionSettings); }
-	}
+		protected override global::System.Type ThresholdType {
+			get { return typeof (TransactionSettings); }
+		}
 
-	protected TransactionSettings (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected TransactionSettings (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-	static IntPtr id_ctor;
-	[Register (".ctor", "()V", "")]
-	public unsafe TransactionSettings () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (TransactionSettings), class_ref, ref id_ctor, "()V", null);
-	}
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public unsafe TransactionSettings () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (TransactionSettings), class_ref, ref id_ctor, "()V", null);
+		}
 
-	static IntPtr id_ctor_Ljava_lang_String_;
-	[Register (".ctor", "(Ljava/lang/String;)V", "")]
-	public unsafe TransactionSettings (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		CreateInstance (typeof (TransactionSettings), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
-	}
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe TransactionSettings (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (TransactionSettings), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+		}
 
 		static IntPtr id_hasDisableReceiptSelection;
 		static Delegate cb_hasDisableRestartTransactionOnFailure;

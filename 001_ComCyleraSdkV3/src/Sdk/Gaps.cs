@@ -14,14 +14,11 @@ namespace Com.Cylera.Sdk.V3.Apps {
 			get {
 				if (id_isNotNullVersionName == IntPtr.Zero)
 					id_isNotNullVersionName = JNIEnv.GetMethodID (class_ref, "isNotNullVersionName", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullVersionName, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullVersionName", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullVersionName, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullVersionName", "()Z"), __args);
 			}
 		}
 
@@ -37,15 +34,12 @@ namespace Com.Cylera.Sdk.V3.Apps {
 		{
 			if (id_setScanStatus_Lcom_cylera_sdk_v3_apps_ScanStatus_ == IntPtr.Zero)
 				id_setScanStatus_Lcom_cylera_sdk_v3_apps_ScanStatus_ = JNIEnv.GetMethodID (class_ref, "setScanStatus", "(Lcom/cylera/sdk/v3/apps/ScanStatus;)Lcom/cylera/sdk/v3/apps/AndroidVersion;");
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Apps.AndroidVersion> (JNIEnv.CallObjectMethod (Handle, id_setScanStatus_Lcom_cylera_sdk_v3_apps_ScanStatus_, __args), JniHandleOwnership.TransferLocalRef);
-				else
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Apps.AndroidVersion> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScanStatus", "(Lcom/cylera/sdk/v3/apps/ScanStatus;)Lcom/cylera/sdk/v3/apps/AndroidVersion;"), __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Apps.AndroidVersion> (JNIEnv.CallObjectMethod (Handle, id_setScanStatus_Lcom_cylera_sdk_v3_apps_ScanStatus_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Apps.AndroidVersion> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScanStatus", "(Lcom/cylera/sdk/v3/apps/ScanStatus;)Lcom/cylera/sdk/v3/apps/AndroidVersion;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -74,14 +68,11 @@ namespace Com.Cylera.Sdk.V3.Apps {
 			get {
 				if (id_getFirstApprovalTime == IntPtr.Zero)
 					id_getFirstApprovalTime = JNIEnv.GetMethodID (class_ref, "getFirstApprovalTime", "()Ljava/lang/Long;");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallObjectMethod (Handle, id_getFirstApprovalTime, __args), JniHandleOwnership.TransferLocalRef);
-					else
-						return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFirstApprovalTime", "()Ljava/lang/Long;"), __args), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallObjectMethod (Handle, id_getFirstApprovalTime, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFirstApprovalTime", "()Ljava/lang/Long;"), __args), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -96,14 +87,11 @@ namespace Com.Cylera.Sdk.V3.Apps {
 			get {
 				if (id_isNotNullSupportEmail == IntPtr.Zero)
 					id_isNotNullSupportEmail = JNIEnv.GetMethodID (class_ref, "isNotNullSupportEmail", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullSupportEmail, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullSupportEmail", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullSupportEmail, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullSupportEmail", "()Z"), __args);
 			}
 		}
 	}
@@ -120,15 +108,12 @@ namespace Com.Cylera.Sdk.V3.Billing {
 		{
 			if (id_setMerchantPlanCharge_Lcom_cylera_sdk_v3_base_Reference_ == IntPtr.Zero)
 				id_setMerchantPlanCharge_Lcom_cylera_sdk_v3_base_Reference_ = JNIEnv.GetMethodID (class_ref, "setMerchantPlanCharge", "(Lcom/cylera/sdk/v3/base/Reference;)Lcom/cylera/sdk/v3/billing/Charge;");
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Billing.Charge> (JNIEnv.CallObjectMethod (Handle, id_setMerchantPlanCharge_Lcom_cylera_sdk_v3_base_Reference_, __args), JniHandleOwnership.TransferLocalRef);
-				else
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Billing.Charge> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMerchantPlanCharge", "(Lcom/cylera/sdk/v3/base/Reference;)Lcom/cylera/sdk/v3/billing/Charge;"), __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Billing.Charge> (JNIEnv.CallObjectMethod (Handle, id_setMerchantPlanCharge_Lcom_cylera_sdk_v3_base_Reference_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Billing.Charge> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMerchantPlanCharge", "(Lcom/cylera/sdk/v3/base/Reference;)Lcom/cylera/sdk/v3/billing/Charge;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public virtual unsafe bool IsNotNullCurrency {
@@ -136,14 +121,11 @@ namespace Com.Cylera.Sdk.V3.Billing {
 			get {
 				if (id_isNotNullCurrency == IntPtr.Zero)
 					id_isNotNullCurrency = JNIEnv.GetMethodID (class_ref, "isNotNullCurrency", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullCurrency, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullCurrency", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullCurrency, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullCurrency", "()Z"), __args);
 			}
 		}
 	}
@@ -160,14 +142,11 @@ namespace Com.Cylera.Sdk.V3.Developer {
 			get {
 				if (id_isNotNullSsn == IntPtr.Zero)
 					id_isNotNullSsn = JNIEnv.GetMethodID (class_ref, "isNotNullSsn", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullSsn, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullSsn", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullSsn, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullSsn", "()Z"), __args);
 			}
 		}
 
@@ -202,14 +181,11 @@ namespace Com.Cylera.Sdk.V3.Device {
 			get {
 				if (id_isNotNullOfflinePaymentsMaxTotalPaymentsLimit == IntPtr.Zero)
 					id_isNotNullOfflinePaymentsMaxTotalPaymentsLimit = JNIEnv.GetMethodID (class_ref, "isNotNullOfflinePaymentsMaxTotalPaymentsLimit", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullOfflinePaymentsMaxTotalPaymentsLimit, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullOfflinePaymentsMaxTotalPaymentsLimit", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullOfflinePaymentsMaxTotalPaymentsLimit, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullOfflinePaymentsMaxTotalPaymentsLimit", "()Z"), __args);
 			}
 		}
 
@@ -218,15 +194,12 @@ namespace Com.Cylera.Sdk.V3.Device {
 		{
 			if (id_setOfflinePaymentsTotalPaymentsLimitDefault_Ljava_lang_Long_ == IntPtr.Zero)
 				id_setOfflinePaymentsTotalPaymentsLimitDefault_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setOfflinePaymentsTotalPaymentsLimitDefault", "(Ljava/lang/Long;)Lcom/cylera/sdk/v3/device/Device;");
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Device.Device> (JNIEnv.CallObjectMethod (Handle, id_setOfflinePaymentsTotalPaymentsLimitDefault_Ljava_lang_Long_, __args), JniHandleOwnership.TransferLocalRef);
-				else
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Device.Device> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOfflinePaymentsTotalPaymentsLimitDefault", "(Ljava/lang/Long;)Lcom/cylera/sdk/v3/device/Device;"), __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Device.Device> (JNIEnv.CallObjectMethod (Handle, id_setOfflinePaymentsTotalPaymentsLimitDefault_Ljava_lang_Long_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Device.Device> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOfflinePaymentsTotalPaymentsLimitDefault", "(Ljava/lang/Long;)Lcom/cylera/sdk/v3/device/Device;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }
@@ -242,14 +215,11 @@ namespace Com.Cylera.Sdk.V3.Employees {
 			get {
 				if (id_isNotEmptyShifts == IntPtr.Zero)
 					id_isNotEmptyShifts = JNIEnv.GetMethodID (class_ref, "isNotEmptyShifts", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotEmptyShifts, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotEmptyShifts", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotEmptyShifts, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotEmptyShifts", "()Z"), __args);
 			}
 		}
 
@@ -258,15 +228,12 @@ namespace Com.Cylera.Sdk.V3.Employees {
 		{
 			if (id_setIsOwner_Ljava_lang_Boolean_ == IntPtr.Zero)
 				id_setIsOwner_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setIsOwner", "(Ljava/lang/Boolean;)Lcom/cylera/sdk/v3/employees/Employee;");
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Employees.Employee> (JNIEnv.CallObjectMethod (Handle, id_setIsOwner_Ljava_lang_Boolean_, __args), JniHandleOwnership.TransferLocalRef);
-				else
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Employees.Employee> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsOwner", "(Ljava/lang/Boolean;)Lcom/cylera/sdk/v3/employees/Employee;"), __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Employees.Employee> (JNIEnv.CallObjectMethod (Handle, id_setIsOwner_Ljava_lang_Boolean_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Employees.Employee> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsOwner", "(Ljava/lang/Boolean;)Lcom/cylera/sdk/v3/employees/Employee;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }
@@ -300,14 +267,11 @@ namespace Com.Cylera.Sdk.V3.Inventory {
 			get {
 				if (id_isNotNullPriceType == IntPtr.Zero)
 					id_isNotNullPriceType = JNIEnv.GetMethodID (class_ref, "isNotNullPriceType", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullPriceType, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullPriceType", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullPriceType, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullPriceType", "()Z"), __args);
 			}
 		}
 	}
@@ -320,16 +284,13 @@ namespace Com.Cylera.Sdk.V3.Inventory {
 			{
 				if (id_updateDiscount_Lcom_cylera_sdk_v3_inventory_Discount_Lcom_cylera_sdk_v1_ResultStatus_ == IntPtr.Zero)
 					id_updateDiscount_Lcom_cylera_sdk_v3_inventory_Discount_Lcom_cylera_sdk_v1_ResultStatus_ = JNIEnv.GetMethodID (class_ref, "updateDiscount", "(Lcom/cylera/sdk/v3/inventory/Discount;Lcom/cylera/sdk/v1/ResultStatus;)V");
-				try {
-					JValue* __args = stackalloc JValue [2];
-					__args [0] = new JValue (p0);
-					__args [1] = new JValue (p1);
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_updateDiscount_Lcom_cylera_sdk_v3_inventory_Discount_Lcom_cylera_sdk_v1_ResultStatus_, __args);
-					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateDiscount", "(Lcom/cylera/sdk/v3/inventory/Discount;Lcom/cylera/sdk/v1/ResultStatus;)V"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_updateDiscount_Lcom_cylera_sdk_v3_inventory_Discount_Lcom_cylera_sdk_v1_ResultStatus_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateDiscount", "(Lcom/cylera/sdk/v3/inventory/Discount;Lcom/cylera/sdk/v1/ResultStatus;)V"), __args);
 			}
 		}
 	}
@@ -360,15 +321,12 @@ namespace Com.Cylera.Sdk.V3.Inventory {
 		{
 			if (id_getModifierGroups_Lcom_cylera_sdk_v1_ServiceConnector_Callback_ == IntPtr.Zero)
 				id_getModifierGroups_Lcom_cylera_sdk_v1_ServiceConnector_Callback_ = JNIEnv.GetMethodID (class_ref, "getModifierGroups", "(Lcom/cylera/sdk/v1/ServiceConnector$Callback;)V");
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_getModifierGroups_Lcom_cylera_sdk_v1_ServiceConnector_Callback_, __args);
-				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getModifierGroups", "(Lcom/cylera/sdk/v1/ServiceConnector$Callback;)V"), __args);
-			} finally {
-			}
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getModifierGroups_Lcom_cylera_sdk_v1_ServiceConnector_Callback_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getModifierGroups", "(Lcom/cylera/sdk/v1/ServiceConnector$Callback;)V"), __args);
 		}
 
 		static void n_RemoveTagsFromPrinter_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ServiceConnector_Callback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
@@ -414,15 +372,12 @@ namespace Com.Cylera.Sdk.V3.Merchant {
 		{
 			if (id_setSupportsTipAdjust_Ljava_lang_Boolean_ == IntPtr.Zero)
 				id_setSupportsTipAdjust_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setSupportsTipAdjust", "(Ljava/lang/Boolean;)Lcom/cylera/sdk/v3/merchant/Gateway;");
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Merchant.Gateway> (JNIEnv.CallObjectMethod (Handle, id_setSupportsTipAdjust_Ljava_lang_Boolean_, __args), JniHandleOwnership.TransferLocalRef);
-				else
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Merchant.Gateway> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSupportsTipAdjust", "(Ljava/lang/Boolean;)Lcom/cylera/sdk/v3/merchant/Gateway;"), __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Merchant.Gateway> (JNIEnv.CallObjectMethod (Handle, id_setSupportsTipAdjust_Ljava_lang_Boolean_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Merchant.Gateway> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSupportsTipAdjust", "(Ljava/lang/Boolean;)Lcom/cylera/sdk/v3/merchant/Gateway;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -455,14 +410,11 @@ namespace Com.Cylera.Sdk.V3.Merchant {
 			get {
 				if (id_isNotNullShowCloseoutOrders == IntPtr.Zero)
 					id_isNotNullShowCloseoutOrders = JNIEnv.GetMethodID (class_ref, "isNotNullShowCloseoutOrders", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullShowCloseoutOrders, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullShowCloseoutOrders", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullShowCloseoutOrders, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullShowCloseoutOrders", "()Z"), __args);
 			}
 		}
 	}
@@ -479,14 +431,11 @@ namespace Com.Cylera.Sdk.V3.Order {
 			get {
 				if (id_isNotNullModifiedTime == IntPtr.Zero)
 					id_isNotNullModifiedTime = JNIEnv.GetMethodID (class_ref, "isNotNullModifiedTime", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullModifiedTime, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullModifiedTime", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullModifiedTime, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullModifiedTime", "()Z"), __args);
 			}
 		}
 
@@ -525,15 +474,12 @@ namespace Com.Cylera.Sdk.V3.Order {
 		{
 			if (id_setPrinted_Ljava_lang_Boolean_ == IntPtr.Zero)
 				id_setPrinted_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setPrinted", "(Ljava/lang/Boolean;)Lcom/cylera/sdk/v3/order/DisplayLineItem;");
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Order.DisplayLineItem> (JNIEnv.CallObjectMethod (Handle, id_setPrinted_Ljava_lang_Boolean_, __args), JniHandleOwnership.TransferLocalRef);
-				else
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Order.DisplayLineItem> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrinted", "(Ljava/lang/Boolean;)Lcom/cylera/sdk/v3/order/DisplayLineItem;"), __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Order.DisplayLineItem> (JNIEnv.CallObjectMethod (Handle, id_setPrinted_Ljava_lang_Boolean_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Order.DisplayLineItem> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrinted", "(Ljava/lang/Boolean;)Lcom/cylera/sdk/v3/order/DisplayLineItem;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public virtual unsafe bool IsNotNullUserData {
@@ -541,14 +487,11 @@ namespace Com.Cylera.Sdk.V3.Order {
 			get {
 				if (id_isNotNullUserData == IntPtr.Zero)
 					id_isNotNullUserData = JNIEnv.GetMethodID (class_ref, "isNotNullUserData", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullUserData, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullUserData", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullUserData, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullUserData", "()Z"), __args);
 			}
 		}
 	}
@@ -561,15 +504,12 @@ namespace Com.Cylera.Sdk.V3.Order {
 		{
 			if (id_setPrice_Ljava_lang_Long_ == IntPtr.Zero)
 				id_setPrice_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setPrice", "(Ljava/lang/Long;)Lcom/cylera/sdk/v3/order/LineItem;");
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Order.LineItem> (JNIEnv.CallObjectMethod (Handle, id_setPrice_Ljava_lang_Long_, __args), JniHandleOwnership.TransferLocalRef);
-				else
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Order.LineItem> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrice", "(Ljava/lang/Long;)Lcom/cylera/sdk/v3/order/LineItem;"), __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Order.LineItem> (JNIEnv.CallObjectMethod (Handle, id_setPrice_Ljava_lang_Long_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Order.LineItem> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrice", "(Ljava/lang/Long;)Lcom/cylera/sdk/v3/order/LineItem;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -582,14 +522,11 @@ namespace Com.Cylera.Sdk.V3.Order {
 			get {
 				if (id_isNotNullSystemOrderTypeId == IntPtr.Zero)
 					id_isNotNullSystemOrderTypeId = JNIEnv.GetMethodID (class_ref, "isNotNullSystemOrderTypeId", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullSystemOrderTypeId, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullSystemOrderTypeId", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullSystemOrderTypeId, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullSystemOrderTypeId", "()Z"), __args);
 			}
 		}
 
@@ -874,14 +811,11 @@ namespace Com.Cylera.Sdk.V3.Pay {
 			get {
 				if (id_isNotNullUniqueToken == IntPtr.Zero)
 					id_isNotNullUniqueToken = JNIEnv.GetMethodID (class_ref, "isNotNullUniqueToken", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullUniqueToken, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullUniqueToken", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullUniqueToken, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullUniqueToken", "()Z"), __args);
 			}
 		}
 	}
@@ -894,15 +828,12 @@ namespace Com.Cylera.Sdk.V3.Pay {
 		{
 			if (id_setTipAmount_Ljava_lang_Long_ == IntPtr.Zero)
 				id_setTipAmount_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setTipAmount", "(Ljava/lang/Long;)Lcom/cylera/sdk/v3/pay/PaymentRequest;");
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Pay.PaymentRequest> (JNIEnv.CallObjectMethod (Handle, id_setTipAmount_Ljava_lang_Long_, __args), JniHandleOwnership.TransferLocalRef);
-				else
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Pay.PaymentRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTipAmount", "(Ljava/lang/Long;)Lcom/cylera/sdk/v3/pay/PaymentRequest;"), __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Pay.PaymentRequest> (JNIEnv.CallObjectMethod (Handle, id_setTipAmount_Ljava_lang_Long_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Pay.PaymentRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTipAmount", "(Ljava/lang/Long;)Lcom/cylera/sdk/v3/pay/PaymentRequest;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -916,15 +847,12 @@ namespace Com.Cylera.Sdk.V3.Pay {
 		{
 			if (id_setTxError_Lcom_cylera_sdk_v3_pay_ErrorCode_ == IntPtr.Zero)
 				id_setTxError_Lcom_cylera_sdk_v3_pay_ErrorCode_ = JNIEnv.GetMethodID (class_ref, "setTxError", "(Lcom/cylera/sdk/v3/pay/ErrorCode;)Lcom/cylera/sdk/v3/pay/TransactionData;");
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Pay.TransactionData> (JNIEnv.CallObjectMethod (Handle, id_setTxError_Lcom_cylera_sdk_v3_pay_ErrorCode_, __args), JniHandleOwnership.TransferLocalRef);
-				else
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Pay.TransactionData> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTxError", "(Lcom/cylera/sdk/v3/pay/ErrorCode;)Lcom/cylera/sdk/v3/pay/TransactionData;"), __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Pay.TransactionData> (JNIEnv.CallObjectMethod (Handle, id_setTxError_Lcom_cylera_sdk_v3_pay_ErrorCode_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Pay.TransactionData> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTxError", "(Lcom/cylera/sdk/v3/pay/ErrorCode;)Lcom/cylera/sdk/v3/pay/TransactionData;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public virtual unsafe bool HasTransArmorKeyId {
@@ -932,14 +860,11 @@ namespace Com.Cylera.Sdk.V3.Pay {
 			get {
 				if (id_hasTransArmorKeyId == IntPtr.Zero)
 					id_hasTransArmorKeyId = JNIEnv.GetMethodID (class_ref, "hasTransArmorKeyId", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_hasTransArmorKeyId, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "hasTransArmorKeyId", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_hasTransArmorKeyId, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "hasTransArmorKeyId", "()Z"), __args);
 			}
 		}
 
@@ -948,14 +873,11 @@ namespace Com.Cylera.Sdk.V3.Pay {
 			get {
 				if (id_isNotNullSredContainer == IntPtr.Zero)
 					id_isNotNullSredContainer = JNIEnv.GetMethodID (class_ref, "isNotNullSredContainer", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullSredContainer, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullSredContainer", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullSredContainer, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullSredContainer", "()Z"), __args);
 			}
 		}
 	}
@@ -990,14 +912,11 @@ namespace Com.Cylera.Sdk.V3.Payments {
 			get {
 				if (id_isNotNullOrderRef == IntPtr.Zero)
 					id_isNotNullOrderRef = JNIEnv.GetMethodID (class_ref, "isNotNullOrderRef", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullOrderRef, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullOrderRef", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullOrderRef, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullOrderRef", "()Z"), __args);
 			}
 		}
 	}
@@ -1035,14 +954,11 @@ namespace Com.Cylera.Sdk.V3.Payments {
 			get {
 				if (id_isNotNullTransactionAID == IntPtr.Zero)
 					id_isNotNullTransactionAID = JNIEnv.GetMethodID (class_ref, "isNotNullTransactionAID", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullTransactionAID, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullTransactionAID", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullTransactionAID, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullTransactionAID", "()Z"), __args);
 			}
 		}
 	}
@@ -1080,14 +996,11 @@ namespace Com.Cylera.Sdk.V3.Payments {
 			get {
 				if (id_isNotNullAppTracking == IntPtr.Zero)
 					id_isNotNullAppTracking = JNIEnv.GetMethodID (class_ref, "isNotNullAppTracking", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullAppTracking, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullAppTracking", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullAppTracking, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullAppTracking", "()Z"), __args);
 			}
 		}
 	}
@@ -1101,15 +1014,12 @@ namespace Com.Cylera.Sdk.V3.Payments {
 		{
 			if (id_setTipMode_Lcom_cylera_sdk_v3_payments_TipMode_ == IntPtr.Zero)
 				id_setTipMode_Lcom_cylera_sdk_v3_payments_TipMode_ = JNIEnv.GetMethodID (class_ref, "setTipMode", "(Lcom/cylera/sdk/v3/payments/TipMode;)Lcom/cylera/sdk/v3/payments/TransactionSettings;");
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Payments.TransactionSettings> (JNIEnv.CallObjectMethod (Handle, id_setTipMode_Lcom_cylera_sdk_v3_payments_TipMode_, __args), JniHandleOwnership.TransferLocalRef);
-				else
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Payments.TransactionSettings> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTipMode", "(Lcom/cylera/sdk/v3/payments/TipMode;)Lcom/cylera/sdk/v3/payments/TransactionSettings;"), __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Payments.TransactionSettings> (JNIEnv.CallObjectMethod (Handle, id_setTipMode_Lcom_cylera_sdk_v3_payments_TipMode_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Payments.TransactionSettings> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTipMode", "(Lcom/cylera/sdk/v3/payments/TipMode;)Lcom/cylera/sdk/v3/payments/TransactionSettings;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static bool n_IsNotNullForcePinEntryOnSwipe (IntPtr jnienv, IntPtr native__this)
@@ -1123,14 +1033,11 @@ namespace Com.Cylera.Sdk.V3.Payments {
 			get {
 				if (id_isNotNullForcePinEntryOnSwipe == IntPtr.Zero)
 					id_isNotNullForcePinEntryOnSwipe = JNIEnv.GetMethodID (class_ref, "isNotNullForcePinEntryOnSwipe", "()Z");
-				try {
-					JValue* __args = stackalloc JValue [0];
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (Handle, id_isNotNullForcePinEntryOnSwipe, __args);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullForcePinEntryOnSwipe", "()Z"), __args);
-				} finally {
-				}
+				JValue* __args = stackalloc JValue [0];
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotNullForcePinEntryOnSwipe, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNotNullForcePinEntryOnSwipe", "()Z"), __args);
 			}
 		}
 	}
@@ -1150,15 +1057,12 @@ namespace Com.Cylera.Sdk.V3.Payments {
 		{
 			if (id_setState_Lcom_cylera_sdk_v3_payments_CardTransactionState_ == IntPtr.Zero)
 				id_setState_Lcom_cylera_sdk_v3_payments_CardTransactionState_ = JNIEnv.GetMethodID (class_ref, "setState", "(Lcom/cylera/sdk/v3/payments/CardTransactionState;)Lcom/cylera/sdk/v3/payments/CardTransaction;");
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Payments.CardTransaction> (JNIEnv.CallObjectMethod (Handle, id_setState_Lcom_cylera_sdk_v3_payments_CardTransactionState_, __args), JniHandleOwnership.TransferLocalRef);
-				else
-					return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Payments.CardTransaction> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setState", "(Lcom/cylera/sdk/v3/payments/CardTransactionState;)Lcom/cylera/sdk/v3/payments/CardTransaction;"), __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Payments.CardTransaction> (JNIEnv.CallObjectMethod (Handle, id_setState_Lcom_cylera_sdk_v3_payments_CardTransactionState_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Payments.CardTransaction> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setState", "(Lcom/cylera/sdk/v3/payments/CardTransactionState;)Lcom/cylera/sdk/v3/payments/CardTransaction;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -59,15 +59,18 @@ namespace Com.Cylera.Sdk {
 		}
 	}
 
+	[global::Android.Runtime.Register ("com/cylera/sdk/GenericParcelable", DoNotGenerateAcw=true)]
+	internal partial class GenericParcelableInvoker : GenericParcelable {
+		public GenericParcelableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
 	[global::Android.Runtime.Register ("com/cylera/sdk/GenericClient", DoNotGenerateAcw=true)]
 	public partial class GenericClient : global::Java.Lang.Object {
 		protected GenericClient (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
-	[Register ("com/cylera/sdk/ValueExtractorEnum", "", "Com.Cylera.Sdk.IValueExtractorEnumInvoker")]
 	public partial interface IValueExtractorEnum : global::Android.Runtime.IJavaObject {
 		global::Java.Lang.Class DeclaringClass { get; }
-		[Register ("extractValue", "(Ljava/lang/Object;)Ljava/lang/Object;", "")]
 		global::Java.Lang.Object ExtractValue (global::Java.Lang.Object p0);
 		int Ordinal ();
 	}
@@ -75,7 +78,6 @@ namespace Com.Cylera.Sdk {
 
 namespace Com.Cylera.Sdk.V3 {
 
-	[Register ("com/cylera/sdk/v3/JSONifiable", "", "")]
 	public partial interface IJSONifiable : global::Android.Runtime.IJavaObject {
 	}
 

@@ -35,7 +35,26 @@ namespace Com.Cylera.Sdk.V1.Tender {
 
 	[global::Android.Runtime.Register ("com/cylera/sdk/v1/tender/Tender", DoNotGenerateAcw=true)]
 	public partial class Tender : global::Com.Cylera.Sdk.GenericParcelable {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v1/tender/Tender", ref java_class_handle); }
+		}
+
 		protected Tender (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public unsafe Tender () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Tender), class_ref, ref id_ctor, "()V", null);
+		}
+
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe Tender (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Tender), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+		}
 	}
 }
 
@@ -212,7 +231,26 @@ namespace Com.Cylera.Sdk.V3.Inventory {
 
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/inventory/Category", DoNotGenerateAcw=true)]
 	public partial class Category : global::Com.Cylera.Sdk.GenericParcelable {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/inventory/Category", ref java_class_handle); }
+		}
+
 		protected Category (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public unsafe Category () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Category), class_ref, ref id_ctor, "()V", null);
+		}
+
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe Category (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Category), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/inventory/Discount", DoNotGenerateAcw=true)]
@@ -232,7 +270,26 @@ namespace Com.Cylera.Sdk.V3.Inventory {
 
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/inventory/Modifier", DoNotGenerateAcw=true)]
 	public partial class Modifier : global::Com.Cylera.Sdk.GenericParcelable {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/inventory/Modifier", ref java_class_handle); }
+		}
+
 		protected Modifier (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public unsafe Modifier () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Modifier), class_ref, ref id_ctor, "()V", null);
+		}
+
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe Modifier (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Modifier), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/inventory/ModifierFdParcelable", DoNotGenerateAcw=true)]
@@ -242,7 +299,26 @@ namespace Com.Cylera.Sdk.V3.Inventory {
 
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/inventory/ModifierGroup", DoNotGenerateAcw=true)]
 	public partial class ModifierGroup : global::Com.Cylera.Sdk.GenericParcelable {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/inventory/ModifierGroup", ref java_class_handle); }
+		}
+
 		protected ModifierGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public unsafe ModifierGroup () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (ModifierGroup), class_ref, ref id_ctor, "()V", null);
+		}
+
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe ModifierGroup (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (ModifierGroup), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/inventory/Option", DoNotGenerateAcw=true)]
@@ -303,7 +379,26 @@ namespace Com.Cylera.Sdk.V3.Order {
 
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/order/Discount", DoNotGenerateAcw=true)]
 	public partial class Discount : global::Com.Cylera.Sdk.GenericParcelable {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/cylera/sdk/v3/order/Discount", ref java_class_handle); }
+		}
+
 		protected Discount (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public unsafe Discount () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Discount), class_ref, ref id_ctor, "()V", null);
+		}
+
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe Discount (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			CreateInstance (typeof (Discount), class_ref, ref id_ctor_Ljava_lang_String_, "(Ljava/lang/String;)V", p0);
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/order/DiscountFdParcelable", DoNotGenerateAcw=true)]
@@ -346,10 +441,6 @@ namespace Com.Cylera.Sdk.V3.Order {
 		protected LineItemMapFdParcelable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/order/LineItemModification", DoNotGenerateAcw=true)]
-	public partial class LineItemModification : global::Com.Cylera.Sdk.GenericParcelable {
-		protected LineItemModification (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
 
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/order/Modification", DoNotGenerateAcw=true)]
 	public partial class Modification : global::Com.Cylera.Sdk.GenericParcelable {
@@ -371,15 +462,7 @@ namespace Com.Cylera.Sdk.V3.Order {
 		protected PayType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/order/PerUnitLineItem", DoNotGenerateAcw=true)]
-	public partial class PerUnitLineItem : global::Com.Cylera.Sdk.GenericParcelable {
-		protected PerUnitLineItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
 
-	[global::Android.Runtime.Register ("com/cylera/sdk/v3/order/VariablePriceLineItem", DoNotGenerateAcw=true)]
-	public partial class VariablePriceLineItem : global::Com.Cylera.Sdk.GenericParcelable {
-		protected VariablePriceLineItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
 
 	[global::Android.Runtime.Register ("com/cylera/sdk/v3/order/VoidReason", DoNotGenerateAcw=true)]
 	public partial class VoidReason : global::Com.Cylera.Sdk.GenericParcelable {

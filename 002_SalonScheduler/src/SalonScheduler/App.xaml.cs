@@ -585,9 +585,9 @@ namespace SalonScheduler
             ScaleFactorX = ScreenWidth / sizeX;
             ScaleFactorY = ScreenHeight / sizeY;
 
-            IsTablet = true;
+            IsTablet = false;
             if (Xamarin.Forms.Device.Idiom == TargetIdiom.Tablet)
-                IsTablet = false;
+                IsTablet = true;
         }
 
         public static double GetFontNamedSize<T>(NamedSize size, T uitype)
@@ -999,7 +999,7 @@ namespace SalonScheduler
 
             if (string.IsNullOrEmpty(Merchant.Vip))
                 return false;
-            else if (featureNumber > Merchant.Vip.Length)
+            else if (featureNumber >= Merchant.Vip.Length)
                 return false;
 
             string vip = Merchant.Vip;

@@ -37,41 +37,36 @@ namespace Java.Lang
     {
         protected Enum(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
         public Class DeclaringClass => GetObject<Class>(JNIEnv.FindClass(JNIEnv.Get(Handle).Class), JniHandleOwnership.DoNotTransfer);
-        public int Ordinal() => Host.Ordinal(JNIEnv.Get(Handle));
+        public int Ordinal() => Host.Ordinal(JNIEnv.Get(Handle), GetType());
     }
 
     public sealed class Class : Object
     {
         public Class(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public string Name => ((string)JNIEnv.Get(Handle).Value).Replace('/', '.');
     }
 
     public sealed class Boolean : Object
     {
         public Boolean(bool value) : base(JNIEnv.Add(new HostObject("java/lang/Boolean", value)), JniHandleOwnership.DoNotTransfer) { }
         public Boolean(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public bool BooleanValue() => (bool)JNIEnv.Get(Handle).Value;
     }
 
     public sealed class Integer : Object
     {
         public Integer(int value) : base(JNIEnv.Add(new HostObject("java/lang/Integer", value)), JniHandleOwnership.DoNotTransfer) { }
         public Integer(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public int IntValue() => Convert.ToInt32(JNIEnv.Get(Handle).Value);
     }
 
     public sealed class Long : Object
     {
         public Long(long value) : base(JNIEnv.Add(new HostObject("java/lang/Long", value)), JniHandleOwnership.DoNotTransfer) { }
         public Long(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public long LongValue() => Convert.ToInt64(JNIEnv.Get(Handle).Value);
     }
 
     public sealed class Double : Object
     {
         public Double(double value) : base(JNIEnv.Add(new HostObject("java/lang/Double", value)), JniHandleOwnership.DoNotTransfer) { }
         public Double(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public double DoubleValue() => Convert.ToDouble(JNIEnv.Get(Handle).Value);
     }
 
     // A Java exception thrown by the host, surfaced to managed code.
@@ -101,9 +96,12 @@ namespace Android.OS
     // binder proxy, so its callers reach it through JNI as a process of their own would.
     public static class ServiceManager
     {
-        public static void AddService(string name, IBinder service) => Host.Services[name] = JNIEnv.ToLocalJniHandle(service);
+        public static void AddService(string name, IBinder service) { lock (Host.Services) Host.Services[name] = JNIEnv.ToLocalJniHandle(service); }
         public static IBinder GetService(string name)
-            => Host.Services.TryGetValue(name, out var h) ? Java.Lang.Object.GetObject<Binder>(JNIEnv.Add(new HostObject("android/os/BinderProxy", h)), JniHandleOwnership.TransferLocalRef) : null;
+        {
+            var h = Host.Service(name);
+            return h == IntPtr.Zero ? null : Java.Lang.Object.GetObject<Binder>(JNIEnv.Add(new HostObject("android/os/BinderProxy", h)), JniHandleOwnership.TransferLocalRef);
+        }
     }
 }
 
@@ -113,6 +111,5 @@ namespace Android.Accounts
     public class Account : Java.Lang.Object
     {
         public Account(string name, string type) : base(JNIEnv.Add(new HostObject("android/accounts/Account", name + "/" + type)), JniHandleOwnership.DoNotTransfer) { }
-        public string Name => ((string)JNIEnv.Get(Handle).Value).Split('/')[0];
     }
 }

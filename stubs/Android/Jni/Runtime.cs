@@ -102,7 +102,7 @@ namespace Android.Runtime
         public static IntPtr ToLocalJniHandle(IJavaObject value)
         {
             if (value == null) return IntPtr.Zero;
-            if (value.Handle == IntPtr.Zero && value is Java.Lang.Object o) o.SetPeerHandle(Add(new HostObject(Host.JavaName(o.GetType()), null) { Peer = o }));
+            if (value.Handle == IntPtr.Zero && value is Java.Lang.Object o) o.SetPeerHandle(Add(new HostObject(Host.JavaName(o.GetType()), null) { Peer = o, Managed = !Host.IsBindingType(o.GetType()) }));
             return value.Handle;
         }
 
@@ -113,36 +113,32 @@ namespace Android.Runtime
             for (int k = 0; k < n; k++) a[k] = args[k];
             return a;
         }
-        static IntPtr Call(IntPtr obj, IntPtr id, JValue[] args)
+        static JValue Call(IntPtr obj, IntPtr id, JValue[] args, bool nonvirtual)
         {
             var (name, sig) = MemberOf(id);
-            return Host.Invoke(Get(obj), obj, name, sig, args ?? new JValue[0]).l;
+            return Host.Invoke(Get(obj), obj, name, sig, args ?? new JValue[0], nonvirtual);
         }
-        static JValue CallValue(IntPtr obj, IntPtr id, JValue[] args)
-        {
-            var (name, sig) = MemberOf(id);
-            return Host.Invoke(Get(obj), obj, name, sig, args ?? new JValue[0]);
-        }
+        static JValue Call(IntPtr obj, IntPtr id, JValue* args, bool nonvirtual) => Call(obj, id, Args(args, MemberOf(id).Sig), nonvirtual);
 
-        public static IntPtr CallObjectMethod(IntPtr obj, IntPtr id) => Call(obj, id, null);
-        public static IntPtr CallObjectMethod(IntPtr obj, IntPtr id, JValue* args) => Call(obj, id, Args(args, MemberOf(id).Sig));
-        public static IntPtr CallObjectMethod(IntPtr obj, IntPtr id, params JValue[] args) => Call(obj, id, args);
-        public static bool CallBooleanMethod(IntPtr obj, IntPtr id) => CallValue(obj, id, null).z;
-        public static bool CallBooleanMethod(IntPtr obj, IntPtr id, JValue* args) => CallValue(obj, id, Args(args, MemberOf(id).Sig)).z;
-        public static bool CallBooleanMethod(IntPtr obj, IntPtr id, params JValue[] args) => CallValue(obj, id, args).z;
-        public static void CallVoidMethod(IntPtr obj, IntPtr id) => Call(obj, id, null);
-        public static void CallVoidMethod(IntPtr obj, IntPtr id, JValue* args) => Call(obj, id, Args(args, MemberOf(id).Sig));
-        public static void CallVoidMethod(IntPtr obj, IntPtr id, params JValue[] args) => Call(obj, id, args);
-        // Non-virtual calls reach the same in-memory object: the stand-in has no Java class hierarchy to bypass.
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr obj, IntPtr cls, IntPtr id) => Call(obj, id, null);
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr obj, IntPtr cls, IntPtr id, JValue* args) => CallObjectMethod(obj, id, args);
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr obj, IntPtr cls, IntPtr id, params JValue[] args) => Call(obj, id, args);
-        public static bool CallNonvirtualBooleanMethod(IntPtr obj, IntPtr cls, IntPtr id) => CallBooleanMethod(obj, id);
-        public static bool CallNonvirtualBooleanMethod(IntPtr obj, IntPtr cls, IntPtr id, JValue* args) => CallBooleanMethod(obj, id, args);
-        public static bool CallNonvirtualBooleanMethod(IntPtr obj, IntPtr cls, IntPtr id, params JValue[] args) => CallValue(obj, id, args).z;
-        public static void CallNonvirtualVoidMethod(IntPtr obj, IntPtr cls, IntPtr id) => Call(obj, id, null);
-        public static void CallNonvirtualVoidMethod(IntPtr obj, IntPtr cls, IntPtr id, JValue* args) => CallVoidMethod(obj, id, args);
-        public static void CallNonvirtualVoidMethod(IntPtr obj, IntPtr cls, IntPtr id, params JValue[] args) => Call(obj, id, args);
+        public static IntPtr CallObjectMethod(IntPtr obj, IntPtr id) => Call(obj, id, (JValue[])null, false).l;
+        public static IntPtr CallObjectMethod(IntPtr obj, IntPtr id, JValue* args) => Call(obj, id, args, false).l;
+        public static IntPtr CallObjectMethod(IntPtr obj, IntPtr id, params JValue[] args) => Call(obj, id, args, false).l;
+        public static bool CallBooleanMethod(IntPtr obj, IntPtr id) => Call(obj, id, (JValue[])null, false).z;
+        public static bool CallBooleanMethod(IntPtr obj, IntPtr id, JValue* args) => Call(obj, id, args, false).z;
+        public static bool CallBooleanMethod(IntPtr obj, IntPtr id, params JValue[] args) => Call(obj, id, args, false).z;
+        public static void CallVoidMethod(IntPtr obj, IntPtr id) => Call(obj, id, (JValue[])null, false);
+        public static void CallVoidMethod(IntPtr obj, IntPtr id, JValue* args) => Call(obj, id, args, false);
+        public static void CallVoidMethod(IntPtr obj, IntPtr id, params JValue[] args) => Call(obj, id, args, false);
+        // A non-virtual call runs the Java class's own method: the host's, never a managed override.
+        public static IntPtr CallNonvirtualObjectMethod(IntPtr obj, IntPtr cls, IntPtr id) => Call(obj, id, (JValue[])null, true).l;
+        public static IntPtr CallNonvirtualObjectMethod(IntPtr obj, IntPtr cls, IntPtr id, JValue* args) => Call(obj, id, args, true).l;
+        public static IntPtr CallNonvirtualObjectMethod(IntPtr obj, IntPtr cls, IntPtr id, params JValue[] args) => Call(obj, id, args, true).l;
+        public static bool CallNonvirtualBooleanMethod(IntPtr obj, IntPtr cls, IntPtr id) => Call(obj, id, (JValue[])null, true).z;
+        public static bool CallNonvirtualBooleanMethod(IntPtr obj, IntPtr cls, IntPtr id, JValue* args) => Call(obj, id, args, true).z;
+        public static bool CallNonvirtualBooleanMethod(IntPtr obj, IntPtr cls, IntPtr id, params JValue[] args) => Call(obj, id, args, true).z;
+        public static void CallNonvirtualVoidMethod(IntPtr obj, IntPtr cls, IntPtr id) => Call(obj, id, (JValue[])null, true);
+        public static void CallNonvirtualVoidMethod(IntPtr obj, IntPtr cls, IntPtr id, JValue* args) => Call(obj, id, args, true);
+        public static void CallNonvirtualVoidMethod(IntPtr obj, IntPtr cls, IntPtr id, params JValue[] args) => Call(obj, id, args, true);
 
         // Creation: an exact binding type makes a host object of its Java class; a managed subclass makes a peer.
         public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr ctorId, JValue* args) => StartCreateInstance(jclass, ctorId, Args(args, MemberOf(ctorId).Sig));

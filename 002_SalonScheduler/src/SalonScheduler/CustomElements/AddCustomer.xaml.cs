@@ -320,9 +320,9 @@ namespace SalonScheduler.CustomElements
 					btnSaveOne.IsEnabled = false;
 					if (newCustomer) //if new customer
 					{
-						// With all three address parts filled in, the customer is created with the
-						// address and the duplicate-phone check below is skipped.
-						if(!address.Equals("Address") && !city.Equals("City") && !zip.Equals("Zip"))
+						// With any address part filled in, all three are needed; the customer is then
+						// created with the address and the duplicate-phone check below is skipped.
+						if(!address.Equals("Address") || !city.Equals("City") || !zip.Equals("Zip"))
                         {
 							if (!address.Equals("Address") && !city.Equals("City") && !zip.Equals("Zip"))
 							{

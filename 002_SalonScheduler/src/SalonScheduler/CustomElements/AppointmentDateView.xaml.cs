@@ -613,7 +613,7 @@ namespace SalonScheduler.CustomElements
                                 App.MerchantService.RemoveAppointment(id, true, true);
                                 id = id + 1;
                                 cnt++;
-                                next = App.MerchantService.GetAppointment(id + 1);
+                                next = App.MerchantService.GetAppointment(id);
                             }
                             App.root.ShowAlert("Deleted " + cnt.ToString() + " appointments.");
                         }
@@ -811,7 +811,7 @@ namespace SalonScheduler.CustomElements
                     }
                     else
                     {
-                        ReplyToShow2 = Append(ReplyToShow2, date + " at " + time + " at " + time);
+                        ReplyToShow2 = Append(ReplyToShow2, date + " at " + time + " by " + recinfo[1]);
                     }
 
                 }

@@ -2120,7 +2120,7 @@ namespace SalonScheduler.CustomElements
 										color = service.Color;
                                     } else
                                     {
-										color = acolor.ToString();
+										color = acolor.ToRGBString();
                                     }
 								}
 								else

@@ -397,7 +397,7 @@ namespace SalonScheduler.CustomElements
 
                 foreach (var cust in custList)
                 {
-                    App.AllCustomers.Add(cust.POSID, cust.FullName + "," + cust.GetPhoneNumber());
+                    App.AllCustomers[cust.POSID] = cust.FullName + "," + cust.GetPhoneNumber();
                 }         
             }
 

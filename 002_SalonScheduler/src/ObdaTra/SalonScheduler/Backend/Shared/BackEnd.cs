@@ -17,6 +17,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
     public partial class BackEnd
     {
         const string Expand = "?expand=phoneNumbers,emailAddresses,addresses";
+        internal const string AllTables = "ACSEM";
 
         public SafMgr safMgr;
         readonly MainDB mainDB;
@@ -37,7 +38,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
         //--- LIFECYCLE / STATUS ---
         public InitStatus Initialize() => !mainDB.Init() || !safDB.Init() ? InitStatus.Failed : GetMerchant() == null ? InitStatus.DBNotReady : InitStatus.Success;
         public void CloseBackEnd() { safMgr.Close(); mainDB.Close(); safDB.Close(); }
-        public int GetChanges() => safMgr.Pull(GetMerchantPOSID(), false, "ACSEM");
+        public int GetChanges() => safMgr.Pull(GetMerchantPOSID(), false, AllTables);
         public int ClearChanges() => safDB.DeleteRecs<SaFRec>();
         public int GetNumChanges() => safDB.GetAllRecs<SaFRec>()?.Count ?? 0;
         public bool GetSAFStatus() => safMgr.Busy;
@@ -59,7 +60,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
             {
                 Merchant m = GetMerchant();
                 Device d = GetDevice();
-                ok = m != null && (await FindEmployeeAsync(m.POSID, m.AuthURL, m.AuthToken, d.SvcEmpPIN))?.id == d.SvcEmpPOSID;
+                ok = m != null && await FindEmployeeAsync(m.POSID, m.AuthURL, m.AuthToken, d.SvcEmpPIN) is CyleraEmployee emp && emp.id == d.SvcEmpPOSID;
             }
             catch (Exception e) { LOG($"BackEnd.AuthUserAsync.EXCEPTION={e.Message}"); }
             MessagingCenter.Send<BackEnd, UserAuthResult>(this, "UserAuthResult", new UserAuthResult { Type = global::SalonScheduler.ResultType.Merchant, Value = ok });
@@ -116,14 +117,15 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
 
         //--- CLOUD SYNC (backend server) ---
         /// <summary>
-        /// Refills the local DB from every record the backend server holds for the merchant:
+        /// Sends the queue, then refills the local DB from every record the backend server holds for the merchant:
         /// includeCustomers &lt; 0 settings, services and service employees; &gt; 0 appointments; 0 all.
         /// An empty cloud is reported with "DBPopResult" so the app pushes its DB.
         /// </summary>
         public bool PullDBFromCloud(string merchantPOSID, long includeCustomers = 0)
         {
             Merchant m = GetMerchant() ?? lastMerchant;
-            int n = safMgr.Pull(merchantPOSID, true, includeCustomers < 0 ? "MSE" : includeCustomers > 0 ? "A" : "ACSEM");
+            safMgr.RetrySendChanges();
+            int n = safMgr.Pull(merchantPOSID, true, includeCustomers < 0 ? "MSE" : includeCustomers > 0 ? "A" : AllTables);
             if (GetMerchant() == null && m != null)
                 UpdateMerchant(m, false, false);
             if (n == 0 && includeCustomers == 0)
@@ -311,8 +313,8 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
         {
             List<Customer> added = new List<Customer>();
             foreach (CyleraCustomer cc in (await ListAsync<CyleraCustomer>("", Expand) ?? new List<CyleraCustomer>()).Where(c => c.customerSince >= since && GetCustomer(c.id) == null))
-                if (Save(new Customer(cc, 2, 0), DB.Op.Insert, false))
-                    added.Add(GetCustomer(cc.id));
+                if (new Customer(cc, 2, 0) is Customer c && Save(c, DB.Op.Insert, false))
+                    added.Add(c);
             return added;
         }
 
@@ -495,7 +497,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
         /// </summary>
         bool SaveLocal(MainRec rec)
         {
-            if (rec.TableID != 'A')
+            if (rec.TableID != 'A' && !string.IsNullOrEmpty(rec.POSID))
                 foreach (MainRec old in Recs(rec.TableID, rec.POSID).Where(r => r.ID != rec.ID).ToList())
                     DBCall(nameof(DB.DeleteRec_PK), rec.TableID, old.ID);
             return mainDB.SaveRec_PK(rec, DB.Op.Upsert);
@@ -521,15 +523,15 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
 
         /// <summary>
         /// Applies a change another device sent (a SaF message "0I|0U|0R&lt;HostRec&gt;" or "0D&lt;T&gt;||pk||[posID||]")
-        /// and tells the app with "Sync" (the message less its '0'). Device records stay local.
+        /// and, with notify, tells the app with "Sync" (the message less its '0'). Device records stay local.
         /// </summary>
-        internal bool ApplyChange(string msg)
+        internal bool ApplyChange(string msg, bool notify)
         {
             if (msg == null || msg.Length < 3 || msg[0] != '0' || msg[2] == 'D' || !HostRec.IsTableID(msg[2]))
                 return false;
             string[] fields = msg.Substring(2).Split(HostRec.FieldSeparator);
             bool ok = msg[1] == 'D' ? fields.Length > 1 && long.TryParse(fields[1], out long id) && Remove(msg[2], id, "", false) : SaveLocal(new HostRec(msg.Substring(2)).ToMainRec());
-            if (ok)
+            if (ok && notify)
                 Sync(msg.Substring(1));
             return ok;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -41,7 +42,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
         }
 
         /// <summary>
-        /// Sends the queued changes, oldest first; each one acked with '1' is removed from the queue.
+        /// Sends the queued changes, oldest first, until the queue is empty; each one acked with '1' is removed.
         /// Returns the number sent, or -1 when the server could not be reached.
         /// </summary>
         public int RetrySendChanges()
@@ -55,13 +56,14 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
                 try
                 {
                     int nSent = 0;
-                    foreach (SaFRec rec in (safDB.GetAllRecs<SaFRec>() ?? new()).OrderBy(r => r.UTC_PK))
-                    {
-                        if (tcp.SendREQ_RecvBYTE(rec.ToString(backEnd.GetDevice().DeviceID.ToString("D24"), merchantPOSID.PadRight(16)), out byte ack) < 0 || ack != (byte)'1')
-                            return backEnd.NetConnect(-1);
-                        safDB.DeleteRec_PK<SaFRec>(rec.UTC_PK);
-                        nSent++;
-                    }
+                    for (List<SaFRec> recs; (recs = safDB.GetAllRecs<SaFRec>()) != null && recs.Count > 0;)
+                        foreach (SaFRec rec in recs.OrderBy(r => r.UTC_PK))
+                        {
+                            if (tcp.SendREQ_RecvBYTE(rec.ToString(backEnd.GetDevice().DeviceID.ToString("D24"), merchantPOSID.PadRight(16)), out byte ack) < 0 || ack != (byte)'1'
+                                || !safDB.DeleteRec_PK<SaFRec>(rec.UTC_PK))
+                                return backEnd.NetConnect(-1);
+                            nSent++;
+                        }
                     return backEnd.NetConnect(nSent);
                 }
                 finally { Busy = false; }
@@ -91,7 +93,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
             try
             {
                 string rsp = Admin(merchantPOSID, $"PULL||{lastKey}||", all ? 0 : backEnd.GetDevice().DeviceID);
-                if (rsp == null)
+                if (rsp == null || rsp == "FAIL")
                     return -1;
                 int nApplied = 0;
                 foreach (string rec in rsp.Split(HostRec.RecordSeparator, StringSplitOptions.RemoveEmptyEntries))
@@ -100,11 +102,11 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
                     if (sep > 0 && long.TryParse(rec.Substring(0, sep), out long key))
                     {
                         lastKey = Math.Max(lastKey, key);
-                        if (rec.Length > sep + 4 && tables.IndexOf(rec[sep + 4]) >= 0 && backEnd.ApplyChange(rec.Substring(sep + 2)))
+                        if (rec.Length > sep + 4 && tables.IndexOf(rec[sep + 4]) >= 0 && backEnd.ApplyChange(rec.Substring(sep + 2), !all))
                             nApplied++;
                     }
                 }
-                if (merchantPOSID == backEnd.GetMerchantPOSID())
+                if (merchantPOSID == backEnd.GetMerchantPOSID() && (!all || tables == BackEnd.AllTables))
                     File.WriteAllText(keyFile, lastKey.ToString());
                 if (nApplied > 0)
                     backEnd.Sync("SyncCompletedEnd");
@@ -145,7 +147,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
 
         Task OnNotice(string payload)
         {
-            if (payload != null && payload.Length > 24 && payload.Substring(0, 24) != backEnd.GetDevice().DeviceID.ToString("D24") && backEnd.ApplyChange(payload.Substring(24)))
+            if (payload != null && payload.Length > 24 && payload.Substring(0, 24) != backEnd.GetDevice().DeviceID.ToString("D24") && backEnd.ApplyChange(payload.Substring(24), true))
                 backEnd.Sync("SyncCompletedEnd");
             return Task.CompletedTask;
         }
