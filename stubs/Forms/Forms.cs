@@ -9,11 +9,8 @@ namespace Xamarin.Forms
 {
     public static class Forms
     {
-        public static bool IsInitialized { get; private set; }
-
         public static void Init(Context activity, Bundle bundle)
         {
-            if (IsInitialized) return;
             MainQueue.Attach();
             Device.PlatformServices = new PlatformServices();
             Device.Info = new ScreenDeviceInfo();
@@ -21,7 +18,6 @@ namespace Xamarin.Forms
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
             DependencyService.Register<IDeserializer, PropertiesDeserializer>();
             TextScreen.Attach();
-            IsInitialized = true;
         }
     }
 }

@@ -15,8 +15,10 @@ namespace Xamarin.Forms.Platform.Android
         public static bool IsMainThread => Thread.CurrentThread == Thread;
         public static bool HasWork { get { lock (gate) return work.Count > 0; } }
 
+        // The thread that calls this becomes the main thread; work left from an earlier start is dropped.
         public static void Attach()
         {
+            lock (gate) { work.Clear(); timers.Clear(); }
             Thread = Thread.CurrentThread;
             SynchronizationContext.SetSynchronizationContext(new Context());
         }

@@ -37,7 +37,8 @@ namespace Xamarin.Forms.Platform.Android
         static readonly Dictionary<Type, FieldInfo[]> nameFields = new Dictionary<Type, FieldInfo[]>();
         static readonly object console = new object();
         static Page shown;
-        static volatile bool quitting, busy;
+        static Action stop;
+        static volatile bool busy, attached;
 
         public static void Print(string line)
         {
@@ -57,10 +58,12 @@ namespace Xamarin.Forms.Platform.Android
             return dialog.Answer.Task;
         }
 
-        public static void Quit() => quitting = true;
+        public static void Quit() => stop?.Invoke();
 
         internal static void Attach()
         {
+            if (attached) return;
+            attached = true;
             MessagingCenter.Subscribe<Page, AlertArguments>(typeof(TextScreen), Page.AlertSignalName, async (page, a) =>
                 a.SetResult(await Ask("alert", a.Title, a.Message, new[] { a.Accept, a.Cancel }.Where(o => o != null).ToArray()) == a.Accept));
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(typeof(TextScreen), Page.ActionSheetSignalName, async (page, a) =>
@@ -76,23 +79,27 @@ namespace Xamarin.Forms.Platform.Android
         public static void Run(TextReader input)
         {
             var next = new SemaphoreSlim(0);
-            busy = true; quitting = false;
+            var over = false;
+            stop = () => over = true;
+            dialogs.Clear();
+            shown = null;
+            busy = true;
             MainQueue.Post(() => Settle(DateTime.UtcNow, next));
             MainQueue.StartTimer(TimeSpan.FromMilliseconds(50), () => { ShowTop(); return true; });
             new Thread(() =>
             {
                 next.Wait();
                 string line;
-                while (!quitting && (line = input.ReadLine()) != null)
+                while (!over && (line = input.ReadLine()) != null)
                 {
                     var text = line.Trim();
                     if (text.Length == 0 || text.StartsWith("#")) continue;
                     MainQueue.Post(() => Command(text, next));
                     next.Wait();
                 }
-                quitting = true;
+                MainQueue.Post(Quit);
             }) { IsBackground = true }.Start();
-            MainQueue.RunUntil(() => quitting);
+            MainQueue.RunUntil(() => over);
         }
 
         static void Command(string line, SemaphoreSlim next)
@@ -107,7 +114,7 @@ namespace Xamarin.Forms.Platform.Android
                 switch (words[0].ToLowerInvariant())
                 {
                     case "show": break;
-                    case "quit": quitting = true; next.Release(); return;
+                    case "quit": Quit(); next.Release(); return;
                     case "wait":
                         started = DateTime.UtcNow.AddSeconds(double.Parse(words[1], CultureInfo.InvariantCulture));
                         break;
@@ -324,6 +331,7 @@ namespace Xamarin.Forms.Platform.Android
             if (int.TryParse(key, out var n) && n >= 0 && n < targets.Count) return targets[n];
             return targets.FirstOrDefault(t => t.ItemIndex < 0 && t.Name == key)
                 ?? targets.FirstOrDefault(t => t.ItemIndex < 0 && string.Equals(Value(t.Element)?.Trim('"'), key, StringComparison.OrdinalIgnoreCase))
+                ?? targets.FirstOrDefault(t => t.ItemIndex < 0 && t.Element.GetType().Name == key)
                 ?? targets.FirstOrDefault(t => t.ItemIndex < 0 && (Value(t.Element) ?? "").IndexOf(key, StringComparison.OrdinalIgnoreCase) >= 0)
                 ?? throw new ArgumentException("no element " + key + " on the screen");
         }

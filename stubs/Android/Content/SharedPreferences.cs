@@ -26,19 +26,20 @@ namespace Android.Content
         readonly string path;
         Dictionary<string, string> values;
 
-        SharedPreferences(string name)
+        SharedPreferences(string path)
         {
-            var dir = Environment.GetEnvironmentVariable("SALON_DATA_DIR");
-            if (string.IsNullOrEmpty(dir)) dir = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            path = Path.Combine(dir, "shared_prefs", name + ".json");
+            this.path = path;
             values = File.Exists(path) ? JsonConvert.DeserializeObject<Dictionary<string, string>>(File.ReadAllText(path)) : new Dictionary<string, string>();
         }
 
         public static SharedPreferences Open(string name)
         {
+            var dir = Environment.GetEnvironmentVariable("SALON_DATA_DIR");
+            if (string.IsNullOrEmpty(dir)) dir = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            var path = Path.Combine(dir, "shared_prefs", name + ".json");
             lock (open)
             {
-                if (!open.TryGetValue(name, out var prefs)) open[name] = prefs = new SharedPreferences(name);
+                if (!open.TryGetValue(path, out var prefs)) open[path] = prefs = new SharedPreferences(path);
                 return prefs;
             }
         }

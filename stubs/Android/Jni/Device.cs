@@ -9,8 +9,8 @@ using JsonValue = Newtonsoft.Json.Linq.JValue;
 
 namespace Android.Runtime
 {
-    internal sealed class Connector { public IntPtr Listener; }
-    internal sealed class Service { public string Name; }
+    internal sealed class Connector { }
+    internal sealed class Service { }
 
     internal static class Device
     {
@@ -20,7 +20,7 @@ namespace Android.Runtime
         static long next;
 
         // A connector throws the failure as a Java exception; a service call writes it into its ResultStatus.
-        internal static object Call(object target, string name, string sig, object[] a, HostObject status)
+        internal static object Call(string name, string sig, object[] a, HostObject status)
         {
             if (status != null) a = a.Take(a.Length - 1).ToArray();
             if (sig.Contains("ServiceConnector$Callback;")) throw new Java.Lang.Throwable("java.lang.UnsupportedOperationException: " + name + " with a callback");
@@ -166,7 +166,11 @@ namespace Android.Runtime
         static void Changed(string orderId)
         {
             foreach (var h in listeners.ToList())
-                Host.Invoke(JNIEnv.Get(h), h, "onOrderUpdated", "(Ljava/lang/String;Z)V", new[] { new JValue(JNIEnv.NewString(orderId)), new JValue(false) }, false);
+            {
+                var id = JNIEnv.NewString(orderId);
+                Host.Invoke(JNIEnv.Get(h), h, "onOrderUpdated", "(Ljava/lang/String;Z)V", new[] { new JValue(id), new JValue(false) }, false);
+                JNIEnv.DeleteLocalRef(id);
+            }
         }
     }
 }

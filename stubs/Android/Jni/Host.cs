@@ -25,7 +25,7 @@ namespace Android.Runtime
             {
                 if (Services.TryGetValue(name, out var h)) return h;
                 var cls = name == "inventory" ? "com/cylera/sdk/v3/inventory/IInventoryService$Stub" : name == "order" ? "com/cylera/sdk/v3/order/IOrderService$Stub" : null;
-                return cls == null ? IntPtr.Zero : Services[name] = JNIEnv.Add(new HostObject(cls, new Service { Name = name }));
+                return cls == null ? IntPtr.Zero : Services[name] = JNIEnv.Add(new HostObject(cls, new Service()));
             }
         }
         static int assemblyCount;
@@ -166,7 +166,7 @@ namespace Android.Runtime
         // ---- creation, statics, enums ----
         internal static HostObject Create(string cls, string sig, JValue[] args)
         {
-            if (Extends(cls, "com/cylera/sdk/v1/ServiceConnector")) return new HostObject(cls, new Connector { Listener = args.Length > 2 ? args[2].l : IntPtr.Zero });
+            if (Extends(cls, "com/cylera/sdk/v1/ServiceConnector")) return new HostObject(cls, new Connector());
             var ps = ParamTypes(sig);
             if (ps.Count == 0 && TypesFor(cls).Any(t => t.IsAbstract || typeof(Android.OS.IBinder).IsAssignableFrom(t))) return new HostObject(cls, null);
             JToken json = new JObject();
@@ -202,8 +202,8 @@ namespace Android.Runtime
             {
                 case IntPtr remote when o.Class == "android/os/BinderProxy": return Invoke(JNIEnv.Get(remote), remote, name, sig, args, false);
                 case EnumConst e: return Return(EnumCall(e, name, args), sig);
-                case Connector c: return Return(Device.Call(c, name, sig, Values(sig, args), null), sig);
-                case Service s: return Return(Device.Call(s, name, sig, Values(sig, args), args.Length > 0 && ParamTypes(sig).Last() == "Lcom/cylera/sdk/v1/ResultStatus;" ? JNIEnv.Get(args.Last().l) : null), sig);
+                case Connector _: return Return(Device.Call(name, sig, Values(sig, args), null), sig);
+                case Service _: return Return(Device.Call(name, sig, Values(sig, args), args.Length > 0 && ParamTypes(sig).Last() == "Lcom/cylera/sdk/v1/ResultStatus;" ? JNIEnv.Get(args.Last().l) : null), sig);
                 case JObject json: return Return(Record(o, json, self, name, sig, args), sig);
             }
             throw new Java.Lang.Throwable("java.lang.NoSuchMethodError: " + o.Class + "." + name + sig);
@@ -260,7 +260,9 @@ namespace Android.Runtime
                     var a = args[i - 2]; var pt = ps[i].ParameterType;
                     call[i] = pt == typeof(bool) ? a.z : pt == typeof(int) ? a.i : pt == typeof(long) ? a.j : pt == typeof(double) ? a.d : (object)a.l;
                 }
-                var r = d.DynamicInvoke(call);
+                object r;
+                try { r = d.DynamicInvoke(call); }
+                catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw(e.InnerException); throw; }
                 result = r switch { bool b => new JValue(b), int i => new JValue(i), long l => new JValue(l), double x => new JValue(x), IntPtr h => new JValue(h), _ => default };
                 return true;
             }

@@ -94,8 +94,18 @@ namespace Android.Runtime
         }
 
         public static IntPtr NewString(string s) => s == null ? IntPtr.Zero : Add(new HostObject("java/lang/String", s));
-        public static string GetString(IntPtr h, JniHandleOwnership transfer) => (string)Get(h)?.Value;
-        public static void DeleteLocalRef(IntPtr h) { }
+        public static string GetString(IntPtr h, JniHandleOwnership transfer)
+        {
+            var s = (string)Get(h)?.Value;
+            if (transfer == JniHandleOwnership.TransferLocalRef) DeleteLocalRef(h);
+            return s;
+        }
+        // Strings, lists and maps that no managed peer holds are dropped from the table with their last reference.
+        public static void DeleteLocalRef(IntPtr h)
+        {
+            lock (handles)
+                if (handles.TryGetValue(h, out var o) && o.Peer == null && (o.Class == "java/lang/String" || o.Class == "java/util/ArrayList" || o.Class == "java/util/HashMap")) handles.Remove(h);
+        }
         public static void DeleteGlobalRef(IntPtr h) { }
         public static IntPtr NewGlobalRef(IntPtr h) => h;
 
@@ -156,7 +166,12 @@ namespace Android.Runtime
     public class JavaList<T>
     {
         public static IList<T> FromJniHandle(IntPtr h, JniHandleOwnership transfer)
-            => h == IntPtr.Zero ? null : ((JArray)JNIEnv.Get(h).Value).Select(t => (T)Host.FromJson(t, typeof(T))).ToList();
+        {
+            if (h == IntPtr.Zero) return null;
+            var list = ((JArray)JNIEnv.Get(h).Value).Select(t => (T)Host.FromJson(t, typeof(T))).ToList();
+            if (transfer == JniHandleOwnership.TransferLocalRef) JNIEnv.DeleteLocalRef(h);
+            return list;
+        }
         public static IntPtr ToLocalJniHandle(IList<T> items)
             => items == null ? IntPtr.Zero : JNIEnv.Add(new HostObject("java/util/ArrayList", new JArray(items.Select(i => Host.ToJson(i)))));
     }
