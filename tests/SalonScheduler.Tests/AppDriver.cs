@@ -23,9 +23,16 @@ namespace SalonScheduler.Tests
             var output = new StringWriter();
             Console.SetIn(new StringReader(string.Join("\n", commands) + "\nquit\n"));
             Console.SetOut(output);
-            try { System.Reflection.Assembly.Load("Launcher").EntryPoint.Invoke(null, new object[] { new[] { "--data", dataDir } }); }
+            try { new Fresh().LoadFromAssemblyPath(Path.Combine(AppContext.BaseDirectory, "Launcher.dll")).EntryPoint.Invoke(null, new object[] { new[] { "--data", dataDir } }); }
             finally { Console.SetIn(stdin); Console.SetOut(stdout); }
             return output.ToString();
+        }
+
+        // Each run loads the program's own assemblies afresh, as a new process would: no static state carries over from an earlier run.
+        sealed class Fresh : System.Runtime.Loader.AssemblyLoadContext
+        {
+            protected override System.Reflection.Assembly Load(System.Reflection.AssemblyName name) =>
+                File.Exists(Path.Combine(AppContext.BaseDirectory, name.Name + ".dll")) ? LoadFromAssemblyPath(Path.Combine(AppContext.BaseDirectory, name.Name + ".dll")) : null;
         }
 
         // The sign-in every job starts with: the seeded merchant and an employee's PIN.

@@ -316,6 +316,10 @@ namespace SalonScheduler
 
                 if (Application.Current.Properties.TryGetValue("extraPrint", out object extraPrintObj))
                     extraPrint = (bool)extraPrintObj;
+                if (Application.Current.Properties.TryGetValue("checkinprint", out object checkInPrintObj))
+                    checkInPrint = (bool)checkInPrintObj;
+                if (Application.Current.Properties.TryGetValue("hideprices", out object hidePricesObj))
+                    hidePrices = (bool)hidePricesObj;
 
                 if (Application.Current.Properties.TryGetValue("uselogger", out object loggerObj))
                     useLogger = (bool)loggerObj;

@@ -11,6 +11,7 @@ using PaletteEx = ColorExtensions.PaletteEx;
 using SalonScheduler.Helpers;
 using Plugin.LocalNotifications;
 using PhoneNumbers;
+using SalonScheduler.CustomElements;
 
 namespace SalonScheduler
 {
@@ -148,7 +149,7 @@ namespace SalonScheduler
                 MakeItem(PaletteEx.AccentColor, PaletteEx.List1, !App.noConfirm, "Require Employee Confirmations", "useconfirmations", Color.Gray);
                 MakeItem(PaletteEx.AccentColor, PaletteEx.List2, App.doubleBookingCheck, "Warn if Double Booking", "doublebookingwarn", Color.Gray);
                 MakeItem(PaletteEx.AccentColor, PaletteEx.List1, App.preventDoubleBooking, "Prevent Double Booking", "doublebookingprevent", Color.Gray);
-                MakeItem(PaletteEx.AccentColor, PaletteEx.List2, App.checkInPrint, "Print Info when Checking In", "printcheckin", Color.Gray);
+                MakeItem(PaletteEx.AccentColor, PaletteEx.List2, App.extraPrint, "Print Info when Checking In", "printcheckin", Color.Gray);
                 MakeItem(PaletteEx.AccentColor, PaletteEx.List1, App.checkInPrint, "Print Customer Notes on Checkin", "checkinprint", Color.Gray);
                 MakeItem(PaletteEx.AccentColor, PaletteEx.List2, App.hidePrices, "Hide Prices On Customer Notes", "hideprices", Color.Gray);
                 MakeItem(PaletteEx.AccentColor, PaletteEx.List1, after.Track, "Track Who Updates Appointments", "trackappt", Color.Gray);
@@ -580,13 +581,13 @@ namespace SalonScheduler
                     cc = Confirm(desc, "Print Customer Info with Check In?", "Yes", "No");
                     if (await UserDialogs.Instance.ConfirmAsync(cc))
                     {
-                        App.checkInPrint = true;
+                        App.extraPrint = true;
                     }
                     else
                     {
-                        App.checkInPrint = false;
+                        App.extraPrint = false;
                     }
-                    Application.Current.Properties["checkinprint"] = App.checkInPrint;
+                    Application.Current.Properties["extraPrint"] = App.extraPrint;
                     await Application.Current.SavePropertiesAsync();
                     EditMerchantDetails();
                     return;

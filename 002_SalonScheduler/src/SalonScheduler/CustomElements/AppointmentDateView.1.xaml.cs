@@ -91,6 +91,8 @@ namespace SalonScheduler.CustomElements
 
         public void NewNoteSaved(string posid)
         {
+            // The editors save their own copy of the customer; reload it so the list shows the change.
+            currentCustomer = App.GetCustomerEx(posid);
             LoadNotes(posid);
             ShowCustomerNotesFrame();
             ShowTop();

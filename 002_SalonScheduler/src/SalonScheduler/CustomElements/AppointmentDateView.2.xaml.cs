@@ -386,10 +386,9 @@ namespace SalonScheduler.CustomElements
             int weeksBetween;
             int.TryParse(repeatWeeks.Text, out weeksBetween);
 
-            // After this decrement the loop makes weeksBetween-1 copies. With repeatWeeks "4" and
-            // repeatNumber "2" it adds 3 appointments, 14, 28 and 42 days after the original, with
-            // IDs start_id+1 to start_id+3.
-            weeksBetween--;
+            // The loop makes weeksBetween copies, as the confirm message names. With repeatWeeks "3"
+            // and repeatNumber "2" it adds 3 appointments, 14, 28 and 42 days after the original,
+            // with IDs start_id+1 to start_id+3.
 
             var newAppt = App.MerchantService.GetAppointment(App.CurrentAppointment.ID);
             DialogHelper.ShowDialog("Adding standing appointments");

@@ -344,12 +344,12 @@ namespace SalonScheduler.CustomElements
             if (!init || !App.IsAppointmentEdit)
             {
                 // The chosen wall-clock time is first stamped as UTC and passed through
-                // ToCustomLocalTime. The difference gives the local offset in whole hours, which
-                // is then subtracted from the hour. With an offset of -5 hours and 14:30 chosen,
-                // hours is -5 and the stored start becomes 19:30 UTC.
+                // ToCustomLocalTime. The difference gives the local offset, which is then
+                // subtracted. With an offset of -5 hours and 14:30 chosen, hours is -5 and the
+                // stored start becomes 19:30 UTC.
                 DateTime localtime = new DateTime(day.Year, day.Month, day.Day, currentHour, currentMinute, 0, DateTimeKind.Utc);
                 TimeSpan hours = new DateTime(day.Year, day.Month, day.Day, currentHour, currentMinute, 0, DateTimeKind.Utc).ToCustomLocalTime() - localtime;
-                App.CurrentAppointment.Start_UTC = new DateTime(day.Year, day.Month, day.Day, currentHour - (int)hours.TotalHours, currentMinute, 0, DateTimeKind.Utc).ToUniversalTime();
+                App.CurrentAppointment.Start_UTC = localtime - hours;
             }
 
             SetCalendarText(App.CurrentAppointment.Start_UTC.ToCustomLocalTime());

@@ -54,6 +54,9 @@ namespace SalonScheduler.CustomElements
                 else
                 {
                     App.CurrentAppointment.CustomerPOSID = thisCustomer;
+                    // Name and phone as CustomerSelected sets them (the reminder check reads the phone).
+                    var given = App.GetCustomerEx(thisCustomer);
+                    if (!given.FullName.Contains("Cylera") && !given.FullName.Contains("Customer")) { App.CurrentAppointment.CustomerName = given.FullName; App.CurrentAppointment.CustomerPhone = given.GetPhoneNumber(); }
                 }
             }
             if ((App.IsAppointmentEdit))

@@ -94,7 +94,7 @@ namespace SalonScheduler.CustomElements
                 var list = employee.ShiftMods.Where(d => d.Value.Begin_UTC.Date == selectedDate && d.Value.Status == ShiftModStatus.TimeOff).OrderBy(d => d.Value.Begin_UTC);
                 var listOn = employee.ShiftMods.Where(d => d.Value.Begin_UTC.Date == selectedDate && d.Value.Status == ShiftModStatus.TimeOn).OrderBy(d => d.Value.Begin_UTC);
 
-                if (list.Count() > 0)
+                if (list.Count() + listOn.Count() > 0)
                 {
                     foreach (var entry in list)
                     {
@@ -102,7 +102,8 @@ namespace SalonScheduler.CustomElements
                         // still conflicts. For example, a new 10:00–11:00 is rejected against an
                         // existing 9:00–10:00.
                         if ((dayDateTimeStart >= entry.Value.Begin_UTC && dayDateTimeStart <= entry.Value.End_UTC) ||
-                            (dayDateTimeEnd >= entry.Value.Begin_UTC && dayDateTimeEnd <= entry.Value.End_UTC))
+                            (dayDateTimeEnd >= entry.Value.Begin_UTC && dayDateTimeEnd <= entry.Value.End_UTC) ||
+                            (dayDateTimeStart <= entry.Value.Begin_UTC && dayDateTimeEnd >= entry.Value.End_UTC))
                         {
                             App.root.ShowAlert("This selected time off conflicts with an existing time off.  Please check the existing time off and adjust.");
                             return;
@@ -112,7 +113,8 @@ namespace SalonScheduler.CustomElements
                     foreach (var entry in listOn)
                     {
                         if ((dayDateTimeStart >= entry.Value.Begin_UTC && dayDateTimeStart <= entry.Value.End_UTC) ||
-                            (dayDateTimeEnd >= entry.Value.Begin_UTC && dayDateTimeEnd <= entry.Value.End_UTC))
+                            (dayDateTimeEnd >= entry.Value.Begin_UTC && dayDateTimeEnd <= entry.Value.End_UTC) ||
+                            (dayDateTimeStart <= entry.Value.Begin_UTC && dayDateTimeEnd >= entry.Value.End_UTC))
                         {
                             App.root.ShowAlert("This selected time off conflicts with an existing time on.  Please check the existing time on and adjust.");
                             return;

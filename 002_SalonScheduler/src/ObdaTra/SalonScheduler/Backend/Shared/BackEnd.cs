@@ -28,9 +28,10 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
 
         public BackEnd(int safPollingInterval_mS, int connectTimeout_mS, int loginSlot)
         {
-            mainDB = new MainDB($"SalonScheduler{loginSlot}.db3");
-            safDB = new SaFDB($"StoreAndForward{loginSlot}.db3");
-            safMgr = new SafMgr(this, safDB, Path.Combine(Path.GetDirectoryName(mainDB.db.DatabasePath), $"SyncKey{loginSlot}.txt"), safPollingInterval_mS, connectTimeout_mS);
+            string slot = loginSlot == 0 ? "" : loginSlot.ToString(); // slot 0 = the unnumbered files (RootPage.DeleteDB)
+            mainDB = new MainDB($"SalonScheduler{slot}.db3");
+            safDB = new SaFDB($"StoreAndForward{slot}.db3");
+            safMgr = new SafMgr(this, safDB, Path.Combine(Path.GetDirectoryName(mainDB.db.DatabasePath), $"SyncKey{slot}.txt"), safPollingInterval_mS, connectTimeout_mS);
             if (GetMerchant() != null)
                 Task.Run(safMgr.ReconnectMqtt);
         }
@@ -530,7 +531,9 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
             if (msg == null || msg.Length < 3 || msg[0] != '0' || msg[2] == 'D' || !HostRec.IsTableID(msg[2]))
                 return false;
             string[] fields = msg.Substring(2).Split(HostRec.FieldSeparator);
-            bool ok = msg[1] == 'D' ? fields.Length > 1 && long.TryParse(fields[1], out long id) && Remove(msg[2], id, "", false) : SaveLocal(new HostRec(msg.Substring(2)).ToMainRec());
+            // a delete names the sender's key and, for POS records, the POSID (each device keys its POS customers itself)
+            bool ok = msg[1] == 'D' ? fields.Length > 1 && long.TryParse(fields[1], out long id) && Recs(msg[2]).Where(r => r.ID == id || (fields.Length > 2 && fields[2] != "" && r.POSID == fields[2])).ToList().Count(r => Remove(msg[2], r.ID, "", false)) > 0
+                                    : SaveLocal(new HostRec(msg.Substring(2)).ToMainRec());
             if (ok && notify)
                 Sync(msg.Substring(1));
             return ok;

@@ -58,7 +58,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
         /// <summary>
         /// Is Database open
         /// </summary>
-        public bool IsOpen { get { return db != null ? !db.Handle.IsInvalid : false; } }
+        public bool IsOpen { get { return db?.Handle != null ? !db.Handle.IsInvalid : false; } }
 
         /// <summary>
         /// Built SQLite DB File Path
