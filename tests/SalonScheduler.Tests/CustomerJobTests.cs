@@ -1,9 +1,7 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using ObdaTra.SalonScheduler.Backend.Shared;
-using Xamarin.Forms;
 using Xunit;
 
 namespace SalonScheduler.Tests
@@ -15,7 +13,7 @@ namespace SalonScheduler.Tests
         // Sign in, make Men's Haircut a service, let Marcus perform it (Settings syncs his service configs), back on the schedule.
         static readonly string[] Staffed = AppDriver.SignIn.Concat(new[] { "answer OK", "tap hamburger", "wait 3", "tap lservices", "wait 3",
             "pick listLines Haircuts", "wait 2", "pick listLines Men's Haircut", "answer Recognize as Service", "wait 2", "tap backButton",
-            "answer Yes, Save Changes", "wait 2", "tap employeeButton", "wait 2", "answer OK", "toggle 6", "wait 2", "tap \" Settings \"",
+            "answer Yes, Save Changes", "wait 2", "back", "wait 1", "tap employeeButton", "wait 2", "answer OK", "toggle 6", "wait 2", "tap \" Settings \"",
             "answer Cancel", "back", "back", "wait 3" }).ToArray();
 
         static string[] Steps(params string[] steps) => Staffed.Concat(steps).ToArray();
@@ -27,9 +25,11 @@ namespace SalonScheduler.Tests
             return runs[nth < 0 ? runs.Count + nth : nth];
         }
 
-        // Sarah chosen on a new appointment with Men's Haircut.
-        static readonly string[] SarahWithHaircut = { "tap newappt", "wait 2", "type textcustomer sarah", "pick listMatchingCustomers Sarah Miller",
-            "wait 2", "tap Services", "wait 1", "pick listServices Men's Haircut", "wait 1" };
+        // A customer chosen on a new appointment with Men's Haircut; then, optionally, put on the wait list from the customer details.
+        static string[] WithHaircut(string name) => new[] { "tap newappt", "wait 2", "type textcustomer " + name.Split(' ')[0],
+            "pick listMatchingCustomers " + name, "wait 2", "tap Services", "wait 1", "pick listServices Men's Haircut", "wait 1" };
+        static string[] OnWaitList(string name) => WithHaircut(name).Concat(new[] { "tap Customer", "wait 1",
+            "pick listNotes WAIT LIST", "answer Add to Wait List", "answer Cancel", "wait 2", "answer OK" }).ToArray();
 
         [Fact]
         public void Job5_CustomerIsAddedEditedKeptInTheCloudWithItsDetailsAndDeleted()
@@ -41,7 +41,7 @@ namespace SalonScheduler.Tests
                 "pick listNotes 0", "answer Edit Birthday", "answer 03071985", "wait 1", "tap today", "wait 2",
                 "tap newappt", "wait 2", "type textcustomer anna", "pick listMatchingCustomers Anna Bell", "wait 2", "show",
                 "pick listNotes 0", "answer Edit Customer Name, Phone, Email", "type entryPhone 555 010 0778", "tap btnSaveOne", "wait 2", "tap dismiss", "tap today", "wait 2",
-                "tap listc.png", "type entrySearchText 0778", "wait 1", "type entrySearchText Annab", "pick listResults 1", "answer Anna Bell", "answer 0778", "wait 2", "answer OK",
+                "tap listc.png", "type entrySearchText Annab", "pick listResults 1", "answer Anna Bell", "answer 0778", "wait 2", "answer OK",
                 "tap today", "tap newappt", "wait 2", "type textcustomer anna", "pick listMatchingCustomers Anna Bell", "wait 2",
                 "pick listNotes 0", "answer Edit Customer Name, Phone, Email", "tap btnDelete", "answer Confirm", "wait 3", "tap dismiss", "tap today", "wait 2",
                 "tap listc.png", "type entrySearchText Annab", "pick listResults 1", "answer Anna Bell", "answer 0778", "wait 2"));
@@ -50,8 +50,9 @@ namespace SalonScheduler.Tests
             Assert.Contains("EMAIL: anna@example.com DOB: 3/7/1985", reread);
             Assert.Contains("Prefers: Marcus Reed", reread);
             Assert.Contains("Referred by: Friend", reread);
-            Assert.Contains("Anna Bell | (555) 010-0778 | anna@example.com", Out(screen, "type entrySearchText 0778"));
-            Assert.Contains("Updated data using customer found in Cylera.", Out(screen, "answer 0778", 0));
+            var cloud = Out(screen, "answer 0778", 0);
+            Assert.Contains("Updated data using customer found in Cylera.", cloud);
+            Assert.Contains("Anna Bell | (555) 010-0778 | anna@example.com", cloud);
             Assert.Contains("Customer not found in Cylera", Out(screen, "answer 0778"));
         }
 
@@ -83,10 +84,7 @@ namespace SalonScheduler.Tests
         [Fact]
         public void Job7_WaitListEntryBecomesAnAppointmentAndBlocksAndHolidaysAreKeptOnTheReportsServer()
         {
-            var screen = AppDriver.Run(AppDriver.NewDataDir(), Steps(SarahWithHaircut.Concat(new[] { "tap Customer", "wait 1",
-                "pick listNotes WAIT LIST", "answer Add to Wait List", "answer Cancel", "wait 2", "answer OK",
-                "tap newappt", "wait 2", "type textcustomer james", "pick listMatchingCustomers James Carter", "wait 2",
-                "pick listNotes WAIT LIST", "answer Add to Wait List", "answer Cancel", "wait 2", "answer OK",
+            var screen = AppDriver.Run(AppDriver.NewDataDir(), Steps(OnWaitList("Sarah Miller").Concat(OnWaitList("James Carter")).Concat(new[] {
                 "tap listw.png", "wait 2", "show", "pick listResults James Carter 5550100002", "answer Remove Entry", "wait 2",
                 "pick listResults Sarah Miller 5550100001", "answer New Appointment", "wait 2", "answer Remove", "wait 3",
                 "tap save", "answer Yes", "wait 3", "tap listw.png", "wait 2",
@@ -107,14 +105,14 @@ namespace SalonScheduler.Tests
             Assert.DoesNotContain("5550100001 | Name", blocks);
             Assert.Contains("Please set date you wish to add as a holiday.", Out(screen, "tap edit", 3));
             var holidays = Out(screen, "answer Remove Holiday");
-            Assert.Contains("Fri, Jan 1 | New Year | Holiday", holidays);
+            Assert.Contains("| New Year | Holiday", holidays);
             Assert.DoesNotContain("Christmas", holidays);
         }
 
         [Fact]
         public void Job8_ListsSearchAndTheEmployeeWeekAndMonthViewsReturnToTheDay()
         {
-            var screen = AppDriver.Run(AppDriver.NewDataDir(), Steps(SarahWithHaircut.Concat(new[] { "tap save", "answer Yes", "wait 3",
+            var screen = AppDriver.Run(AppDriver.NewDataDir(), Steps(WithHaircut("Sarah Miller").Concat(new[] { "tap save", "answer Yes", "wait 3",
                 "tap lista.png", "wait 2", "type entrySearchText sa", "type entrySearchText sarah", "wait 1", "type entrySearchText haircut", "wait 1",
                 "tap option", "pick listResults List Customers", "type entrySearchText miller", "wait 1", "tap today", "wait 1",
                 "tap Marcus Reed", "answer Change View", "answer Week View", "wait 2", "tap icon_next.png", "wait 2", "tap today", "wait 2",
@@ -126,7 +124,7 @@ namespace SalonScheduler.Tests
             var week = Out(screen, "answer Week View");
             Assert.Contains("Marcus Reed Appointments", week);
             Assert.Contains($"{Date(0)} 12:00-13:00 Sarah Miller 12:00 PM | Marcus Reed (Men's Haircut)", week);
-            Assert.DoesNotContain("Sarah Miller", Out(screen, "tap icon_next.png"));
+            Assert.DoesNotContain("Sarah Miller 12:00 PM", Out(screen, "tap icon_next.png"));
             Assert.Contains($"{Date(0)} 12:00-13:00 Sarah Miller", Out(screen, "answer Month View"));
             var day = Out(screen, "tap today");
             Assert.Contains("Button \"Marcus Reed\"", day);

@@ -881,7 +881,7 @@ namespace SalonScheduler
                     }
                 }
             }
-            if (usingEmployeeRanking)
+            if (usingEmployeeRanking && !isSingleEmployeeMode)
                 return;
 
 
