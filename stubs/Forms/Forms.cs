@@ -27,7 +27,7 @@ namespace Xamarin.Forms.Platform.Android
     public class FormsAppCompatActivity : global::Android.App.Activity
     {
         Application application;
-        bool started;
+        bool started, paused;
 
         public void LoadApplication(Application application)
         {
@@ -45,7 +45,15 @@ namespace Xamarin.Forms.Platform.Android
         protected override void OnPause()
         {
             application?.SendSleep();
+            paused = true;
             base.OnPause();
+        }
+
+        protected override void OnResume()
+        {
+            base.OnResume();
+            if (paused) application?.SendResume();
+            paused = false;
         }
     }
 }

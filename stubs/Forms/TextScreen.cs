@@ -38,7 +38,7 @@ namespace Xamarin.Forms.Platform.Android
         static readonly object console = new object();
         static Page shown;
         static Action stop;
-        static volatile bool busy, attached;
+        static volatile bool busy, attached, background;
 
         public static void Print(string line)
         {
@@ -106,6 +106,7 @@ namespace Xamarin.Forms.Platform.Android
         {
             busy = true;
             lock (console) Console.WriteLine("> " + line);
+            if (background) { background = false; global::Android.App.Activity.MoveTaskToFront(); }
             var words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
             var rest = words.Length > 2 ? line.Substring(line.IndexOf(words[1], line.IndexOf(' ')) + words[1].Length).Trim() : "";
             var started = DateTime.UtcNow;
@@ -432,7 +433,12 @@ namespace Xamarin.Forms.Platform.Android
         static void Back()
         {
             var root = Root(Application.Current);
-            if (root != null && !root.SendBackButtonPressed()) Print("back: nothing to go back to");
+            if (root != null && !root.SendBackButtonPressed())
+            {
+                Print("back: the app goes to the background (the next command opens it again)");
+                global::Android.App.Activity.MoveTaskToBack();
+                background = true;
+            }
         }
     }
 }

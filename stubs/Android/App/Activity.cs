@@ -64,6 +64,10 @@ namespace Android.App
         protected virtual void OnResume() { }
         protected virtual void OnPause() { }
 
+        // Back on the root activity moves the task to the background (Android 12+); opening the app again resumes it.
+        public static void MoveTaskToBack() { if (stack.Count > 0) stack[stack.Count - 1].OnPause(); }
+        public static void MoveTaskToFront() { if (stack.Count > 0) stack[stack.Count - 1].OnResume(); }
+
         public void Finish()
         {
             if (finishing) return;
