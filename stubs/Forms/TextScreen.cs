@@ -388,6 +388,7 @@ namespace Xamarin.Forms.Platform.Android
             }
             var items = Items(e);
             var index = items.FindIndex(x => string.Equals(x.Text, item, StringComparison.OrdinalIgnoreCase));
+            if (index < 0) index = items.FindIndex(x => (x.Text ?? "").Split(" | ").Any(t => string.Equals(t, item, StringComparison.OrdinalIgnoreCase)));
             if (index < 0) index = items.FindIndex(x => (x.Text ?? "").IndexOf(item, StringComparison.OrdinalIgnoreCase) >= 0 && !int.TryParse(item, out _));
             PickItem(e, index >= 0 ? index : int.Parse(item));
         }
