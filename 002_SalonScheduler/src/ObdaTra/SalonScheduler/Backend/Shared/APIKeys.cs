@@ -24,25 +24,28 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
             BackEnd.LOG($"CyleraRESTConsumer.RspBufSz_Bytes={rspBufSz_Bytes}.Timeout_mS={timeout_mS}.PaginationLimit={paginationLimit}.NumAttempts={numAttempts}.DelayUnit_mS{delayUnit_mS}");
 
             IsInit = false;
-            // The clients are static, so all instances share them and each constructor call
-            // replaces them for every instance.
-            RESTClient  = new System.Net.Http.HttpClient();
-            SCLClient   = new System.Net.Http.HttpClient();
-            HookClient  = new System.Net.Http.HttpClient();
-            ReportsClient = new System.Net.Http.HttpClient();
+            // The clients are static, so all instances share them. Only the first constructor
+            // call creates and configures them.
+            if (RESTClient == null)
+            {
+                RESTClient  = new System.Net.Http.HttpClient();
+                SCLClient   = new System.Net.Http.HttpClient();
+                HookClient  = new System.Net.Http.HttpClient();
+                ReportsClient = new System.Net.Http.HttpClient();
 
-            // A response larger than this buffer (512 KiB, 524288 bytes, by default) fails with an
-            // exception. A full page of PaginationLimit objects has to fit.
-            RESTClient.MaxResponseContentBufferSize  = rspBufSz_Bytes;
-            SCLClient.MaxResponseContentBufferSize   = rspBufSz_Bytes;
-            HookClient.MaxResponseContentBufferSize  = rspBufSz_Bytes;
-            ReportsClient.MaxResponseContentBufferSize  = rspBufSz_Bytes;
+                // A response larger than this buffer (512 KiB, 524288 bytes, by default) fails with an
+                // exception. A full page of PaginationLimit objects has to fit.
+                RESTClient.MaxResponseContentBufferSize  = rspBufSz_Bytes;
+                SCLClient.MaxResponseContentBufferSize   = rspBufSz_Bytes;
+                HookClient.MaxResponseContentBufferSize  = rspBufSz_Bytes;
+                ReportsClient.MaxResponseContentBufferSize  = rspBufSz_Bytes;
 
-            // The fifth TimeSpan argument is milliseconds, so the default 30000 gives 30 s.
-            RESTClient.Timeout  = new TimeSpan(0, 0, 0, 0, timeout_mS);
-            SCLClient.Timeout   = new TimeSpan(0, 0, 0, 0, timeout_mS);
-            HookClient.Timeout  = new TimeSpan(0, 0, 0, 0, timeout_mS);
-            ReportsClient.Timeout = new TimeSpan(0, 0, 0, 0, timeout_mS);
+                // The fifth TimeSpan argument is milliseconds, so the default 30000 gives 30 s.
+                RESTClient.Timeout  = new TimeSpan(0, 0, 0, 0, timeout_mS);
+                SCLClient.Timeout   = new TimeSpan(0, 0, 0, 0, timeout_mS);
+                HookClient.Timeout  = new TimeSpan(0, 0, 0, 0, timeout_mS);
+                ReportsClient.Timeout = new TimeSpan(0, 0, 0, 0, timeout_mS);
+            }
 
             PaginationLimit = paginationLimit;
             NumAttempts = numAttempts;
@@ -60,7 +63,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
             }
 
             //--- INIT REQUEST FORCE ---
-            if (force)
+            if (force || RESTClient.BaseAddress != null)
             {
                 // New clients are built because an HttpClient rejects changes to BaseAddress once
                 // it has sent a request. These forced clients get a fixed 512 KiB buffer and 20 s
@@ -486,7 +489,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
                 // '&', '#' or a space changes the query.
                 String getString = "?merchantid="+merchantid+"&authtoken="+authtoken+"&endpoint="+endpoint+"&commandxx="+command;
                 System.Net.Http.HttpResponseMessage httpResponse = await HookClient.GetAsync(getString);
-                BackEnd.LOG($"SendServerCommand.HTTPRequest={httpResponse.RequestMessage.ToString()}");
+                BackEnd.LOG($"SendServerCommand.HTTPRequest={httpResponse.RequestMessage.Method} {httpResponse.RequestMessage.RequestUri?.GetLeftPart(UriPartial.Path)}");
                 BackEnd.LOG($"SendServerCommand.HTTPResponse={httpResponse.ToString()}");
 
 
@@ -534,7 +537,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
                 // employeeid.
                 String getString = ("online/charge.php?employeeid=" + customerid + "&merchantid=" + merchantid + "&apptid=" + apptid + "&authtoken=" + authtoken + "&endpoint=" + endpoint).Replace("#","%23");
                 System.Net.Http.HttpResponseMessage httpResponse = await ReportsClient.GetAsync(getString);
-                BackEnd.LOG($"GetChargeResultAsync.HTTPRequest={httpResponse.RequestMessage.ToString()}");
+                BackEnd.LOG($"GetChargeResultAsync.HTTPRequest={httpResponse.RequestMessage.Method} {httpResponse.RequestMessage.RequestUri?.GetLeftPart(UriPartial.Path)}");
                 BackEnd.LOG($"GetChargeResultAsync.HTTPResponse={httpResponse.ToString()}");
 
 
