@@ -318,9 +318,9 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
                     // The table name is taken from the class name, so this only works while TRec
                     // maps to a table of that name.
                     string query = $"SELECT * FROM { typeof( TRec ).Name } WHERE { colName } = ?";
-                    // The value is bound as a parameter in its string form, e.g. 42 goes in as
-                    // "42". The column name is spliced in as text and must be a real column.
-                    List<TRec> dbRecs = db.Query<TRec>( query, colValue.ToString() );
+                    // The value is bound as a parameter with its own type, so it is stored and
+                    // compared the same way as the column. The column name is spliced in as text and must be a real column.
+                    List<TRec> dbRecs = db.Query<TRec>( query, colValue );
 
                     if ( dbRecs == null )
                     {
@@ -366,7 +366,14 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
             catch ( Exception e )
             {
                 LOG( $"{Name}.DeleteFile.FAILED.Exception={e.Message}" );
-                fileInfo.Delete();
+                try
+                {
+                    fileInfo.Delete();
+                }
+                catch ( Exception e2 )
+                {
+                    LOG( $"{Name}.DeleteFile.FAILED.Retry.Exception={e2.Message}" );
+                }
             }
         }
 
