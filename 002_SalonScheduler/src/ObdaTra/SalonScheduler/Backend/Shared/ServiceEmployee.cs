@@ -137,7 +137,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
 
         public void Display()
         {
-            BackEnd.LOG($"ServiceEmployee[{ID},{POSID}] = {Name},{Nickname},{Role},{PIN},{Email},{PhoneNumber},{NonSvcCommission},{Color},{PerformsOnlineServices}");
+            BackEnd.LOG($"ServiceEmployee[{ID},{POSID}] = {Name},{Nickname},{Role},****,{Email},{PhoneNumber},{NonSvcCommission},{Color},{PerformsOnlineServices}");
             foreach (var svcCfg in ServiceCfgs) svcCfg.Value.Display();
             foreach (var shift in Shift) shift.Display();
             foreach (var shiftMod in ShiftMods) shiftMod.Value.Display();
