@@ -116,7 +116,7 @@ namespace SalonScheduler.CustomElements
         {
             // The prompt appears only when editing an existing note whose non-empty text has
             // changed. Unsaved new notes are discarded without asking.
-            if (editorNotes.Text.Length > 0 && currentNote != null && editorNotes.Text != currentNote.Content)
+            if (!string.IsNullOrEmpty(editorNotes.Text) && currentNote != null && editorNotes.Text != currentNote.Content)
             {
                 var options = new Acr.UserDialogs.ConfirmConfig
                 {
