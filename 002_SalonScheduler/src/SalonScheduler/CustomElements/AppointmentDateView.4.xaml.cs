@@ -186,6 +186,8 @@ namespace SalonScheduler.CustomElements
                                 if (cust != null)
                                 {
                                     currentCustomer = App.GetCustomerEx(cust.POSID);
+                                    App.CurrentAppointment.CustomerPOSID = cust.POSID;
+                                    SetCustomerLabel(currentCustomer);
                                     if (App.MerchantService.GetCustomer(cust.POSID) == null) // This shouldn't be possible now, but just in case...
                                     { // Local data problem, need fix because next rebuild probably won't happen!
                                         App.AllCustomers.Remove(cust.POSID);
@@ -197,8 +199,9 @@ namespace SalonScheduler.CustomElements
                                 else
                                 {
                                     Customer newCust = new Customer(tok[0], "", tok[1], DateTime.UtcNow, true, DateTime.UtcNow, PN, tok[0] + tok[1] + "@newcust.com", 1, 0);
-                                    await App.MerchantService.AddCustomerAsync(newCust, true, true, false); // This should fix missing customers
+                                    newCust = await App.MerchantService.AddCustomerAsync(newCust, true, true, false); // This should fix missing customers
                                     App.root.ShowAlert("We noticed that this customer was removed from Cylera. We have attempted to add the customer back to Cylera for you. If you see this problem happening a lot, we recommend you tap the 3 line menu->Refresh->Rebuild Customers");
+                                    App.CurrentAppointment.CustomerPOSID = newCust.POSID;
                                 }
                             }
                         }
@@ -209,7 +212,7 @@ namespace SalonScheduler.CustomElements
                     SalonScheduler.Helpers.ExceptionHelper.HandleException(ex);
                 }
                 // Notes load for the appointment's CustomerPOSID, which the placeholder branch
-                // above does not change.
+                // above may replace.
                 LoadNotes(App.CurrentAppointment.CustomerPOSID);
             }
             // gone is set by AppointmentDone after it scaled the view to 0.
