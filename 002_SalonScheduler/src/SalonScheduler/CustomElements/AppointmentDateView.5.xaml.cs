@@ -87,6 +87,8 @@ namespace SalonScheduler.CustomElements
                     }
                     itemsToChange--;
                 }
+                // When no binding counts, the entered total goes to the first binding alone.
+                bool noneCounted = itemsToChange <= 0;
                 if (itemsToChange<= 0 )  {
                     itemsToChange = 1;
                 }
@@ -94,6 +96,12 @@ namespace SalonScheduler.CustomElements
                 var count = 0;
                 foreach (var binding in App.CurrentAppointment.ServiceBindings.Values)
                 {
+                    if (noneCounted ? count >= 1 : !(binding.IsParallel == false && binding.Duration.TotalMinutes != 0))
+                    {
+                        binding.BreakDuration = new TimeSpan(0, 0, 0);
+                        binding.Finish = 0;
+                        continue;
+                    }
                     count += 1;
                     // itemsToChange is a double so that 1/itemsToChange is a fraction; with
                     // integer division every share would be 0. Each share is truncated, and the
@@ -686,6 +694,9 @@ namespace SalonScheduler.CustomElements
                         }
                         return;
                     }
+                    editServices = true;
+                    App.servicesChanged = true;
+                    RefreshServices(false);
 
                 }
             }
