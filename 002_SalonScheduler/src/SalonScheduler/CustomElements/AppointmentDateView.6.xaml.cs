@@ -291,6 +291,7 @@ namespace SalonScheduler.CustomElements
 			}
 				catch (Exception ex)
 				{
+					DialogHelper.ShowWaiting(null);
 					ExceptionHelper.HandleException(ex);
 				}
 
@@ -520,9 +521,8 @@ namespace SalonScheduler.CustomElements
 			bool undo = false;
 			bool again = false;
 			string question = "Set appointment status to NO SHOW?";
-			// The status is set before the user confirms; the undo branch below replaces it with
+			// The status is set only after the user confirms; the undo branch sets it to
 			// Unconfirmed.
-			App.CurrentAppointment.Status = AppointmentStatus.Cancelled;
 			string title = "Confirm No-Show?";
 			if (btnNoShow.Text.Contains("$No Show") || btnNoShow.Text.Contains("Again"))
 			{
@@ -533,24 +533,6 @@ namespace SalonScheduler.CustomElements
 			{
 				title = "Confirm Undo No-Show?";
 				question = "Undo appointment status of NO SHOW?";
-				App.CurrentAppointment.Status = AppointmentStatus.Unconfirmed;
-				try
-				{
-					// Remove last entry from no-show history
-					string[] array = customerData.NoShowHistory.Split("-", StringSplitOptions.None);
-					if (array != null && array.Length > 0)
-					{
-						string last = array[array.Length - 1];
-						// Fragments of three characters or fewer are left in place.
-						if (last.Length > 3)
-						{
-							string newShowHistory = customerData.NoShowHistory.Replace(last, "").Replace("--", "").TrimEnd('-');
-							customerData.NoShowHistory = newShowHistory;
-						}
-					}
-
-
-				} catch(Exception) { }
 				undo = true;
 			}
 			test = new ConfirmConfig
@@ -565,17 +547,36 @@ namespace SalonScheduler.CustomElements
 
 			if (undo == true)
 			{
+				App.CurrentAppointment.Status = AppointmentStatus.Unconfirmed;
+				try
+				{
+					// Remove last entry from no-show history
+					string[] array = customerData.NoShowHistory.Split("-", StringSplitOptions.None);
+					if (array != null && array.Length > 0)
+					{
+						string last = array[array.Length - 1];
+						// Fragments of three characters or fewer are left in place.
+						if (last.Length > 3)
+						{
+							string newShowHistory = customerData.NoShowHistory.Replace(last, "").Replace("--", "-").TrimEnd('-');
+							customerData.NoShowHistory = newShowHistory;
+						}
+					}
+
+
+				} catch(Exception) { }
 				AppointmentDone(true);
 				return;
 			}
+			App.CurrentAppointment.Status = AppointmentStatus.Cancelled;
 
 			if (customerData != null)
 			{
 				if (String.IsNullOrEmpty(customerData.NoShowHistory)==true)
                 {
-					// The first recorded no-show builds a new CustomerData holding just that
-					// entry; later ones are appended after a "-".
-					customerData = new CustomerData(DateTime.Now.Ticks, "NO SHOW:" + String.Format("{0:ddd MMM d h:mm tt}", DateTime.Now));
+					// The first recorded no-show starts the history with just that entry; later
+					// ones are appended after a "-".
+					customerData.NoShowHistory = "NO SHOW:" + String.Format("{0:ddd MMM d h:mm tt}", DateTime.Now);
 				}
 				else
 				{
@@ -605,7 +606,7 @@ namespace SalonScheduler.CustomElements
 				// A CyleraOrderId longer than four characters means a deposit order already
 				// exists, so only the status changes. "RES" marks a booking whose deposit is still
 				// to be charged.
-				if ((App.CurrentAppointment.CyleraOrderId.Length > 4))
+				if (!String.IsNullOrEmpty(App.CurrentAppointment.CyleraOrderId) && (App.CurrentAppointment.CyleraOrderId.Length > 4))
 				{
 					App.root.ShowAlert("This customer has already paid a deposit on this appointment. Status has been changed to 'NO SHOW'.");
 					return;
