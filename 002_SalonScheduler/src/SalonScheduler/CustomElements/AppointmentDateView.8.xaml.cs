@@ -380,6 +380,7 @@ namespace SalonScheduler.CustomElements
                     {
                         while (App.AllEmployees == null || App.AllEmployees.Count <= 0)
                         {
+                            await Task.Delay(100);
                         }
 
                         var config = new PromptConfig()
@@ -550,27 +551,27 @@ namespace SalonScheduler.CustomElements
 
                 // The appointment is saved before this check, so these alerts are informational
                 // only. An appointment 90 minutes away gives 1.5 hours and hits the under-2-hours
-                // message. A negative span means the past. These returns also skip the calendar
-                // refresh and close at the end.
+                // message. A negative span means the past. These jumps skip the stylist
+                // notification but still run the calendar refresh and close at the end.
                 if (ts.TotalHours <= 2 && App.CurrentAppointment.Type != AppointmentType.WaitList)
                 {
                     if (ts.TotalHours < 0)
                     {
                         App.root.ShowAlert("This appointment occurs in the past.  We will not send a text reminder for this appointment.");
-                        return;
+                        goto cleanup;
                     }
                     
 
                     
 
                     App.root.ShowAlert("This appointment occurs less than 2 hours from now.  We will not send a text reminder for this appointment.");
-                    return;
+                    goto cleanup;
                 }
 
                 if (string.IsNullOrWhiteSpace(App.CurrentAppointment.CustomerPhone) && App.CurrentAppointment.Type != AppointmentType.WaitList)
                 {
                     App.root.ShowAlert("This customer has no phone number.  We will not send a text reminder for this appointment.");
-                    return;
+                    goto cleanup;
                 }
 
                 
@@ -640,6 +641,7 @@ namespace SalonScheduler.CustomElements
             { }
 
 
+            cleanup:
             App.currentNavMonthRefresh = true;
             App.CurrentOriginalAppointment = null;
             App.CurrentOriginalAppointment2 = null;
