@@ -26,12 +26,12 @@ namespace SalonScheduler.CustomElements
             this.BindingContext = this;
             // Pushes the static SelectedDate into the strip after a one-second delay, off the
             // constructor path.
-            Task.Delay(1000).ContinueWith((task) => DateTimeStripView.SelectedDate = SelectedDate);
+            Task.Delay(1000).ContinueWith((task) => Device.BeginInvokeOnMainThread(() => DateTimeStripView.SelectedDate = SelectedDate));
         }
 
         private void UpdateAppointmentsList()
         {
-            var recarr = AppointmentManager.Default.GetAppointmentsForDate(AppointmentDateView.SelectedDate);
+            var recarr = AppointmentManager.Default.GetAppointmentsForDate(DateTimeStripView.SelectedDate);
             // Cleared before the null check, so a null lookup leaves the list empty.
             TodaysAppointmentStack.Children.Clear();
             if (recarr != null)
