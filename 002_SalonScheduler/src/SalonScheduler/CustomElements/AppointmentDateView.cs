@@ -73,7 +73,7 @@ namespace SalonScheduler.CustomElements
                                         // NoShowHistory unchanged.
                                         if (svcs.Length > 3)
                                         {
-                                            var newdata = customerData.NoShowHistory.Replace(svcs, "").Replace("--", "").TrimEnd('-');
+                                            var newdata = customerData.NoShowHistory.Replace(svcs, "").Replace("--", "-").TrimEnd('-');
                                             customerData.NoShowHistory = newdata;
                                         }
                                     }
@@ -206,7 +206,7 @@ namespace SalonScheduler.CustomElements
                         break;
                     case 88:
                         // refresh notes
-                        if (customerData == null)
+                        if (customerData == null || currentCustomer == null)
                         {
                             App.root.ShowAlert("Internet issue. Can't check for notes right now.");
                             return;
