@@ -89,6 +89,10 @@ namespace SalonScheduler.CustomElements
         /// </summary>
         int lastCount = -1;
         /// <summary>
+        /// Search text that produced lastCount.
+        /// </summary>
+        string lastCountSearch = "";
+        /// <summary>
         /// Strips the trailing ", " left by the name-joining loops.
         /// </summary>
         char[] trim = { ',', ' ' };
@@ -172,6 +176,7 @@ namespace SalonScheduler.CustomElements
                 if (matchlist == null || count == 0)
                 {
                     selectList.Clear();
+                    lastCount = 0;
                     listResults.ItemsSource = null;
                     AddInfoLabel("No matches found.");
                     // IDs 3 and 1 are the action rows HandleListTap handles: cloud customer search
@@ -188,15 +193,16 @@ namespace SalonScheduler.CustomElements
                     return;
                 }
 
-                // When the count matches the last search, the rows on screen are kept, so typing
-                // more letters rebuilds nothing while no match drops out.
-                if (lastCount == count)
+                // When the count matches the last search and the text extends it, the rows on
+                // screen are kept, so typing more letters rebuilds nothing while no match drops out.
+                if (lastCount == count && entrySearchText.Text.Contains(lastCountSearch, StringComparison.OrdinalIgnoreCase))
                 {
                     //same results as last time - no need to recalc
                     return;
                 }
 
                 lastCount = count;
+                lastCountSearch = entrySearchText.Text;
 
                 // Over 100 matches only shows a hint. lastCount is already set, so the same count
                 // next time returns early.
@@ -254,7 +260,7 @@ namespace SalonScheduler.CustomElements
                         }
                     }
 
-                    var email = thecust.GetEmailAddress();
+                    var email = thecust?.GetEmailAddress();
                     if (string.IsNullOrWhiteSpace(email))
                     {
                         email = "";
@@ -1568,9 +1574,9 @@ namespace SalonScheduler.CustomElements
 
             // This query is lazy, so each Count() call runs the search again over all cached rows.
             var newlist = AllSelectableAppointments.Where(n => n.Value.SearchString.Contains(entrySearchText.Text, StringComparison.OrdinalIgnoreCase));
-            // A match count equal to the last one is taken as the same result, and the list is
-            // left as it is. A lastCount of 0 always rebuilds.
-            if (lastCount != 0 && newlist.Count() == lastCount)
+            // A match count equal to the last one, for text that extends the last search, is taken
+            // as the same result, and the list is left as it is. A lastCount of 0 always rebuilds.
+            if (lastCount != 0 && newlist.Count() == lastCount && entrySearchText.Text.Contains(lastCountSearch, StringComparison.OrdinalIgnoreCase))
             {
                 return lastCount;
             }
@@ -1599,6 +1605,7 @@ namespace SalonScheduler.CustomElements
 
             listResults.ItemsSource = selectList;
             lastCount = newlist.Count();
+            lastCountSearch = entrySearchText.Text;
             return lastCount;
         }
 
