@@ -623,10 +623,10 @@ namespace SalonScheduler.CustomElements
 
             WeekCalendar.Schedule.Clear();
 
-            if (dateCollectionVar != null)
+            if (dateCollectionVar != null && dateCollectionVar.Count > 0)
             {
                 viewStartDate = dateCollectionVar[0];
-                viewEndDate = dateCollectionVar[dateCollectionVar.Count - 1];
+                viewEndDate = dateCollectionVar[dateCollectionVar.Count - 1].AddDays(1);
                 LoadAppointments();
             }
         }
