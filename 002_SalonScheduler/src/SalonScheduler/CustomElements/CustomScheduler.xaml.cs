@@ -1545,7 +1545,7 @@ namespace SalonScheduler.CustomElements
 			{
 				if (column == busy.col) 
 				{
-					if ((start > busy.start && start < busy.end) || (end > busy.start && end < busy.end))
+					if ((start > busy.start && start < busy.end) || (end > busy.start && end < busy.end) || (start <= busy.start && end >= busy.end))
 					{
 						return false;
 					}
@@ -1833,7 +1833,7 @@ namespace SalonScheduler.CustomElements
 									{
 										if (freeShifte[jl] == false)
 										{
-											AddTimeOffIndicator(fend.ToCustomLocalTime().TimeOfDay, (jl-k)*5, columnNumber);
+											AddTimeOffIndicator(fend.TimeOfDay, (jl-k)*5, columnNumber);
 											k = jl;
 											break;
 										}
@@ -2511,8 +2511,8 @@ namespace SalonScheduler.CustomElements
 						else
 						{
 							cf.Value.appointmentColor = cf.Value.svcColor.ToColor();
-							AddFrame(cf.Value, cf.Value.columnNumber, cf.Value.layer);
 						}
+						AddFrame(cf.Value, cf.Value.columnNumber, cf.Value.layer);
                     }
 				}
                 else
