@@ -134,7 +134,7 @@ namespace SalonScheduler.CustomElements
         {
             // Changes are detected by comparing the serialized forms of the current and original
             // employee.
-            if (App.CurrentEmployee.Serialize() != App.OriginalEmployee.Serialize())
+            if (null != App.CurrentEmployee && App.CurrentEmployee.Serialize() != App.OriginalEmployee?.Serialize())
             {
                 var cnf = new ConfirmConfig
                 {
