@@ -246,7 +246,11 @@ namespace SalonScheduler.CustomElements
 								try
 									{
 									dresult = 0.0;
-									Double.TryParse(result.Text, out dresult);
+									if (!Double.TryParse(result.Text, out dresult))
+										{
+										App.root.ShowAlert("Valid Decimal Numbers only.");
+										return;
+										}
 									}
 								catch
 									{
