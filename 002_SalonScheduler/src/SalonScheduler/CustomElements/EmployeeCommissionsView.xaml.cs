@@ -27,6 +27,7 @@ namespace SalonScheduler.CustomElements
         bool isOffered = false;
         bool isOfferedOnline = false;
         bool nonsvcCommissionChanged = false;
+        bool invalidEntry = false;
 
         string duration = "";
         string breakdur = "";
@@ -132,6 +133,7 @@ namespace SalonScheduler.CustomElements
         private bool GatherChanges(bool exiting)
         {
             bool ret = false;
+            invalidEntry = false;
 
             if (thisCfg == null)
                 return false;
@@ -199,6 +201,7 @@ namespace SalonScheduler.CustomElements
                         // Returning here leaves the fields already applied above in thisCfg and
                         // the staged entry, and skips the fields after this one. The duration must
                         // be 1 to 599 minutes, so zero is rejected.
+                        invalidEntry = true;
                         return false;
                     }
                 }
@@ -231,6 +234,7 @@ namespace SalonScheduler.CustomElements
                         {
                             App.root.ShowAlert("Break Duration must be less than 600 minutes.");
                         }
+                        invalidEntry = true;
                         return false;
                     }
                 }
@@ -262,6 +266,7 @@ namespace SalonScheduler.CustomElements
                         {
                             App.root.ShowAlert("Finish Duration must be less than 600 minutes.");
                         }
+                        invalidEntry = true;
                         return false;
                     }
                 }
@@ -277,7 +282,7 @@ namespace SalonScheduler.CustomElements
                 {
                     // Cost is held in cents. The cast truncates, so "12.349" becomes 1234. The
                     // accepted range is 0 to 9999 cents, $0.00 to $99.99.
-                    parseint = (int)(double.Parse(entryCost.Text) * 100.0);
+                    parseint = (int)((decimal)double.Parse(entryCost.Text) * 100m);
                     if (parseint >= 0 && parseint < 10000)
                     {
                         // this service
@@ -295,6 +300,7 @@ namespace SalonScheduler.CustomElements
                         {
                             App.root.ShowAlert("Cost must be less than $100.00");
                         }
+                        invalidEntry = true;
                         return false;
                     }
                 }
@@ -306,19 +312,19 @@ namespace SalonScheduler.CustomElements
 
             if (entryPrice.Text != price)
             {
-                // Any text containing "Variable" or a minus sign stores 1, which UpdateItemData
-                // shows as "Variable" again.
-                if (entryPrice.Text.Contains("Variable") || entryPrice.Text.Contains("-"))
-                {
-                    parseint = 1;
-                }
-                else
-                {
-                    parseint = (int)(double.Parse(entryPrice.Text) * 100.0);
-                }
-
                 try
                 {
+                    // Any text containing "Variable" or a minus sign stores 1, which UpdateItemData
+                    // shows as "Variable" again.
+                    if (entryPrice.Text.Contains("Variable") || entryPrice.Text.Contains("-"))
+                    {
+                        parseint = 1;
+                    }
+                    else
+                    {
+                        parseint = (int)((decimal)double.Parse(entryPrice.Text) * 100m);
+                    }
+
                     // Price is held in cents: 0 to 99999, $0.00 to $999.99.
                     if (parseint >= 0 && parseint < 100000)
                     {
@@ -337,6 +343,7 @@ namespace SalonScheduler.CustomElements
                         {
                             App.root.ShowAlert("Price must be less than $1000.00");
                         }
+                        invalidEntry = true;
                         return false;
                     }
                 }
@@ -370,6 +377,7 @@ namespace SalonScheduler.CustomElements
                         {
                             App.root.ShowAlert("Commission must be less or equal to 100.0%");
                         }
+                        invalidEntry = true;
                         return false;
                     }
                 }
@@ -729,6 +737,11 @@ namespace SalonScheduler.CustomElements
             {
                 if (scrollDetails.IsVisible)
                 {
+                    // An out-of-range entry keeps the details open so it can be corrected.
+                    if (invalidEntry)
+                    {
+                        return;
+                    }
                     LoadServices("");
                 }
                 else
