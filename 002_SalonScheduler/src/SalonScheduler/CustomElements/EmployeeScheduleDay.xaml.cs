@@ -232,6 +232,7 @@ namespace SalonScheduler.CustomElements
                 // updates BreakOn.
                 switchHasBreak.IsToggled = false;
                 switchBreakLabel.IsVisible = true;
+                SliderBreak.IsVisible = true;
                 SliderWork.IsVisible = true;
             }
             else
