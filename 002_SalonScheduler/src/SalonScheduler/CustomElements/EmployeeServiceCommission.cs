@@ -173,6 +173,11 @@ namespace SalonScheduler.CustomElements
                         // parses it.
                         this.entryCost.Text = "COST: " + input.Text;
 
+                        if (this.ServiceCost() == INVALID_COST)
+                        {
+                            return;
+                        }
+
                         ConfirmConfig confirm = new ConfirmConfig
                         {
                             Message = $"Apply Cost of {input.Text} to {App.CurrentEmployee.Name}?",
@@ -238,6 +243,11 @@ namespace SalonScheduler.CustomElements
                         }
 
                         this.entryEmployeeCommission.Text = "EMP COMMISSION: " + input.Text + "%";
+
+                        if (this.ServiceCommission() == INVALID_COMMISSION)
+                        {
+                            return;
+                        }
 
                         // The product row skips the confirm step and only sets the employee's
                         // non-service commission.
