@@ -45,6 +45,7 @@ namespace SalonScheduler.CustomElements
                 BackgroundColor = Color.LightGray;
                 labelHeaderTitle.Text = "Service Times for " + App.CurrentEmployee.Name;
                 employeeServices = App.CurrentEmployee.ServiceCfgs.Values;
+                lastCount = 0;
                 LoadData();
             }
         }
@@ -145,6 +146,7 @@ namespace SalonScheduler.CustomElements
             e.NewTextValue.ToString().ToLower();
             // A new search always starts again from the first match.
             start = 1;
+            lastCount = 0;
             LoadData();
         }
 
