@@ -196,8 +196,8 @@ namespace SalonScheduler.CustomElements
                     }
                 }
 
-                dts = string.Format("{0:ddd, MMM d h:mm tt}", item.Value.Begin_UTC);
-                dte = string.Format("{0:h:mm tt}", item.Value.End_UTC);
+                dts = string.Format("{0:ddd, MMM d h:mm tt}", item.Value.Begin_UTC.ToLocalTime());
+                dte = string.Format("{0:h:mm tt}", item.Value.End_UTC.ToLocalTime());
 
                 st = new SelectableTime()
                 {
@@ -223,15 +223,15 @@ namespace SalonScheduler.CustomElements
                 if (appt.Value.Type == AppointmentType.TimeOff)
                 {
                     numOff++;
-                    dts = string.Format("{0:ddd, MMM d h:mm tt}", appt.Value.Start_UTC);
+                    dts = string.Format("{0:ddd, MMM d h:mm tt}", appt.Value.Start_UTC.ToCustomLocalTime());
 
                     // On an appointment with no bindings, FirstOrDefault yields a default pair
                     // whose Value is null, and the check below skips that appointment.
                     ServiceBinding sb = appt.Value.ServiceBindings.FirstOrDefault().Value;
                     if (sb != null)
                     {
-                        dts = string.Format("{0:ddd, MMM d h:mm tt}", appt.Value.Start_UTC);
-                        var dt = appt.Value.Start_UTC;
+                        dts = string.Format("{0:ddd, MMM d h:mm tt}", appt.Value.Start_UTC.ToCustomLocalTime());
+                        var dt = appt.Value.Start_UTC.ToCustomLocalTime();
                         // The end time is the start plus the first binding's duration, e.g. a
                         // 90-minute binding starting at 1:00 PM ends at 2:30 PM.
                         dt = dt.AddMinutes(sb.Duration.TotalMinutes);
