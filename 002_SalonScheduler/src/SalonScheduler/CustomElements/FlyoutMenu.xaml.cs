@@ -161,7 +161,12 @@ namespace SalonScheduler.CustomElements
 
         readonly Action refreshAll = async delegate ()
         {
-            // There is no sync check here, unlike the two refresh actions above. The ID is read
+            if (App.MerchantService.GetSAFStatus()) {
+                App.root.ShowAlert("Calendar is syncing. Sync normally takes one minute.  Please try again shortly.");
+                return;
+            }
+
+            // Refused during a sync, like the two refresh actions above. The ID is read
             // before any table is emptied.
             var merchantId = App.Merchant.POSID;
 
@@ -997,6 +1002,7 @@ namespace SalonScheduler.CustomElements
                             return App.MerchantService.SendServerCommand(App.Merchant.POSID, App.Merchant.AuthToken, App.Merchant.AuthURL, "C" + value);
                         });
                     }
+                    if (usPhone == null) throw new FormatException();
                 }
                 catch (Exception)   // NumberParseException
                 {
