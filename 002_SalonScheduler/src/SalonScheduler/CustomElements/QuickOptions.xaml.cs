@@ -103,9 +103,9 @@ namespace SalonScheduler.CustomElements
                     {
                         if (svcEmployee.POSID != currentEmployee) 
                         {
-                            // Parallel services by other staff run alongside and do not delay this
-                            // employee's start.
-                            if (svc.IsParallel)
+                            // Parallel services by other staff run alongside, and services after this
+                            // employee's part has begun do not delay this employee's start.
+                            if (svc.IsParallel || hasServiceForEmployee)
                                 continue;
                             // A sequential service by someone else adds its duration plus its
                             // break, e.g. 10:00 + 30 min + 10 min gives 10:40.
