@@ -48,7 +48,8 @@ namespace SalonScheduler.CustomElements
         public Dictionary<String, Service> ServicesToEdit = new Dictionary<string, Service>();
         public Dictionary<String, Service> ServicesBeforeEdit = new Dictionary<string, Service>();
         /// <summary>
-        /// Set when SaveThis stores anything; SaveToAllEmployees does nothing until it is.
+        /// Set when SaveThis stores anything or a service is turned off; SaveToAllEmployees does
+        /// nothing until it is.
         /// </summary>
         bool saveThisCalled = false;
         /// <summary>
@@ -349,6 +350,7 @@ namespace SalonScheduler.CustomElements
                     }
 
                     ServicesToEdit.Clear();
+                    saveThisCalled = true;
                     // Marks the visit as changed so that SaveThis sets saveThisCalled and the
                     // removal reaches every employee's configs.
                     changesMade = true;
@@ -386,6 +388,7 @@ namespace SalonScheduler.CustomElements
                     }
 
                     ServicesToEdit.Clear();
+                    saveThisCalled = true;
                     changesMade = true;
 
                     await LoadServicesAndItems();
@@ -828,9 +831,9 @@ namespace SalonScheduler.CustomElements
                 case "cost":
                     foreach (Service svc in ServicesToEdit.Values)
                     {
-                        // Cost is stored in cents: 12.50 becomes 1250. The cast drops fractions of
-                        // a cent.
-                        svc.Cost = (int)(trydub * 100.0);
+                        // Cost is stored in cents: 12.50 becomes 1250. Fractions of a cent are
+                        // rounded to the nearest cent.
+                        svc.Cost = (int)Math.Round(trydub * 100.0);
                     }
 
                     break;
@@ -884,7 +887,7 @@ namespace SalonScheduler.CustomElements
                     foreach (Service svc in ServicesToEdit.Values)
                     {
                         // Variable price is stored in cents like Cost: 45.00 becomes 4500.
-                        svc.Varprice = (int)(trydub * 100);
+                        svc.Varprice = (int)Math.Round(trydub * 100);
                     }
 
                     break;
@@ -1115,7 +1118,10 @@ namespace SalonScheduler.CustomElements
             var result = await UserDialogs.Instance.ConfirmAsync(cconfig);
             if (result)
             {
-                SaveThis();
+                if (SaveThis() != 0)
+                {
+                    return;
+                }
             }
 
             // Choosing not to save still runs SaveToAllEmployees, which carries over any earlier
@@ -1192,7 +1198,10 @@ namespace SalonScheduler.CustomElements
                 var result = await UserDialogs.Instance.ConfirmAsync(cconfig);
                 if (result)
                 {
-                    SaveThis();
+                    if (SaveThis() != 0)
+                    {
+                        return;
+                    }
                 }
             }
 
@@ -1922,7 +1931,7 @@ namespace SalonScheduler.CustomElements
             }
 
             // services that were turned off: remove their configs from every employee
-            if (newSvcs.Count < AllUnchangedServices.Count())
+            if (AllUnchangedServices.Keys.Any(k => !newSvcs.ContainsKey(k)))
             {
                 foreach (var svc in AllUnchangedServices.Values)
                 {
@@ -2072,7 +2081,7 @@ namespace SalonScheduler.CustomElements
             ServicesBeforeEdit.Clear();
 
             // Removals made with "Turn Service Off" set changesMade but never call UpdateService
-            // or AddService. This is what sets saveThisCalled for them; without it
+            // or AddService. This also sets saveThisCalled for them; without it
             // SaveToAllEmployees would return early and employees would keep configs for services
             // that are no longer stored.
             if (changesMade)
