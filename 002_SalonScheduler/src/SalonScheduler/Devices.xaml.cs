@@ -764,7 +764,7 @@ using Xamarin.Forms;
                             break;
 
                         case 3:
-                            remoteEmployeesView.Text = "All Employees Appointments";
+                            remoteEmployeesView.Text = "Only Their Own Appointments";
                             remoteEmployeesEdit.Text = "Appointments Only";
                             remoteEmployeesSee.Text = "Only Customer Names";
                             App.Merchant.VAccess = 1;
@@ -784,7 +784,7 @@ using Xamarin.Forms;
                         case 5:
                             remoteEmployeesView.Text = "Only Their Own Appointments";
                             remoteEmployeesEdit.Text = "No Appts or Schedules";
-                            remoteEmployeesSee.Text = "Only Customer Names";
+                            remoteEmployeesSee.Text = "Customer Name & Phone Number";
                             App.Merchant.VAccess = 1;
                             App.Merchant.EAccess = 2;
                             App.Merchant.CAccess = 0;
