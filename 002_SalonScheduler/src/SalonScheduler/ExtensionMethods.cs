@@ -323,8 +323,8 @@ namespace SalonScheduler
                                 if(employeeKey != null)
                                 {
                                     // Matches any quoted string in the serialized appointment that
-                                    // starts with this employee's POSID.
-                                    if (appointmentBindingString.Contains("\"" + employeeKey.POSID))
+                                    // equals this employee's POSID.
+                                    if (appointmentBindingString.Contains("\"" + employeeKey.POSID + "\""))
                                     {
                                         dateArrayEmployee[cnt][date] = true;
                                         // A pen and brush are built once per slot and then kept
