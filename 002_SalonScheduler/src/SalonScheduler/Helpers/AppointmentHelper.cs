@@ -27,8 +27,8 @@ namespace SalonScheduler.Helpers
 		public static int ComputeLevenshteinDistance(string source, string target)
 		{
 			if (source == null || target == null) return 0;
-			if (source.Length == 0 || target.Length == 0) return 0;
-			if (source == target) return source.Length;
+			if (source.Length == 0 || target.Length == 0) return Math.Max(source.Length, target.Length);
+			if (source == target) return 0;
 
 			int sourceWordCount = source.Length; // for easier reference
 			if (sourceWordCount == 0) return target.Length;
