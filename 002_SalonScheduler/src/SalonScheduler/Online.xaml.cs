@@ -138,7 +138,7 @@ namespace SalonScheduler
                     // throw into the catch below before any coupon, months or hours value is
                     // stored.
                     int.Parse(entryDepositAmt.Text);
-                    // A zero amount leaves CouponAmt at its previous value and skips the coupon
+                    // A zero amount sets CouponAmt to zero and skips the coupon
                     // code check.
                     if(amt != 0)
                     {
@@ -160,6 +160,10 @@ namespace SalonScheduler
                             // -15, which LoadData turns back into 15.
                             App.Merchant.CouponAmt = 0 - int.Parse(entryCouponCodeAmt.Text);
                         }
+                    }
+                    else
+                    {
+                        App.Merchant.CouponAmt = 0;
                     }
                     App.Merchant.MonthsAhead = int.Parse(entryMonths.Text);
                     App.Merchant.Ahead = int.Parse(entryBookAhead.Text);
@@ -603,7 +607,16 @@ namespace SalonScheduler
                 string myMsg = $"{number}^{builder.ToString()}~";
                 // The server call runs off the UI thread and is awaited before the confirmation is
                 // shown.
-                await System.Threading.Tasks.Task.Run(() => App.MerchantService.SendServerCommand(App.Merchant.POSID, "", "", myMsg));
+                try
+                {
+                    await System.Threading.Tasks.Task.Run(() => App.MerchantService.SendServerCommand(App.Merchant.POSID, "", "", myMsg));
+                }
+                catch (Exception ex)
+                {
+                    SalonScheduler.Helpers.ExceptionHelper.HandleException(ex);
+                    App.root.ShowAlert("Problem sending online links. Please try again.");
+                    return;
+                }
                 // Substring(1) drops the one-letter prefix, so "G15551234567" is shown as
                 // "15551234567".
                 App.root.ShowAlert("We just sent online links to " + number.Substring(1));
