@@ -69,16 +69,16 @@ namespace SalonScheduler
 
         void SwitchReminders_Toggled(object sender, ToggledEventArgs e)
         {
-            ShowHoursBefore();
-            // Every toggle saves into App.Merchant at once and ignores the result. ShowHoursBefore
-            // runs first and reloads the hours labels from App.Merchant, so unsaved hours edits
-            // are replaced before SaveThis reads them.
+            // Every toggle saves into App.Merchant at once and ignores the result. SaveThis
+            // runs first, so the hours labels that ShowHoursBefore reloads from App.Merchant
+            // keep the user's hours edits.
             SaveThis();
+            ShowHoursBefore();
         }
 
         /// <summary>
-        /// Switching on shows only the first hours row. The second and third rows hidden here are
-        /// not shown again by this method.
+        /// Switching on shows the first hours row, and the second and third rows when all
+        /// features are enabled.
         /// </summary>
         void ShowHoursBefore()
         {
@@ -88,6 +88,23 @@ namespace SalonScheduler
                 entryTextReminderHours.IsVisible = true;
                 reminderhelp.IsVisible = true;
                 hoursbeforelabel.IsVisible = true;
+
+                if (App.everything)
+                {
+                    hours2image.IsVisible = true;
+                    hours2beforelabel.IsVisible = true;
+                    entry2TextReminderHours.IsVisible = true;
+                    template2image.IsVisible = true;
+                    label2.IsVisible = true;
+                    editor2CustomMessage.IsVisible = true;
+
+                    hours3image.IsVisible = true;
+                    hours3beforelabel.IsVisible = true;
+                    entry3TextReminderHours.IsVisible = true;
+                    template3image.IsVisible = true;
+                    label3.IsVisible = true;
+                    editor3CustomMessage.IsVisible = true;
+                }
 
             }
             else
