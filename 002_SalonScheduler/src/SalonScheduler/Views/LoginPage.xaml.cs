@@ -207,7 +207,7 @@ namespace SalonScheduler.Views
             }
             if (string.IsNullOrWhiteSpace(usernameEntry.Text) || string.IsNullOrWhiteSpace(passwordEntry.Text))
             {
-                if (currentId >= 0)
+                if (currentId >= 0 && !string.IsNullOrWhiteSpace(passwordEntry.Text))
                 {
                     this.userName = loginById.Text;
                 }
@@ -217,7 +217,7 @@ namespace SalonScheduler.Views
                     return;
                 }
             }
-            this.userName = usernameEntry.Text.Trim().ToUpper();
+            this.userName = (usernameEntry.Text ?? "").Trim().ToUpper();
 
 
             /* simple validation checks*/
