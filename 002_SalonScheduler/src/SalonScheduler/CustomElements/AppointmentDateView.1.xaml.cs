@@ -17,6 +17,10 @@ namespace SalonScheduler.CustomElements
         Customer currentCustomer;
         CustomerData customerData, customerDataOrg;
         bool working, loading, gone, editServices, showServiceList, sendReminder = true, findProducts, isEven, currentPM;
+        /// <summary>
+        /// Search text that produced lastCount.
+        /// </summary>
+        string lastCountSearch = "";
         int lastCount, currentHour, currentMinute, currentDuration, apptsAtStart, originalCustomerType1, originalCustomerType2;
         string lastSearch, currentSearchString;
         AddNote addNote;

@@ -577,13 +577,15 @@ namespace SalonScheduler.CustomElements
                     {
                         count = names.Count();
                     }
-                    // A match count equal to the last one returns without rebuilding the list.
-                    if (lastCount == count)
+                    // A match count equal to the last one, for text that extends the last search,
+                    // returns without rebuilding the list.
+                    if (lastCount == count && searchText.Contains(lastCountSearch, StringComparison.OrdinalIgnoreCase))
                     {
                         return 1;
                     }
 
                     lastCount = count;
+                    lastCountSearch = searchText;
                     selectList.Clear();
                     listMatchingCustomers.ItemsSource = null;
                     labelCustomer.Text = " Found " + count.ToString() + " matches (narrow search)";
