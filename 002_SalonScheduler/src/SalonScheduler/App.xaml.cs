@@ -1752,8 +1752,8 @@ namespace SalonScheduler
                         try
                         {
                             // This notice goes only to the device whose employee POSID appears
-                            // anywhere in the message.
-                            if (msg.Contains(CurrentDevice.SvcEmpPOSID))
+                            // as a quoted value anywhere in the message.
+                            if (msg.Contains("\"" + CurrentDevice.SvcEmpPOSID + "\""))
                             {
                                 // localStart":" is 13 characters and customerName":" is 15. A
                                 // missing key gives 12 or 14, which the checks below reject.

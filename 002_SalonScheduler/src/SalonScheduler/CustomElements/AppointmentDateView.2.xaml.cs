@@ -42,9 +42,9 @@ namespace SalonScheduler.CustomElements
             else
             {
                 App.CurrentAppointment.Status = AppointmentStatus.CheckedIn;
-                // This is a substring test on the serialized appointment, so any field containing
-                // the device's employee POS ID triggers the notification.
-                if (App.notify && App.CurrentAppointment.Serialize().Contains(App.CurrentDevice.SvcEmpPOSID))
+                // This is a test on the serialized appointment, so any field equal to the device's
+                // employee POS ID triggers the notification.
+                if (App.notify && App.CurrentAppointment.Serialize().Contains("\"" + App.CurrentDevice.SvcEmpPOSID + "\""))
                 {
                     App.root.Notify("Customer " + App.CurrentAppointment.CustomerName, "Checked in at " + DateTime.Now.ToString());
                 }
