@@ -138,7 +138,7 @@ namespace SalonScheduler
                         App.Merchant.CAccess = 0;  // full access.
                         break;
                     case 3:  // AddAdmin/Assistant
-                        remoteEmployeesView.Text = "All Employees Appointments";
+                        remoteEmployeesView.Text = "Only Their Own Appointments";
                         remoteEmployeesEdit.Text = "Appointments Only";
                         remoteEmployeesSee.Text = "Only Customer Names";
                         App.Merchant.VAccess = 1;  // only their appts
@@ -157,7 +157,7 @@ namespace SalonScheduler
                     case 5:  // Helper, Receptionist
                         remoteEmployeesView.Text = "Only Their Own Appointments";
                         remoteEmployeesEdit.Text = "No Appts or Schedules";
-                        remoteEmployeesSee.Text = "Only Customer Names";
+                        remoteEmployeesSee.Text = "Customer Name & Phone Number";
                         App.Merchant.VAccess = 1;  // only appointments
                         App.Merchant.EAccess = 2;  // none.
                         App.Merchant.CAccess = 0;  // full
