@@ -13,7 +13,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
 
         public void Display()
         {
-            BackEnd.LOG($"  SvcEmpLoginInfo[{SvcEmpPOSID}] = {SvcEmpPIN},{SvcEmpRole}");
+            BackEnd.LOG($"  SvcEmpLoginInfo[{SvcEmpPOSID}] = ****,{SvcEmpRole}");
         }
 
         /// <summary>
@@ -730,7 +730,7 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
 
         public void Display()
         {
-            BackEnd.LOG("Employee[" + POSID + "] = " + Name + "," + Nickname + "," + Role + "," + PIN + "," + Email);
+            BackEnd.LOG("Employee[" + POSID + "] = " + Name + "," + Nickname + "," + Role + ",****," + Email);
         }
 
         [JsonConstructor]
