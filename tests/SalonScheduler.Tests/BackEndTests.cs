@@ -108,6 +108,8 @@ namespace SalonScheduler.Tests
             Assert.True(a.safMgr.RetrySendChanges() >= 0);
 
             BackEnd b = NewDevice("b");
+            // A second device's start leaves the first one's cloud requests working.
+            Assert.Equal(3, (await a.GetAllEmployeesAsync()).Count);
             Assert.True((await SignIn(b, servers.MerchantId, "2345")).Value);
             Assert.True(b.PullDBFromCloud(servers.MerchantId, 0));
             Assert.Equal(3, await b.RecreateCustomersAsync(servers.MerchantId));

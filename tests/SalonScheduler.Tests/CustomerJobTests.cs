@@ -114,17 +114,20 @@ namespace SalonScheduler.Tests
         {
             var screen = AppDriver.Run(AppDriver.NewDataDir(), Steps(WithHaircut("Sarah Miller").Concat(new[] { "tap save", "answer Yes", "wait 3",
                 "tap lista.png", "wait 2", "type entrySearchText sa", "type entrySearchText sarah", "wait 1", "type entrySearchText haircut", "wait 1",
-                "tap option", "pick listResults List Customers", "type entrySearchText miller", "wait 1", "tap today", "wait 1",
+                "tap option", "pick listResults List Customers", "type entrySearchText miller", "wait 1", "type entrySearchText james", "wait 1", "tap today", "wait 1",
                 "tap Marcus Reed", "answer Change View", "answer Week View", "wait 2", "tap icon_next.png", "wait 2", "tap today", "wait 2",
-                "tap Marcus Reed", "answer Change View", "answer Month View", "wait 2", "tap today", "wait 2" }).ToArray()));
+                "tap Marcus Reed", "answer Change View", "answer Month View", "wait 2", "tap icon_next.png", "wait 2", "tap today", "wait 2" }).ToArray()));
             Assert.Contains("Search with 3 or more letters", Out(screen, "type entrySearchText sa"));
             var noon = DateTime.Today.AddHours(12);
             Assert.Contains($"Sarah Miller | {noon:d} {noon:t} with Marcus Reed | Men's Haircut", Out(screen, "type entrySearchText haircut"));
             Assert.Contains("Sarah Miller | (555) 010-0001 | sarah.miller@example.com", Out(screen, "type entrySearchText miller"));
+            // A new text with the same number of matches shows its own matches.
+            Assert.Contains("James Carter | (555) 010-0002 | james.carter@example.com", Out(screen, "type entrySearchText james"));
             var week = Out(screen, "answer Week View");
             Assert.Contains("Marcus Reed Appointments", week);
             Assert.Contains($"{Date(0)} 12:00-13:00 Sarah Miller 12:00 PM | Marcus Reed (Men's Haircut)", week);
-            Assert.DoesNotContain("Sarah Miller 12:00 PM", Out(screen, "tap icon_next.png"));
+            Assert.DoesNotContain("Sarah Miller 12:00 PM", Out(screen, "tap icon_next.png", 0));
+            Assert.DoesNotContain("unhandled exception", Out(screen, "tap icon_next.png"));
             Assert.Contains($"{Date(0)} 12:00-13:00 Sarah Miller", Out(screen, "answer Month View"));
             var day = Out(screen, "tap today");
             Assert.Contains("Button \"Marcus Reed\"", day);

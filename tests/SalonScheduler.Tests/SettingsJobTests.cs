@@ -35,7 +35,7 @@ namespace SalonScheduler.Tests
             var screen = Run(dir, new[] { "tap lmerchant", "answer Appearance Settings", "wait 1", "pick 1 Display Service Colors", "answer Yes", "tap Done", "answer Save and Exit", "wait 1" }
                 .Concat(MarcusPerforms).Concat(new[] {
                 "tap lservices", "wait 2", "pick listLines Haircuts", "wait 1",
-                "pick listLines Tap to enable service | Women's Haircut", "answer Recognize as Service",
+                "pick listLines Tap to enable service | Women's Haircut", "answer Recognize as Service", "pick listLines Material Cost", "answer 0.29",
                 "pick listLines Service Duration", "answer abc", "answer OK", "pick listLines Service Duration", "answer 45",
                 "pick listLines Online Section/Heading", "answer Cuts", "pick listLines Tap to change color", "answer Red",
                 "tap backButton", "answer Yes, Save Changes", "wait 1",
@@ -45,7 +45,7 @@ namespace SalonScheduler.Tests
             Assert.Contains("Whole numbers only.", screen);
             var (db, unsent) = Stored(dir);
             var svc = db.GetAllRecs<ServiceRecord>().Select(r => Service.Deserialize(r.JSON)).Single();
-            Assert.Equal(("Women's Haircut", 45.0, "Cuts", "255,0,0"), (svc.Name, svc.Duration.TotalMinutes, svc.Group, svc.Color));
+            Assert.Equal(("Women's Haircut", 45.0, "Cuts", "255,0,0", 29), (svc.Name, svc.Duration.TotalMinutes, svc.Group, svc.Color, svc.Cost));
             Assert.Equal(45.0, Marcus(db).ServiceCfgs.Values.Single().Duration.TotalMinutes);
             Assert.Equal(0, unsent);
             db.Close();
