@@ -41,8 +41,8 @@ namespace SalonScheduler.CustomElements
         public AppointmentDateView()
         {
             InitializeComponent();
-            listMatchingCustomers.ItemTemplate = new DataTemplate(new kg().LoadDataTemplate);
-            listNotes.ItemTemplate = new DataTemplate(new kh { root = this }.LoadDataTemplate);
+            listMatchingCustomers.ItemTemplate = new DataTemplate(new CustomerRowTemplate().LoadDataTemplate);
+            listNotes.ItemTemplate = new DataTemplate(new NoteRowTemplate { root = this }.LoadDataTemplate);
             listServices.ItemTemplate = CreateDetailedItemTemplate();
             listOtherEmployees.ItemTemplate = CreateItemTemplate();
             delcmd = new Command<View>(v =>

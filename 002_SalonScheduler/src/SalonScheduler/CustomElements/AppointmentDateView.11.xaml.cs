@@ -8,7 +8,7 @@ namespace SalonScheduler.CustomElements
 {
     public partial class AppointmentDateView : ContentView
     {
-        private sealed partial class kg
+        private sealed partial class CustomerRowTemplate
         {
             /// <summary>
             /// Builds a fresh view tree on each call, because a view can have only one parent and
@@ -64,7 +64,7 @@ namespace SalonScheduler.CustomElements
             }
         }
 
-        private sealed class kh
+        private sealed class NoteRowTemplate
         {
             internal object[] parentValues;
             internal AppointmentDateView root;

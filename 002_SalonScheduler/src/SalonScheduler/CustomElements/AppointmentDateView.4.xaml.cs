@@ -683,34 +683,34 @@ namespace SalonScheduler.CustomElements
         public void LoadAppointmentServices(bool changeDuration)
         {
             int dcount = 0;
-            ErrorType blah = ErrorType.None;
+            ErrorType labelError = ErrorType.None;
             if (App.CurrentAppointment == null) return;
             var tmpTime = App.CurrentAppointment.Start_UTC.ToCustomLocalTime();
             int maxd = 0;
             int tmpd = 0;
-            ServiceBinding IGR = null;
+            ServiceBinding previousBinding = null;
             foreach (var sb in App.CurrentAppointment.ServiceBindings.Values)
             {
                 dcount++;
-                if (IGR == null)
+                if (previousBinding == null)
                 {
-                    blah = CreateLabelRecognizers(tmpTime, sb);
+                    labelError = CreateLabelRecognizers(tmpTime, sb);
                     if (!String.IsNullOrWhiteSpace(sb.SvcEmployeePOSID))
                     {
                         // The primary employee ends up being the last binding that has an
                         // employee.
                         App.AppointmentPrimaryEmployee = sb.SvcEmployeePOSID;
                     }
-                    IGR = sb;
+                    previousBinding = sb;
                     continue;
                 }
                 // After a parallel binding the start time moves only when this binding's duration
                 // + break + finish exceeds the previous one's, and then by this binding's own
                 // duration + break; otherwise both start together.
-                if (IGR.IsParallel)
+                if (previousBinding.IsParallel)
                 {
                     tmpd = (int)(sb.Duration.TotalMinutes + sb.BreakDuration.TotalMinutes + sb.Finish);
-                    maxd = (int)(IGR.Duration.TotalMinutes + IGR.BreakDuration.TotalMinutes + IGR.Finish);
+                    maxd = (int)(previousBinding.Duration.TotalMinutes + previousBinding.BreakDuration.TotalMinutes + previousBinding.Finish);
                     if (tmpd > maxd)
                     {
                         maxd = tmpd;
@@ -722,18 +722,18 @@ namespace SalonScheduler.CustomElements
                     // After a non-parallel binding the next one starts once the previous duration,
                     // break and finish minutes have passed, e.g. 10:00 + 30 + 0 + 0 puts the
                     // second service at 10:30.
-                    tmpTime = tmpTime.AddMinutes(IGR.BreakDuration.TotalMinutes + IGR.Finish + IGR.Duration.TotalMinutes);
+                    tmpTime = tmpTime.AddMinutes(previousBinding.BreakDuration.TotalMinutes + previousBinding.Finish + previousBinding.Duration.TotalMinutes);
                 }
-                blah = CreateLabelRecognizers(tmpTime, sb);
+                labelError = CreateLabelRecognizers(tmpTime, sb);
                 if (!String.IsNullOrWhiteSpace(sb.SvcEmployeePOSID))
                 {
                     App.AppointmentPrimaryEmployee = sb.SvcEmployeePOSID;
                 }
-                IGR = sb;
+                previousBinding = sb;
             }
-            // blah holds only the result of the last CreateLabelRecognizers call, so this alert
+            // labelError holds only the result of the last CreateLabelRecognizers call, so this alert
             // reflects the last binding.
-            if (blah == ErrorType.InvalidService)
+            if (labelError == ErrorType.InvalidService)
             {
                 App.root.ShowAlert("This appt was booked with a service that no longer exists in your service items. Please remove each service and add new, existing service(s). Please contact help@support.example if you need to bulk switch services.");
             }
@@ -751,15 +751,15 @@ namespace SalonScheduler.CustomElements
 
             stackServices2.Children.Add(boxBottom);
             // The separator is added even when there are no bindings.
-            if (IGR == null) return;
+            if (previousBinding == null) return;
             TimeSpan ts2;
             // End time is the last binding's start plus its duration, plus break and finish only
             // when finish > 0. Example: start 10:00, one 60 min service with a 15 min break and 10
             // finish gives 11:25, so 85 minutes.
-            var finishTime = tmpTime.Add(IGR.Duration);
-            if (IGR.Finish > 0)
+            var finishTime = tmpTime.Add(previousBinding.Duration);
+            if (previousBinding.Finish > 0)
             {
-                finishTime = finishTime.AddMinutes(IGR.BreakDuration.TotalMinutes + IGR.Finish);
+                finishTime = finishTime.AddMinutes(previousBinding.BreakDuration.TotalMinutes + previousBinding.Finish);
             }
             ts2 = finishTime - App.CurrentAppointment.Start_UTC.ToCustomLocalTime();
             if (changeDuration)

@@ -446,30 +446,27 @@ namespace SalonScheduler.CustomElements
             {
                 case SearchType.Customers:
                     entrySearchText.Placeholder = "Search Customers";
-                    option.Text = "Customers " + char.Parse("▼").ToString();
+                    option.Text = "Customers " + "▼";
                     break;
                 case SearchType.Appointments:
                     entrySearchText.Placeholder = "Search Appointments";
-                    option.Text = "Appointments " + char.Parse("▼").ToString();
+                    option.Text = "Appointments " + "▼";
                     break;
                 case SearchType.WaitList:
                     entrySearchText.Placeholder = "Search Wait List";
-                    option.Text = "Wait List " + char.Parse("▼").ToString();
+                    option.Text = "Wait List " + "▼";
                     // The server list is fetched before LoadData, which only parses serverData.
-                    var abcd = await Task.Run(() => App.MerchantService.GetInfoResultAsync(App.Merchant.POSID, "getwaitlist", "nodata"));
-                    serverData = abcd;
+                    serverData = await Task.Run(() => App.MerchantService.GetInfoResultAsync(App.Merchant.POSID, "getwaitlist", "nodata"));
                     break;
                 case SearchType.BlockList:
                     entrySearchText.Placeholder = "Search Online Block List";
-                    option.Text = "Online Blocks " + char.Parse("▼").ToString();
-                    var bbcd = await Task.Run(() => App.MerchantService.GetInfoResultAsync(App.Merchant.POSID, "getblocklist", "nodata"));
-                    serverData = bbcd;
+                    option.Text = "Online Blocks " + "▼";
+                    serverData = await Task.Run(() => App.MerchantService.GetInfoResultAsync(App.Merchant.POSID, "getblocklist", "nodata"));
                     break;
                 case SearchType.HolidayList:
                     entrySearchText.Placeholder = "Search Holiday List";
-                    option.Text = "Holidays " + char.Parse("▼").ToString();
-                    var cbcd = await Task.Run(() => App.MerchantService.GetInfoResultAsync(App.Merchant.POSID, "getholidaylist", "nodata"));
-                    serverData = cbcd;
+                    option.Text = "Holidays " + "▼";
+                    serverData = await Task.Run(() => App.MerchantService.GetInfoResultAsync(App.Merchant.POSID, "getholidaylist", "nodata"));
                     break;
             }
 
@@ -731,7 +728,7 @@ namespace SalonScheduler.CustomElements
             datepicker.IsVisible = false;
             selectList.Clear();
             listResults.ItemsSource = null;
-            option.Text = "Select List Below " + char.Parse("▼").ToString();
+            option.Text = "Select List Below " + "▼";
             CreateListItem("List Appointments", 801, "search appts past and present");
             CreateListItem("List Customers", 802, "search customers, start new appts");
             CreateListItem("View WaitList", 803, "view or create appt for waiting customers");
@@ -892,58 +889,58 @@ namespace SalonScheduler.CustomElements
                     lastCount = 0;
                     searchWhat = SearchType.Appointments;
                     entrySearchText.Placeholder = "Search Appointments";
-                    option.Text = "Appointments " + char.Parse("▼").ToString();
+                    option.Text = "Appointments " + "▼";
                     LoadData();
                     return;
                 case 802:
                     lastCount = 0;
                     searchWhat = SearchType.Customers;
                     entrySearchText.Placeholder = "Search Customers";
-                    option.Text = "Customers " + char.Parse("▼").ToString();
+                    option.Text = "Customers " + "▼";
                     LoadData();
                     return;
                 case 803:
                     lastCount = 0;
                     searchWhat = SearchType.WaitList;
                     entrySearchText.Placeholder = "Search Wait List";
-                    option.Text = "Wait List " + char.Parse("▼").ToString();
+                    option.Text = "Wait List " + "▼";
                     // A reply containing "NOT FOUND" leaves the previous list and serverData
                     // unchanged.
-                    var abcd = await Task.Run(() => App.MerchantService.GetInfoResultAsync(App.Merchant.POSID, "getwaitlist", "nodata"));
-                    if (!string.IsNullOrEmpty(abcd) && abcd.Contains("NOT FOUND"))
+                    var waitList = await Task.Run(() => App.MerchantService.GetInfoResultAsync(App.Merchant.POSID, "getwaitlist", "nodata"));
+                    if (!string.IsNullOrEmpty(waitList) && waitList.Contains("NOT FOUND"))
                     {
                         App.root.ShowAlert("No results. Please try again later or contact support@scheduler.example");
                         return;
                     }
-                    serverData = abcd;
+                    serverData = waitList;
                     LoadData();
                     return;
                 case 805:
                     lastCount = 0;
                     searchWhat = SearchType.HolidayList;
                     entrySearchText.Placeholder = "Search Business Holiday List";
-                    option.Text = "Holidays " + char.Parse("▼").ToString();
-                    var acbd = await Task.Run(() => App.MerchantService.GetInfoResultAsync(App.Merchant.POSID, "getholidaylist", "nodata"));
-                    if (!string.IsNullOrEmpty(acbd) && acbd.Contains("NOT FOUND"))
+                    option.Text = "Holidays " + "▼";
+                    var holidayList = await Task.Run(() => App.MerchantService.GetInfoResultAsync(App.Merchant.POSID, "getholidaylist", "nodata"));
+                    if (!string.IsNullOrEmpty(holidayList) && holidayList.Contains("NOT FOUND"))
                     {
                         App.root.ShowAlert("No results. Please try again later or contact support@scheduler.example");
                         return;
                     }
-                    serverData = acbd;
+                    serverData = holidayList;
                     LoadData();
                     return;
                 case 804:
                     lastCount = 0;
                     searchWhat = SearchType.BlockList;
                     entrySearchText.Placeholder = "Search Online Block List";
-                    option.Text = "Online Blocks " + char.Parse("▼").ToString();
-                    var bdbd = await Task.Run(() => App.MerchantService.GetInfoResultAsync(App.Merchant.POSID, "getblocklist", "nodata"));
-                    if (!string.IsNullOrEmpty(bdbd) && bdbd.Contains("NOT FOUND"))
+                    option.Text = "Online Blocks " + "▼";
+                    var blockList = await Task.Run(() => App.MerchantService.GetInfoResultAsync(App.Merchant.POSID, "getblocklist", "nodata"));
+                    if (!string.IsNullOrEmpty(blockList) && blockList.Contains("NOT FOUND"))
                     {
                         App.root.ShowAlert("No results. Please try again later or contact support@scheduler.example");
                         return;
                     }
-                    serverData = bdbd;
+                    serverData = blockList;
                     LoadData();
                     return;
             }

@@ -689,8 +689,7 @@ namespace SalonScheduler.CustomElements
                 {
                     // Spaces are removed before parsing, so "1 20" reads as 120. Anything
                     // Int32.Parse refuses ends the edit with nothing changed.
-                    var blah = pr.Text.Replace(" ", "");
-                    trynum = Int32.Parse(blah);
+                    trynum = Int32.Parse(pr.Text.Replace(" ", ""));
                 }
                 catch
                 {
@@ -710,7 +709,7 @@ namespace SalonScheduler.CustomElements
                 try
                 {
                     double dbl;
-                    var blah = double.TryParse(pr.Text, out dbl);
+                    double.TryParse(pr.Text, out dbl);
                     trydub = dbl;
                 }
                 catch
