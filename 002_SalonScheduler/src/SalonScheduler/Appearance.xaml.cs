@@ -79,7 +79,7 @@ namespace SalonScheduler
 							.Add("30 minute intervals", Interval30)
 							.SetCancel("Cancel", GotCancel)
 							.SetTitle("Hour Increments:");
-							howToSearch.AndroidStyleId = (int)global::Android.Resource.Style.ThemeDeviceDefaultLightDialog;
+							howToSearch.AndroidStyleId = global::Android.Resource.Style.ThemeDeviceDefaultLightDialog;
 							UserDialogs.Instance.ActionSheet(howToSearch);
 						}),
 
@@ -145,7 +145,7 @@ namespace SalonScheduler
 				Title = prdesc,
 				InputType = inputtype,
 				Text = inputtext,
-				AndroidStyleId = (int)global::Android.Resource.Style.ThemeDeviceDefaultLightDialog
+				AndroidStyleId = global::Android.Resource.Style.ThemeDeviceDefaultLightDialog
 			};
 			var resultprompt = await UserDialogs.Instance.PromptAsync(config);
 			if ((!resultprompt.Ok) || (string.IsNullOrEmpty(resultprompt.Text)))
@@ -335,7 +335,7 @@ namespace SalonScheduler
 					Title = "Save Changes?",
 					OkText = "Confirm",
 					CancelText = "Cancel",
-					AndroidStyleId = (int)global::Android.Resource.Style.ThemeDeviceDefaultLightDialog
+					AndroidStyleId = global::Android.Resource.Style.ThemeDeviceDefaultLightDialog
 				};
 				if (await UserDialogs.Instance.ConfirmAsync(getresult))
 				{

@@ -1346,7 +1346,7 @@ namespace SalonScheduler.CustomElements
 
             switchPromptForDuration = svc.PromptForDuration;
 
-            if (svc.AddOnTriggerType == 1)
+            if (svc.AddOnTriggerType == AddOnTriggerType.AddOnIsFound_AutoCombine)
             {
                 switchCombination = true;
             }
