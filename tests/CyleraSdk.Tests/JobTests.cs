@@ -19,7 +19,7 @@ public class JobTests
     static readonly Android.Content.Context context = new Android.Content.Context();
     static readonly Android.Accounts.Account account = new Android.Accounts.Account("t@example.com", "test");
 
-    [Fact] // 14
+    [Fact]
     public void RecordsKeepFieldsAndTheirChanges()
     {
         var item = new Item().SetName("Tea").SetPrice(new Long(180));
@@ -33,7 +33,7 @@ public class JobTests
         Assert.Equal(2, Refund.CacheKey.GermanInfo.Ordinal());
     }
 
-    [Fact] // 15
+    [Fact]
     public void InventoryConnectorCreatesReadsAndDeletesItems()
     {
         var inventory = new InventoryConnector(context, account, null);
@@ -45,7 +45,7 @@ public class JobTests
         Assert.Contains(item.Id, e.Message);
     }
 
-    [Fact] // 16
+    [Fact]
     public void OrderConnectorsAddLinesDiscountsAndPayments()
     {
         var orders = new OrderV3Connector(context, account, null);
@@ -61,7 +61,7 @@ public class JobTests
         Assert.Throws<Java.Lang.Throwable>(() => orders.AddRefund("NO-ORDER", new Refund()));
     }
 
-    [Fact] // 17
+    [Fact]
     public void ServiceWrittenInCSharpAnswersThroughItsInterfaceAndListenersHearOfChanges()
     {
         ServiceManager.AddService("test-tenders", new OneTender());

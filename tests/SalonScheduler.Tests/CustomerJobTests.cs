@@ -6,7 +6,7 @@ using Xunit;
 
 namespace SalonScheduler.Tests
 {
-    // PLAN jobs 5-8 (customers, notes, wait/block/holiday lists, list/week/month views) from the Launcher's start,
+    // Customers, notes, wait/block/holiday lists and the list/week/month views from the Launcher's start,
     // and the rules they rest on: the customer metadata round trip and the reports server's list replies.
     public class CustomerJobTests
     {
@@ -32,7 +32,7 @@ namespace SalonScheduler.Tests
             "pick listNotes WAIT LIST", "answer Add to Wait List", "answer Cancel", "wait 2", "answer OK" }).ToArray();
 
         [Fact]
-        public void Job5_CustomerIsAddedEditedKeptInTheCloudWithItsDetailsAndDeleted()
+        public void CustomerIsAddedEditedKeptInTheCloudWithItsDetailsAndDeleted()
         {
             var screen = AppDriver.Run(AppDriver.NewDataDir(), Steps("tap newappt", "wait 2", "tap New Customer", "type entryFirstName anna",
                 "type entryLastName bell", "type entryPhone 555-1", "tap btnSaveOne", "answer OK", "type entryPhone (555) 010-0777",
@@ -57,7 +57,7 @@ namespace SalonScheduler.Tests
         }
 
         [Fact]
-        public void Job6_CustomerAndAppointmentNotesAreSavedDeletedCancelledAndListed()
+        public void CustomerAndAppointmentNotesAreSavedDeletedCancelledAndListed()
         {
             var screen = AppDriver.Run(AppDriver.NewDataDir(), Steps("tap newappt", "wait 2", "type textcustomer sarah",
                 "pick listMatchingCustomers Sarah Miller", "wait 2",
@@ -82,7 +82,7 @@ namespace SalonScheduler.Tests
         }
 
         [Fact]
-        public void Job7_WaitListEntryBecomesAnAppointmentAndBlocksAndHolidaysAreKeptOnTheReportsServer()
+        public void WaitListEntryBecomesAnAppointmentAndBlocksAndHolidaysAreKeptOnTheReportsServer()
         {
             var screen = AppDriver.Run(AppDriver.NewDataDir(), Steps(OnWaitList("Sarah Miller").Concat(OnWaitList("James Carter")).Concat(new[] {
                 "tap listw.png", "wait 2", "show", "pick listResults James Carter 5550100002", "answer Remove Entry", "wait 2",
@@ -110,7 +110,7 @@ namespace SalonScheduler.Tests
         }
 
         [Fact]
-        public void Job8_ListsSearchAndTheEmployeeWeekAndMonthViewsReturnToTheDay()
+        public void ListsSearchAndTheEmployeeWeekAndMonthViewsReturnToTheDay()
         {
             var screen = AppDriver.Run(AppDriver.NewDataDir(), Steps(WithHaircut("Sarah Miller").Concat(new[] { "tap save", "answer Yes", "wait 3",
                 "tap lista.png", "wait 2", "type entrySearchText sa", "type entrySearchText sarah", "wait 1", "type entrySearchText haircut", "wait 1",

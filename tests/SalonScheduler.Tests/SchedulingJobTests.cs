@@ -8,7 +8,7 @@ using Xunit;
 
 namespace SalonScheduler.Tests
 {
-    // PLAN jobs 1-4 (sign in, day schedule, book and change appointments) from the Launcher's start, and the rules they rest on.
+    // Sign in, the day schedule, booking and changing appointments from the Launcher's start, and the rules they rest on.
     public class SchedulingJobTests
     {
         // Sign in, turn the Haircuts items into services and let Marcus and Emma perform them (Menu), back on the schedule.
@@ -31,7 +31,7 @@ namespace SalonScheduler.Tests
         static string Day(int days) => DateTime.Today.AddDays(days).ToString("ddd, MMM d, yyyy");
 
         [Fact]
-        public void Job1_WrongPinIsRefusedThenThePinOpensTheScheduleAndTheNextStartUsesTheStoredLogin()
+        public void WrongPinIsRefusedThenThePinOpensTheScheduleAndTheNextStartUsesTheStoredLogin()
         {
             var dir = AppDriver.NewDataDir();
             var screen = AppDriver.Run(dir, "wait 1", "type usernameEntry MERCHANT00001", "type passwordEntry 9999", "tap loginButton", "answer Yes", "wait 3",
@@ -44,7 +44,7 @@ namespace SalonScheduler.Tests
         }
 
         [Fact]
-        public void Job2_DayScheduleShowsTheColumnsNavigatesAndChangesColumnOptions()
+        public void DayScheduleShowsTheColumnsNavigatesAndChangesColumnOptions()
         {
             var screen = AppDriver.Run(AppDriver.NewDataDir(), Staffed.Concat(new[] { "tap 7", "tap next2", "tap prev2", "tap today", "tap btn2",
                 "calendar Calendar click " + DateTime.Today.AddDays(3).ToString("yyyy-MM-dd"), "wait 4",
@@ -61,7 +61,7 @@ namespace SalonScheduler.Tests
         }
 
         [Fact]
-        public void Job3_BookingWithRepeatsIsShownStoredAndSent()
+        public void BookingWithRepeatsIsShownStoredAndSent()
         {
             var dir = AppDriver.NewDataDir();
             var screen = AppDriver.Run(dir, Staffed.Concat(Book("tap save", "answer OK", "tap Services", "pick listServices Women's Haircut", "wait 1",
@@ -79,7 +79,7 @@ namespace SalonScheduler.Tests
         }
 
         [Fact]
-        public void Job4_AppointmentIsMovedMarkedAnnulledAndARepeatChainDeleted()
+        public void AppointmentIsMovedMarkedAnnulledAndARepeatChainDeleted()
         {
             var dir = AppDriver.NewDataDir();
             var screen = AppDriver.Run(dir, Staffed.Concat(Book("tap Services", "pick listServices Blow Dry", "tap labelDisplayCalendar", "tap repeat",

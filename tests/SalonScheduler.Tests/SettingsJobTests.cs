@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SalonScheduler.Tests
 {
-    // PLAN jobs 9-11 (services, employees, merchant settings) from the Launcher's start, and the rules they rest on.
+    // Services, employees and merchant settings from the Launcher's start, and the rules they rest on.
     public class SettingsJobTests
     {
         static readonly string[] Menu = AppDriver.SignIn.Concat(new[] { "answer OK", "tap hamburger", "wait 2" }).ToArray();
@@ -29,7 +29,7 @@ namespace SalonScheduler.Tests
         static readonly string[] MarcusPerforms = { "tap employeeButton", "wait 2", "answer OK", "toggle 6", "wait 1", "tap del", "wait 1" };
 
         [Fact]
-        public void Job9_ServicesFromItemsAreChangedRemovedAndSavedToEmployees()
+        public void ServicesFromItemsAreChangedRemovedAndSavedToEmployees()
         {
             var dir = AppDriver.NewDataDir();
             var screen = Run(dir, new[] { "tap lmerchant", "answer Appearance Settings", "wait 1", "pick 1 Display Service Colors", "answer Yes", "tap Done", "answer Save and Exit", "wait 1" }
@@ -52,7 +52,7 @@ namespace SalonScheduler.Tests
         }
 
         [Fact]
-        public void Job10_EmployeeTimesCommissionsScheduleAccessAndTimeOnOff()
+        public void EmployeeTimesCommissionsScheduleAccessAndTimeOnOff()
         {
             var dir = AppDriver.NewDataDir();
             var screen = Run(dir, new[] { "tap lservices", "wait 2", "pick listLines Haircuts", "wait 1", "pick listLines Tap to enable service | Women's Haircut",
@@ -92,7 +92,7 @@ namespace SalonScheduler.Tests
         }
 
         [Fact]
-        public void Job11_MerchantSettingsAreSavedAndReadAgainAfterARestart()
+        public void MerchantSettingsAreSavedAndReadAgainAfterARestart()
         {
             var dir = AppDriver.NewDataDir();
             var screen = Run(dir, "tap lmerchant", "answer Online Scheduling Settings", "wait 1", "pick 1 Bank Accepts Amex", "answer Yes",

@@ -11,7 +11,7 @@ using Xunit;
 namespace SalonScheduler.Tests
 {
     /// <summary>
-    /// Jobs 12 (sync with the POS cloud and other devices) and 13 (log out, login slot, exit), and the rules they rest on.
+    /// Sync with the POS cloud and other devices; log out, login slot and exit; and the rules they rest on.
     /// </summary>
     [Collection("LocalServers")]
     public class SyncJobTests
@@ -40,7 +40,7 @@ namespace SalonScheduler.Tests
         static string After(string screen, string command) => screen.Substring(screen.LastIndexOf("> " + command, StringComparison.Ordinal));
 
         [Fact]
-        public void Job12_AnotherDevicesBookingArrivesAndTheRefreshMenuPullsItBack()
+        public void AnotherDevicesBookingArrivesAndTheRefreshMenuPullsItBack()
         {
             string dir = AppDriver.NewDataDir();
             // Once the app has signed in (its first pull wrote the sync key), device 7 sends a service, an employee, a booking.
@@ -63,7 +63,7 @@ namespace SalonScheduler.Tests
         }
 
         [Fact]
-        public void Job13_ResetAllAccountsDropsTheDataChangeAccountKeepsIt()
+        public void ResetAllAccountsDropsTheDataChangeAccountKeepsIt()
         {
             string dir = AppDriver.NewDataDir();
             string[] changeAccount = { "tap hamburger", "wait 4", "tap llogout5" };
