@@ -1,419 +1,244 @@
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Com.Cylera.Sdk.V3.Order
 {
-    // Metadata.xml XPath interface reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']"
-    [global::Android.Runtime.Register("com/cylera/sdk/v3/order/IOrderServiceV3_1", DoNotGenerateAcw=true)]
-    internal partial class IOrderServiceV3_1Invoker : Java.Lang.Object, IOrderServiceV3_1 {
+	/// <summary>
+	/// <para> IOrderServiceV3_1</para>
+	/// </summary>
+	/// <java-name>
+	/// com/cylera/sdk/v3/order/IOrderServiceV3_1
+	/// </java-name>
+	[global::Android.Runtime.Register ("com/cylera/sdk/v3/order/IOrderServiceV3_1", "", "Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker")]
+	public interface IOrderServiceV3_1 : global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, IDisposable
+	{
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addBatchLineItemDiscounts' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.List'] and parameter[3][@type='com.cylera.sdk.v3.order.DiscountListFdParcelable'] and parameter[4][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addBatchLineItemDiscounts", "(Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v3/order/DiscountListFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetAddBatchLineItemDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_order_DiscountListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable AddBatchLineItemDiscounts (string p0, global::System.Collections.Generic.IList<string> p1, global::Com.Cylera.Sdk.V3.Order.DiscountListFdParcelable p2, global::Com.Cylera.Sdk.V1.ResultStatus p3);
 
-        /// <summary>
-        /// Global reference to the runtime class of the wrapped Java object. It is taken in the
-        /// constructor and released in Dispose, and GetMethodID looks up method IDs against it, so
-        /// it must stay valid until every call has run.
-        /// </summary>
-        IntPtr class_ref;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addBatchLineItemModifications' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.List'] and parameter[3][@type='com.cylera.sdk.v3.inventory.ModifierFdParcelable'] and parameter[4][@type='int'] and parameter[5][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addBatchLineItemModifications", "(Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v3/inventory/ModifierFdParcelable;ILcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetAddBatchLineItemModifications_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_inventory_ModifierFdParcelable_ILcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable AddBatchLineItemModifications (string p0, global::System.Collections.Generic.IList<string> p1, global::Com.Cylera.Sdk.V3.Inventory.ModifierFdParcelable p2, int p3, global::Com.Cylera.Sdk.V1.ResultStatus p4);
 
-        /// <summary>
-        /// Each method has a pair of fields. The static cb_ field caches the delegate that
-        /// Java-to-managed callbacks dispatch through. The per-instance id_ field caches the JNI
-        /// method ID, which is resolved on first use against this instance's class_ref.
-        /// </summary>
-        static Delegate cb_addBatchLineItemDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_order_DiscountListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addBatchLineItemDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_order_DiscountListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addBatchLineItemModifications_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_inventory_ModifierFdParcelable_ILcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addBatchLineItemModifications_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_inventory_ModifierFdParcelable_ILcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addCredit_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_CreditFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addCredit_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_CreditFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addCreditRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_CreditRefundFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addCreditRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_CreditRefundFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addCustomLineItem_Ljava_lang_String_Lcom_cylera_sdk_v3_order_LineItemFdParcelable_ZLcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addCustomLineItem_Ljava_lang_String_Lcom_cylera_sdk_v3_order_LineItemFdParcelable_ZLcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addDiscount2_Ljava_lang_String_Lcom_cylera_sdk_v3_order_DiscountFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addDiscount2_Ljava_lang_String_Lcom_cylera_sdk_v3_order_DiscountFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addDiscount_Ljava_lang_String_Lcom_cylera_sdk_v3_order_DiscountFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addDiscount_Ljava_lang_String_Lcom_cylera_sdk_v3_order_DiscountFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addFixedPriceLineItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addFixedPriceLineItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addLineItemDiscount2_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_DiscountFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addLineItemDiscount2_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_DiscountFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addLineItemDiscount_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_DiscountFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addLineItemDiscount_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_DiscountFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addLineItemModification_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_inventory_ModifierFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addLineItemModification_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_inventory_ModifierFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addOnOrderUpdatedListener2_Lcom_cylera_sdk_v3_order_IOnOrderUpdateListener2_;
-#pragma warning disable 169
-        IntPtr id_addOnOrderUpdatedListener2_Lcom_cylera_sdk_v3_order_IOnOrderUpdateListener2_;
-#pragma warning restore 169
-        static Delegate cb_addOnOrderUpdatedListener_Lcom_cylera_sdk_v3_order_IOnOrderUpdateListener_;
-#pragma warning disable 169
-        IntPtr id_addOnOrderUpdatedListener_Lcom_cylera_sdk_v3_order_IOnOrderUpdateListener_;
-#pragma warning restore 169
-        static Delegate cb_addPayment2_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v3_order_LineItemListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addPayment2_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v3_order_LineItemListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addPayment_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v3_order_LineItemListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addPayment_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v3_order_LineItemListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addPerUnitLineItem_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addPerUnitLineItem_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addPreAuth_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addPreAuth_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_RefundFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_RefundFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addRefundOffline_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_RefundFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addRefundOffline_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_RefundFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addServiceCharge_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addServiceCharge_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addTip_Ljava_lang_String_Ljava_lang_String_JZLcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addTip_Ljava_lang_String_Ljava_lang_String_JZLcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_addVariablePriceLineItem_Ljava_lang_String_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_addVariablePriceLineItem_Ljava_lang_String_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_capturePreAuth_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v3_order_LineItemListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_capturePreAuth_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v3_order_LineItemListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_copyLineItems_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_copyLineItems_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_createLineItemsFrom2_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_ZZLcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_createLineItemsFrom2_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_ZZLcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_createLineItemsFrom_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_createLineItemsFrom_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_createOrder_Lcom_cylera_sdk_v3_order_OrderFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_createOrder_Lcom_cylera_sdk_v3_order_OrderFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_deleteCredit_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_deleteCredit_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_deleteCreditRefund_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_deleteCreditRefund_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_deleteDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_deleteDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_deleteLineItemDiscounts_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_deleteLineItemDiscounts_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_deleteLineItemModifications_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_deleteLineItemModifications_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_deleteLineItems_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_deleteLineItems_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_deleteOrder2_Ljava_lang_String_ZLcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_deleteOrder2_Ljava_lang_String_ZLcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_deleteOrder_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_deleteOrder_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_deleteOrderOnline_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_deleteOrderOnline_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_deleteRefund_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_deleteRefund_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_deleteServiceCharge_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_deleteServiceCharge_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_exchangeItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_exchangeItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_fire2_Ljava_lang_String_ZLcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_fire2_Ljava_lang_String_ZLcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_fire_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_fire_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_getOrder_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_getOrder_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_getOrders_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_getOrders_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_getPendingPayments_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_getPendingPayments_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_pay_Ljava_lang_String_Lcom_cylera_sdk_v3_pay_PaymentRequestFdParcelable_ZLjava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_pay_Ljava_lang_String_Lcom_cylera_sdk_v3_pay_PaymentRequestFdParcelable_ZLjava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_refund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_RefundFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_refund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_RefundFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_removeOnOrderUpdatedListener2_Lcom_cylera_sdk_v3_order_IOnOrderUpdateListener2_;
-#pragma warning disable 169
-        IntPtr id_removeOnOrderUpdatedListener2_Lcom_cylera_sdk_v3_order_IOnOrderUpdateListener2_;
-#pragma warning restore 169
-        static Delegate cb_removeOnOrderUpdatedListener_Lcom_cylera_sdk_v3_order_IOnOrderUpdateListener_;
-#pragma warning disable 169
-        IntPtr id_removeOnOrderUpdatedListener_Lcom_cylera_sdk_v3_order_IOnOrderUpdateListener_;
-#pragma warning restore 169
-        static Delegate cb_removePayment_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_removePayment_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_setLineItemNote_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_setLineItemNote_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_updateLineItems_Ljava_lang_String_Lcom_cylera_sdk_v3_order_LineItemListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_updateLineItems_Ljava_lang_String_Lcom_cylera_sdk_v3_order_LineItemListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_updateOrder_Lcom_cylera_sdk_v3_order_OrderFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_updateOrder_Lcom_cylera_sdk_v3_order_OrderFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_updatePayment_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_updatePayment_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_voidPayment2_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_VoidReason_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_voidPayment2_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_VoidReason_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_voidPayment_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_voidPayment_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_voidPreAuth_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_VoidReason_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_voidPreAuth_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_VoidReason_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_voidPreAuthOnline_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_VoidReason_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning disable 169
-        IntPtr id_voidPreAuthOnline_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_VoidReason_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_;
-#pragma warning restore 169
-        static Delegate cb_asBinder;
-#pragma warning disable 169
-        IntPtr id_asBinder;
-#pragma warning restore 169
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addCredit' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.payments.CreditFdParcelable'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addCredit", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/CreditFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/CreditFdParcelable;", "GetAddCredit_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_CreditFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Payments.CreditFdParcelable AddCredit (string p0, global::Com.Cylera.Sdk.V3.Payments.CreditFdParcelable p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
 
-        /// <summary>
-        /// Resolved once, when the type is first initialized, and used only by Validate. It refers
-        /// to the interface type, not the concrete class, so any Java object implementing the
-        /// interface passes the check.
-        /// </summary>
-        static IntPtr java_class_ref = JNIEnv.FindClass ("com/cylera/sdk/v3/order/IOrderServiceV3_1");
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addCreditRefund' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.payments.CreditRefundFdParcelable'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addCreditRefund", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/CreditRefundFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/CreditRefundFdParcelable;", "GetAddCreditRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_CreditRefundFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Payments.CreditRefundFdParcelable AddCreditRefund (string p0, global::Com.Cylera.Sdk.V3.Payments.CreditRefundFdParcelable p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
 
-        /// <summary>
-        /// The runtime uses this class, together with ThresholdType, to decide where virtual
-        /// dispatch stops for this wrapper. It returns the concrete class held in class_ref, not
-        /// java_class_ref.
-        /// </summary>
-        protected override IntPtr ThresholdClass {
-            get { return class_ref; }
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addCustomLineItem' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.order.LineItemFdParcelable'] and parameter[3][@type='boolean'] and parameter[4][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addCustomLineItem", "(Ljava/lang/String;Lcom/cylera/sdk/v3/order/LineItemFdParcelable;ZLcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/LineItemFdParcelable;", "GetAddCustomLineItem_Ljava_lang_String_Lcom_cylera_sdk_v3_order_LineItemFdParcelable_ZLcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.LineItemFdParcelable AddCustomLineItem (string p0, global::Com.Cylera.Sdk.V3.Order.LineItemFdParcelable p1, bool p2, global::Com.Cylera.Sdk.V1.ResultStatus p3);
 
-        protected override System.Type ThresholdType {
-            get { return typeof (IOrderServiceV3_1Invoker); }
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addDiscount2' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.order.DiscountFdParcelable'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addDiscount2", "(Ljava/lang/String;Lcom/cylera/sdk/v3/order/DiscountFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/DiscountFdParcelable;", "GetAddDiscount2_Ljava_lang_String_Lcom_cylera_sdk_v3_order_DiscountFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.DiscountFdParcelable AddDiscount2 (string p0, global::Com.Cylera.Sdk.V3.Order.DiscountFdParcelable p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
 
-        /// <summary>
-        /// Wraps a raw JNI handle as the interface. The transfer argument says whether the handle's
-        /// reference now belongs to the wrapper or stays with the caller.
-        /// </summary>
-        public static new IOrderServiceV3_1 GetObject (IntPtr handle, JniHandleOwnership transfer)
-        {
-            return Java.Lang.Object.GetObject<IOrderServiceV3_1> (handle, transfer);
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addDiscount' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.order.DiscountFdParcelable'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addDiscount", "(Ljava/lang/String;Lcom/cylera/sdk/v3/order/DiscountFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetAddDiscount_Ljava_lang_String_Lcom_cylera_sdk_v3_order_DiscountFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable AddDiscount (string p0, global::Com.Cylera.Sdk.V3.Order.DiscountFdParcelable p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
 
-        /// <summary>
-        /// Runs before the base constructor takes ownership of the handle. A handle that does not
-        /// implement the interface therefore fails here with InvalidCastException, and no wrapper
-        /// is ever built around it.
-        /// </summary>
-        static IntPtr Validate (IntPtr handle)
-        {
-            if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-                throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-                            JNIEnv.GetClassNameFromInstance (handle), "com.cylera.sdk.v3.order.IOrderServiceV3_1"));
-            return handle;
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addFixedPriceLineItem' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addFixedPriceLineItem", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/LineItemFdParcelable;", "GetAddFixedPriceLineItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.LineItemFdParcelable AddFixedPriceLineItem (string p0, string p1, string p2, string p3, global::Com.Cylera.Sdk.V1.ResultStatus p4);
 
-        /// <summary>
-        /// The class reference is released before base.Dispose runs. Zeroing the field makes a
-        /// second Dispose call skip DeleteGlobalRef, so the same global reference is never deleted
-        /// twice.
-        /// </summary>
-        protected override void Dispose (bool disposing)
-        {
-            if (this.class_ref != IntPtr.Zero)
-                JNIEnv.DeleteGlobalRef (this.class_ref);
-            this.class_ref = IntPtr.Zero;
-            base.Dispose (disposing);
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addLineItemDiscount2' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.cylera.sdk.v3.order.DiscountFdParcelable'] and parameter[4][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addLineItemDiscount2", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v3/order/DiscountFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/DiscountFdParcelable;", "GetAddLineItemDiscount2_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_DiscountFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.DiscountFdParcelable AddLineItemDiscount2 (string p0, string p1, global::Com.Cylera.Sdk.V3.Order.DiscountFdParcelable p2, global::Com.Cylera.Sdk.V1.ResultStatus p3);
 
-        /// <summary>
-        /// Validate is applied to the handle inside the base-constructor argument, so the type
-        /// check finishes before Handle is assigned.
-        /// </summary>
-        public IOrderServiceV3_1Invoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
-        {
-            // GetObjectClass returns only a local reference, which stops being valid once the
-            // current native frame returns. A global reference is made so later calls on other
-            // frames can still use it, and the local one is freed right away so the local
-            // reference table does not grow.
-            IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
-            class_ref = JNIEnv.NewGlobalRef (local_ref);
-            JNIEnv.DeleteLocalRef (local_ref);
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addLineItemDiscount' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.cylera.sdk.v3.order.DiscountFdParcelable'] and parameter[4][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addLineItemDiscount", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v3/order/DiscountFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetAddLineItemDiscount_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_DiscountFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable AddLineItemDiscount (string p0, string p1, global::Com.Cylera.Sdk.V3.Order.DiscountFdParcelable p2, global::Com.Cylera.Sdk.V1.ResultStatus p3);
 
-        /// <summary>
-        /// Creates the callback delegate lazily, the first time the registration code asks for it,
-        /// and caches it in the static field. The cache also keeps the delegate alive while Java
-        /// holds the native pointer to it. The null check is not locked, so two threads racing here
-        /// could each build a delegate; either one works, because they wrap the same method.
-        /// </summary>
-        static Delegate GetAddBatchLineItemDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_order_DiscountListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler ()
-        {
-            if (cb_addBatchLineItemDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_order_DiscountListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_ == null)
-                cb_addBatchLineItemDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_order_DiscountListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_AddBatchLineItemDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_order_DiscountListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_);
-            return cb_addBatchLineItemDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_order_DiscountListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_;
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addLineItemModification' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.cylera.sdk.v3.inventory.ModifierFdParcelable'] and parameter[4][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addLineItemModification", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v3/inventory/ModifierFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetAddLineItemModification_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_inventory_ModifierFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable AddLineItemModification (string p0, string p1, global::Com.Cylera.Sdk.V3.Inventory.ModifierFdParcelable p2, global::Com.Cylera.Sdk.V1.ResultStatus p3);
 
-        /// <summary>
-        /// Entry point Java calls into. Every incoming handle is borrowed (DoNotTransfer), because
-        /// JNI owns those local references for the length of the call and frees them itself.
-        /// </summary>
-        static IntPtr n_AddBatchLineItemDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_order_DiscountListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
-        {
-            IOrderServiceV3_1 __this = global::Java.Lang.Object.GetObject<IOrderServiceV3_1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-            // Converts the Java list into a managed IList<string>. A null handle is expected to
-            // arrive as a null list, not an empty one.
-            global::System.Collections.Generic.IList<string> p1 = global::Android.Runtime.JavaList<string>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
-            global::Com.Cylera.Sdk.V3.Order.DiscountListFdParcelable p2 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Order.DiscountListFdParcelable> (native_p2, JniHandleOwnership.DoNotTransfer);
-            global::Com.Cylera.Sdk.V1.ResultStatus p3 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V1.ResultStatus> (native_p3, JniHandleOwnership.DoNotTransfer);
-            // The managed result is handed back as a new local reference. Java takes ownership of
-            // it when the native call returns.
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddBatchLineItemDiscounts (p0, p1, p2, p3));
-            return __ret;
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addOnOrderUpdatedListener2' and count(parameter)=1 and parameter[1][@type='com.cylera.sdk.v3.order.IOnOrderUpdateListener2']]"
+		[global::Android.Runtime.Register ("addOnOrderUpdatedListener2", "(Lcom/cylera/sdk/v3/order/IOnOrderUpdateListener2;)V", "GetAddOnOrderUpdatedListener2_Lcom_cylera_sdk_v3_order_IOnOrderUpdateListener2_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe void AddOnOrderUpdatedListener2 (global::Com.Cylera.Sdk.V3.Order.IOnOrderUpdateListener2 p0);
 
-        /// <summary>
-        /// Calls the Java method from managed code. The method ID is looked up on first use and
-        /// then kept in the instance field. The string passed to GetMethodID is the JNI signature:
-        /// a String, a List, a DiscountListFdParcelable and a ResultStatus in, an OrderFdParcelable
-        /// out. It must match the Java declaration exactly, or the lookup fails.
-        /// </summary>
-        public unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable AddBatchLineItemDiscounts (string p0, global::System.Collections.Generic.IList<string> p1, global::Com.Cylera.Sdk.V3.Order.DiscountListFdParcelable p2, global::Com.Cylera.Sdk.V1.ResultStatus p3)
-        {
-            if (id_addBatchLineItemDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_order_DiscountListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_ == IntPtr.Zero)
-                id_addBatchLineItemDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_order_DiscountListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_ = JNIEnv.GetMethodID (class_ref, "addBatchLineItemDiscounts", "(Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v3/order/DiscountListFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;");
-            // Strings and lists have no Java peer of their own, so new local references are made
-            // for them here and deleted after the call. Java.Lang.Object arguments such as p2 and
-            // p3 go through their existing handles, and no copy is made.
-            IntPtr native_p0 = JNIEnv.NewString (p0);
-            IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
-            // Four slots, one for each Java parameter, in the order the signature declares them.
-            // The buffer lives on the stack and is only valid for the length of this method.
-            JValue* __args = stackalloc JValue [4];
-            __args [0] = new JValue (native_p0);
-            __args [1] = new JValue (native_p1);
-            __args [2] = new JValue (p2);
-            __args [3] = new JValue (p3);
-            // The returned local reference is moved into the wrapper (TransferLocalRef), so it is
-            // freed once and not leaked. The call runs before the argument references are deleted.
-            // If the Java side throws, the exception comes out of CallObjectMethod and the two
-            // DeleteLocalRef calls below are skipped.
-            global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable __ret = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable> (JNIEnv.CallObjectMethod  (Handle, id_addBatchLineItemDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_order_DiscountListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_, __args), JniHandleOwnership.TransferLocalRef);
-			// Deleting these promptly matters when many calls are made from one long-running
-			// native frame, since local reference slots are limited.
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addOnOrderUpdatedListener' and count(parameter)=1 and parameter[1][@type='com.cylera.sdk.v3.order.IOnOrderUpdateListener']]"
+		[global::Android.Runtime.Register ("addOnOrderUpdatedListener", "(Lcom/cylera/sdk/v3/order/IOnOrderUpdateListener;)V", "GetAddOnOrderUpdatedListener_Lcom_cylera_sdk_v3_order_IOnOrderUpdateListener_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe void AddOnOrderUpdatedListener (global::Com.Cylera.Sdk.V3.Order.IOnOrderUpdateListener p0);
 
-        /// <summary>
-        /// Same lazy caching as the discounts handler. The delegate's Func type includes an int,
-        /// because the Java signature has a primitive int (I) in the fourth parameter position.
-        /// </summary>
-        static Delegate GetAddBatchLineItemModifications_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_inventory_ModifierFdParcelable_ILcom_cylera_sdk_v1_ResultStatus_Handler ()
-        {
-            if (cb_addBatchLineItemModifications_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_inventory_ModifierFdParcelable_ILcom_cylera_sdk_v1_ResultStatus_ == null)
-                cb_addBatchLineItemModifications_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_inventory_ModifierFdParcelable_ILcom_cylera_sdk_v1_ResultStatus_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, int, IntPtr, IntPtr>) n_AddBatchLineItemModifications_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_inventory_ModifierFdParcelable_ILcom_cylera_sdk_v1_ResultStatus_);
-            return cb_addBatchLineItemModifications_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_inventory_ModifierFdParcelable_ILcom_cylera_sdk_v1_ResultStatus_;
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addPayment2' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.payments.PaymentFdParcelable'] and parameter[3][@type='com.cylera.sdk.v3.order.LineItemListFdParcelable'] and parameter[4][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addPayment2", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/PaymentFdParcelable;Lcom/cylera/sdk/v3/order/LineItemListFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetAddPayment2_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v3_order_LineItemListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable AddPayment2 (string p0, global::Com.Cylera.Sdk.V3.Payments.PaymentFdParcelable p1, global::Com.Cylera.Sdk.V3.Order.LineItemListFdParcelable p2, global::Com.Cylera.Sdk.V1.ResultStatus p3);
 
-        /// <summary>
-        /// The Java int arrives as a plain C# int, so p3 needs no conversion. The ResultStatus in
-        /// the fifth position becomes p4, which keeps the managed argument order the same as the
-        /// Java one.
-        /// </summary>
-        static IntPtr n_AddBatchLineItemModifications_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v3_inventory_ModifierFdParcelable_ILcom_cylera_sdk_v1_ResultStatus_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, int p3, IntPtr native_p4)
-        {
-            IOrderServiceV3_1 __this = global::Java.Lang.Object.GetObject<IOrderServiceV3_1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-            global::System.Collections.Generic.IList<string> p1 = global::Android.Runtime.JavaList<string>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
-            global::Com.Cylera.Sdk.V3.Inventory.ModifierFdParcelable p2 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V3.Inventory.ModifierFdParcelable> (native_p2, JniHandleOwnership.DoNotTransfer);
-            global::Com.Cylera.Sdk.V1.ResultStatus p4 = global::Java.Lang.Object.GetObject<global::Com.Cylera.Sdk.V1.ResultStatus> (native_p4, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddBatchLineItemModifications (p0, p1, p2, p3, p4));
-            return __ret;
-        }
-    }
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addPayment' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.payments.PaymentFdParcelable'] and parameter[3][@type='com.cylera.sdk.v3.order.LineItemListFdParcelable'] and parameter[4][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addPayment", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/PaymentFdParcelable;Lcom/cylera/sdk/v3/order/LineItemListFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetAddPayment_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v3_order_LineItemListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable AddPayment (string p0, global::Com.Cylera.Sdk.V3.Payments.PaymentFdParcelable p1, global::Com.Cylera.Sdk.V3.Order.LineItemListFdParcelable p2, global::Com.Cylera.Sdk.V1.ResultStatus p3);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addPerUnitLineItem' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addPerUnitLineItem", "(Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/LineItemFdParcelable;", "GetAddPerUnitLineItem_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.LineItemFdParcelable AddPerUnitLineItem (string p0, string p1, int p2, string p3, string p4, global::Com.Cylera.Sdk.V1.ResultStatus p5);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addPreAuth' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.payments.PaymentFdParcelable'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addPreAuth", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/PaymentFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetAddPreAuth_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable AddPreAuth (string p0, global::Com.Cylera.Sdk.V3.Payments.PaymentFdParcelable p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addRefund' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.payments.RefundFdParcelable'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addRefund", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/RefundFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/RefundFdParcelable;", "GetAddRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_RefundFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Payments.RefundFdParcelable AddRefund (string p0, global::Com.Cylera.Sdk.V3.Payments.RefundFdParcelable p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addRefundOffline' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.payments.RefundFdParcelable'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addRefundOffline", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/RefundFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/RefundFdParcelable;", "GetAddRefundOffline_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_RefundFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Payments.RefundFdParcelable AddRefundOffline (string p0, global::Com.Cylera.Sdk.V3.Payments.RefundFdParcelable p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addServiceCharge' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addServiceCharge", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetAddServiceCharge_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable AddServiceCharge (string p0, string p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addTip' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='long'] and parameter[4][@type='boolean'] and parameter[5][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addTip", "(Ljava/lang/String;Ljava/lang/String;JZLcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetAddTip_Ljava_lang_String_Ljava_lang_String_JZLcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable AddTip (string p0, string p1, long p2, bool p3, global::Com.Cylera.Sdk.V1.ResultStatus p4);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='addVariablePriceLineItem' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='long'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("addVariablePriceLineItem", "(Ljava/lang/String;Ljava/lang/String;JLjava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/LineItemFdParcelable;", "GetAddVariablePriceLineItem_Ljava_lang_String_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.LineItemFdParcelable AddVariablePriceLineItem (string p0, string p1, long p2, string p3, string p4, global::Com.Cylera.Sdk.V1.ResultStatus p5);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='capturePreAuth' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.payments.PaymentFdParcelable'] and parameter[3][@type='com.cylera.sdk.v3.order.LineItemListFdParcelable'] and parameter[4][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("capturePreAuth", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/PaymentFdParcelable;Lcom/cylera/sdk/v3/order/LineItemListFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetCapturePreAuth_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v3_order_LineItemListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable CapturePreAuth (string p0, global::Com.Cylera.Sdk.V3.Payments.PaymentFdParcelable p1, global::Com.Cylera.Sdk.V3.Order.LineItemListFdParcelable p2, global::Com.Cylera.Sdk.V1.ResultStatus p3);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='copyLineItems' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.List'] and parameter[4][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("copyLineItems", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/LineItemListFdParcelable;", "GetCopyLineItems_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.LineItemListFdParcelable CopyLineItems (string p0, string p1, global::System.Collections.Generic.IList<string> p2, global::Com.Cylera.Sdk.V1.ResultStatus p3);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='createLineItemsFrom2' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.List'] and parameter[4][@type='boolean'] and parameter[5][@type='boolean'] and parameter[6][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("createLineItemsFrom2", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;ZZLcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/LineItemMapFdParcelable;", "GetCreateLineItemsFrom2_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_ZZLcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.LineItemMapFdParcelable CreateLineItemsFrom2 (string p0, string p1, global::System.Collections.Generic.IList<string> p2, bool p3, bool p4, global::Com.Cylera.Sdk.V1.ResultStatus p5);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='createLineItemsFrom' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.List'] and parameter[4][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("createLineItemsFrom", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/LineItemMapFdParcelable;", "GetCreateLineItemsFrom_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.LineItemMapFdParcelable CreateLineItemsFrom (string p0, string p1, global::System.Collections.Generic.IList<string> p2, global::Com.Cylera.Sdk.V1.ResultStatus p3);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='createOrder' and count(parameter)=2 and parameter[1][@type='com.cylera.sdk.v3.order.OrderFdParcelable'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("createOrder", "(Lcom/cylera/sdk/v3/order/OrderFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetCreateOrder_Lcom_cylera_sdk_v3_order_OrderFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable CreateOrder (global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable p0, global::Com.Cylera.Sdk.V1.ResultStatus p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='deleteCredit' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("deleteCredit", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetDeleteCredit_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable DeleteCredit (string p0, string p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='deleteCreditRefund' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("deleteCreditRefund", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetDeleteCreditRefund_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable DeleteCreditRefund (string p0, string p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='deleteDiscounts' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.List'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("deleteDiscounts", "(Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetDeleteDiscounts_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable DeleteDiscounts (string p0, global::System.Collections.Generic.IList<string> p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='deleteLineItemDiscounts' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.List'] and parameter[4][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("deleteLineItemDiscounts", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetDeleteLineItemDiscounts_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable DeleteLineItemDiscounts (string p0, string p1, global::System.Collections.Generic.IList<string> p2, global::Com.Cylera.Sdk.V1.ResultStatus p3);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='deleteLineItemModifications' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.List'] and parameter[4][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("deleteLineItemModifications", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetDeleteLineItemModifications_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable DeleteLineItemModifications (string p0, string p1, global::System.Collections.Generic.IList<string> p2, global::Com.Cylera.Sdk.V1.ResultStatus p3);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='deleteLineItems' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.List'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("deleteLineItems", "(Ljava/lang/String;Ljava/util/List;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetDeleteLineItems_Ljava_lang_String_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable DeleteLineItems (string p0, global::System.Collections.Generic.IList<string> p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='deleteOrder2' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("deleteOrder2", "(Ljava/lang/String;ZLcom/cylera/sdk/v1/ResultStatus;)Z", "GetDeleteOrder2_Ljava_lang_String_ZLcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe bool DeleteOrder2 (string p0, bool p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='deleteOrder' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("deleteOrder", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Z", "GetDeleteOrder_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe bool DeleteOrder (string p0, global::Com.Cylera.Sdk.V1.ResultStatus p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='deleteOrderOnline' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("deleteOrderOnline", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Z", "GetDeleteOrderOnline_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe bool DeleteOrderOnline (string p0, global::Com.Cylera.Sdk.V1.ResultStatus p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='deleteRefund' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("deleteRefund", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetDeleteRefund_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable DeleteRefund (string p0, string p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='deleteServiceCharge' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("deleteServiceCharge", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetDeleteServiceCharge_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable DeleteServiceCharge (string p0, string p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='exchangeItem' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("exchangeItem", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/LineItemFdParcelable;", "GetExchangeItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.LineItemFdParcelable ExchangeItem (string p0, string p1, string p2, string p3, string p4, global::Com.Cylera.Sdk.V1.ResultStatus p5);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='fire2' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("fire2", "(Ljava/lang/String;ZLcom/cylera/sdk/v1/ResultStatus;)Z", "GetFire2_Ljava_lang_String_ZLcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe bool Fire2 (string p0, bool p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='fire' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("fire", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Z", "GetFire_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe bool Fire (string p0, global::Com.Cylera.Sdk.V1.ResultStatus p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='getOrder' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("getOrder", "(Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetGetOrder_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable GetOrder (string p0, global::Com.Cylera.Sdk.V1.ResultStatus p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='getOrders' and count(parameter)=2 and parameter[1][@type='java.util.List'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("getOrders", "(Ljava/util/List;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderListFdParcelable;", "GetGetOrders_Ljava_util_List_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderListFdParcelable GetOrders (global::System.Collections.Generic.IList<string> p0, global::Com.Cylera.Sdk.V1.ResultStatus p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='getPendingPayments' and count(parameter)=1 and parameter[1][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("getPendingPayments", "(Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/PaymentListFdParcelable;", "GetGetPendingPayments_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Payments.PaymentListFdParcelable GetPendingPayments (global::Com.Cylera.Sdk.V1.ResultStatus p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='pay' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.pay.PaymentRequestFdParcelable'] and parameter[3][@type='boolean'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("pay", "(Ljava/lang/String;Lcom/cylera/sdk/v3/pay/PaymentRequestFdParcelable;ZLjava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/PaymentFdParcelable;", "GetPay_Ljava_lang_String_Lcom_cylera_sdk_v3_pay_PaymentRequestFdParcelable_ZLjava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Payments.PaymentFdParcelable Pay (string p0, global::Com.Cylera.Sdk.V3.Pay.PaymentRequestFdParcelable p1, bool p2, string p3, global::Com.Cylera.Sdk.V1.ResultStatus p4);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='refund' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.payments.RefundFdParcelable'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("refund", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/RefundFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/RefundFdParcelable;", "GetRefund_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_RefundFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Payments.RefundFdParcelable Refund (string p0, global::Com.Cylera.Sdk.V3.Payments.RefundFdParcelable p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='removeOnOrderUpdatedListener2' and count(parameter)=1 and parameter[1][@type='com.cylera.sdk.v3.order.IOnOrderUpdateListener2']]"
+		[global::Android.Runtime.Register ("removeOnOrderUpdatedListener2", "(Lcom/cylera/sdk/v3/order/IOnOrderUpdateListener2;)V", "GetRemoveOnOrderUpdatedListener2_Lcom_cylera_sdk_v3_order_IOnOrderUpdateListener2_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe void RemoveOnOrderUpdatedListener2 (global::Com.Cylera.Sdk.V3.Order.IOnOrderUpdateListener2 p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='removeOnOrderUpdatedListener' and count(parameter)=1 and parameter[1][@type='com.cylera.sdk.v3.order.IOnOrderUpdateListener']]"
+		[global::Android.Runtime.Register ("removeOnOrderUpdatedListener", "(Lcom/cylera/sdk/v3/order/IOnOrderUpdateListener;)V", "GetRemoveOnOrderUpdatedListener_Lcom_cylera_sdk_v3_order_IOnOrderUpdateListener_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe void RemoveOnOrderUpdatedListener (global::Com.Cylera.Sdk.V3.Order.IOnOrderUpdateListener p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='removePayment' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("removePayment", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetRemovePayment_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable RemovePayment (string p0, string p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='setLineItemNote' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("setLineItemNote", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetSetLineItemNote_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable SetLineItemNote (string p0, string p1, string p2, global::Com.Cylera.Sdk.V1.ResultStatus p3);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='updateLineItems' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.order.LineItemListFdParcelable'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("updateLineItems", "(Ljava/lang/String;Lcom/cylera/sdk/v3/order/LineItemListFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/LineItemListFdParcelable;", "GetUpdateLineItems_Ljava_lang_String_Lcom_cylera_sdk_v3_order_LineItemListFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.LineItemListFdParcelable UpdateLineItems (string p0, global::Com.Cylera.Sdk.V3.Order.LineItemListFdParcelable p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='updateOrder' and count(parameter)=2 and parameter[1][@type='com.cylera.sdk.v3.order.OrderFdParcelable'] and parameter[2][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("updateOrder", "(Lcom/cylera/sdk/v3/order/OrderFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetUpdateOrder_Lcom_cylera_sdk_v3_order_OrderFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable UpdateOrder (global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable p0, global::Com.Cylera.Sdk.V1.ResultStatus p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='updatePayment' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cylera.sdk.v3.payments.PaymentFdParcelable'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("updatePayment", "(Ljava/lang/String;Lcom/cylera/sdk/v3/payments/PaymentFdParcelable;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/payments/PaymentFdParcelable;", "GetUpdatePayment_Ljava_lang_String_Lcom_cylera_sdk_v3_payments_PaymentFdParcelable_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Payments.PaymentFdParcelable UpdatePayment (string p0, global::Com.Cylera.Sdk.V3.Payments.PaymentFdParcelable p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='voidPayment2' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.cylera.sdk.v3.order.VoidReason'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("voidPayment2", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v3/order/VoidReason;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetVoidPayment2_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_VoidReason_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable VoidPayment2 (string p0, string p1, string p2, global::Com.Cylera.Sdk.V3.Order.VoidReason p3, string p4, global::Com.Cylera.Sdk.V1.ResultStatus p5);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='voidPayment' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("voidPayment", "(Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetVoidPayment_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable VoidPayment (string p0, string p1, global::Com.Cylera.Sdk.V1.ResultStatus p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='voidPreAuth' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.cylera.sdk.v3.order.VoidReason'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("voidPreAuth", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v3/order/VoidReason;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetVoidPreAuth_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_VoidReason_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable VoidPreAuth (string p0, string p1, string p2, global::Com.Cylera.Sdk.V3.Order.VoidReason p3, string p4, global::Com.Cylera.Sdk.V1.ResultStatus p5);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cylera.sdk.v3.order']/interface[@name='IOrderServiceV3_1']/method[@name='voidPreAuthOnline' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.cylera.sdk.v3.order.VoidReason'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='com.cylera.sdk.v1.ResultStatus']]"
+		[global::Android.Runtime.Register ("voidPreAuthOnline", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/cylera/sdk/v3/order/VoidReason;Ljava/lang/String;Lcom/cylera/sdk/v1/ResultStatus;)Lcom/cylera/sdk/v3/order/OrderFdParcelable;", "GetVoidPreAuthOnline_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_cylera_sdk_v3_order_VoidReason_Ljava_lang_String_Lcom_cylera_sdk_v1_ResultStatus_Handler:Com.Cylera.Sdk.V3.Order.IOrderServiceV3_1Invoker, Cylera-Android-SDK-Library")]
+		unsafe global::Com.Cylera.Sdk.V3.Order.OrderFdParcelable VoidPreAuthOnline (string p0, string p1, string p2, global::Com.Cylera.Sdk.V3.Order.VoidReason p3, string p4, global::Com.Cylera.Sdk.V1.ResultStatus p5);
+
+	}
 }
