@@ -17,7 +17,7 @@ using Long = Java.Lang.Long;
 
 static string Id(Java.Lang.Object record) => JsonDocument.Parse(record.ToString()).RootElement.GetProperty("id").GetString();
 
-Console.WriteLine("== 14 records");
+Console.WriteLine("== records");
 var item = new Item().SetName("Espresso").SetSku("ESP-1").SetPrice(new Long(250));
 Console.WriteLine($"item {item}; price set: {item.IsNotNullPrice}, code set: {item.IsNotNullCode}");
 item.ResetChangeLog();
@@ -34,7 +34,7 @@ var refund = new Refund().SetAmount(new Long(100)).SetGermanInfo(new GermanInfo(
 var key = Refund.CacheKey.GermanInfo;
 Console.WriteLine($"Refund.CacheKey.GermanInfo (ordinal {key.Ordinal()}) extracts {key.ExtractValue(refund)}");
 
-Console.WriteLine("== 15 inventory");
+Console.WriteLine("== inventory");
 var context = new Android.Content.Context();
 var account = new Android.Accounts.Account("owner@example.com", "com.cylera.account");
 var inventory = new InventoryConnector(context, account, null);
@@ -50,7 +50,7 @@ var status = new ResultStatus();
 var missing = service.GetItem("NO-SUCH-ITEM", status);
 Console.WriteLine($"mistake: ask the inventory service for item NO-SUCH-ITEM -> {(missing == null ? "null" : missing.ToString())}, success {status.IsSuccess}, \"{status.StatusMessage}\"");
 
-Console.WriteLine("== 16 orders");
+Console.WriteLine("== orders");
 var orders = new OrderV3Connector(context, account, null);
 var orderId = Id(orders.CreateOrder(new Order().SetNote("table 4")));
 orders.AddFixedPriceLineItem(orderId, stored.Id, null, null);
@@ -63,7 +63,7 @@ var paid = v31.CapturePreAuth(orderId, new Payment("{\"id\":\"" + preAuthId + "\
 Console.WriteLine($"captured: {paid}");
 Console.WriteLine($"refund: {orders.AddRefund(orderId, new Refund().SetAmount(new Long(100)))}");
 
-Console.WriteLine("== 17 service contracts");
+Console.WriteLine("== service contracts");
 ServiceManager.AddService("tenders", new Tenders());
 var tenders = ServiceManager.GetService("tenders").JavaCast<ITenderService>();
 var check = new ResultStatus();
