@@ -77,7 +77,9 @@ namespace SalonScheduler.Tests
                 .Concat(Entry(t, 1, "PM", 3, "PM")).Concat(new[] { "tap " + (t - 1) })
                 .Concat(Entry(t, 2, "PM", 4, "PM")).Concat(new[] { "answer OK", "tap " + (t + 2) })
                 .Concat(Entry(t, 10, "AM", 11, "AM"))
-                .Concat(Entry(t + 1, 9, "AM", 12, "PM")).Concat(new[] { "answer OK" }).ToArray());
+                .Concat(Entry(t + 1, 9, "AM", 12, "PM")).Concat(new[] { "answer OK",
+                "tap " + (t + 5), "calendar " + (t + 11) + " click " + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"), "tap " + (t + 2), "answer Yes", "wait 1" })
+                .Concat(Entry(t + 1, 5, "AM", 9, "AM").SkipLast(3)).Concat(new[] { "tap " + (t + 9), "answer 2", "tap " + (t + 2), "answer Yes", "wait 1", "answer OK" }).ToArray());
             Assert.Contains("conflicts with an existing time on", screen);
             Assert.Contains("conflicts with an existing time off", screen);
             var (db, unsent) = Stored(dir);
@@ -86,7 +88,7 @@ namespace SalonScheduler.Tests
             Assert.Equal((50.0, 355), (cfg.Duration.TotalMinutes, cfg.Commission));
             Assert.Equal((true, 17 * 60 + 15), (marcus.Shift[0].WorkOn, marcus.Shift[0].WorkEnd));
             Assert.Equal(("5550109999", "1300000000"), (marcus.PhoneNumber, marcus.Access));
-            Assert.Equal(new[] { "10:00-11:00 TimeOff", "13:00-15:00 TimeOn" }, marcus.ShiftMods.Values.Select(m => $"{m.Begin_UTC:HH:mm}-{m.End_UTC:HH:mm} {m.Status}").OrderBy(s => s));
+            Assert.Equal(new[] { "09:00-12:00 TimeOff", "10:00-11:00 TimeOff", "13:00-15:00 TimeOn" }, marcus.ShiftMods.Values.Select(m => $"{m.Begin_UTC:HH:mm}-{m.End_UTC:HH:mm} {m.Status}").OrderBy(s => s));
             Assert.Equal(0, unsent);
             db.Close();
         }

@@ -89,10 +89,11 @@ namespace SalonScheduler.CustomElements
             // check if time off overlaps with other time off
             try
             {
-                // Only entries whose begin falls on selectedDate are compared. This relies on
-                // selectedDate carrying no time part.
-                var list = employee.ShiftMods.Where(d => d.Value.Begin_UTC.Date == selectedDate && d.Value.Status == ShiftModStatus.TimeOff).OrderBy(d => d.Value.Begin_UTC);
-                var listOn = employee.ShiftMods.Where(d => d.Value.Begin_UTC.Date == selectedDate && d.Value.Status == ShiftModStatus.TimeOn).OrderBy(d => d.Value.Begin_UTC);
+                // Only entries whose begin falls on one of the requested days are compared, each
+                // against the new interval moved to its day. This relies on selectedDate carrying
+                // no time part.
+                var list = employee.ShiftMods.Where(d => d.Value.Begin_UTC.Date >= selectedDate && d.Value.Begin_UTC.Date < selectedDate.AddDays(numDays) && d.Value.Status == ShiftModStatus.TimeOff).OrderBy(d => d.Value.Begin_UTC);
+                var listOn = employee.ShiftMods.Where(d => d.Value.Begin_UTC.Date >= selectedDate && d.Value.Begin_UTC.Date < selectedDate.AddDays(numDays) && d.Value.Status == ShiftModStatus.TimeOn).OrderBy(d => d.Value.Begin_UTC);
 
                 if (list.Count() + listOn.Count() > 0)
                 {
@@ -101,9 +102,10 @@ namespace SalonScheduler.CustomElements
                         // Both bounds are inclusive, so an entry that only touches an existing one
                         // still conflicts. For example, a new 10:00–11:00 is rejected against an
                         // existing 9:00–10:00.
-                        if ((dayDateTimeStart >= entry.Value.Begin_UTC && dayDateTimeStart <= entry.Value.End_UTC) ||
-                            (dayDateTimeEnd >= entry.Value.Begin_UTC && dayDateTimeEnd <= entry.Value.End_UTC) ||
-                            (dayDateTimeStart <= entry.Value.Begin_UTC && dayDateTimeEnd >= entry.Value.End_UTC))
+                        DateTime start = dayDateTimeStart + (entry.Value.Begin_UTC.Date - selectedDate), end = dayDateTimeEnd + (entry.Value.Begin_UTC.Date - selectedDate);
+                        if ((start >= entry.Value.Begin_UTC && start <= entry.Value.End_UTC) ||
+                            (end >= entry.Value.Begin_UTC && end <= entry.Value.End_UTC) ||
+                            (start <= entry.Value.Begin_UTC && end >= entry.Value.End_UTC))
                         {
                             App.root.ShowAlert("This selected time off conflicts with an existing time off.  Please check the existing time off and adjust.");
                             return;
@@ -112,9 +114,10 @@ namespace SalonScheduler.CustomElements
 
                     foreach (var entry in listOn)
                     {
-                        if ((dayDateTimeStart >= entry.Value.Begin_UTC && dayDateTimeStart <= entry.Value.End_UTC) ||
-                            (dayDateTimeEnd >= entry.Value.Begin_UTC && dayDateTimeEnd <= entry.Value.End_UTC) ||
-                            (dayDateTimeStart <= entry.Value.Begin_UTC && dayDateTimeEnd >= entry.Value.End_UTC))
+                        DateTime start = dayDateTimeStart + (entry.Value.Begin_UTC.Date - selectedDate), end = dayDateTimeEnd + (entry.Value.Begin_UTC.Date - selectedDate);
+                        if ((start >= entry.Value.Begin_UTC && start <= entry.Value.End_UTC) ||
+                            (end >= entry.Value.Begin_UTC && end <= entry.Value.End_UTC) ||
+                            (start <= entry.Value.Begin_UTC && end >= entry.Value.End_UTC))
                         {
                             App.root.ShowAlert("This selected time off conflicts with an existing time on.  Please check the existing time on and adjust.");
                             return;
