@@ -104,23 +104,28 @@ namespace SalonScheduler.Tests
         }
 
         // With the double-booking warning on (Lab Features), a service overlapping a booking in the same column is marked BOOKED; in another column it is not.
+        // A service after a parallel one starts with it.
         [Fact]
-        public void OverlappingServiceIsMarkedBookedInTheSameColumnOnly()
+        public void OverlappingServiceIsMarkedBookedInTheSameColumnOnlyAndOneAfterAParallelServiceStartsWithIt()
         {
             var screen = AppDriver.Run(AppDriver.NewDataDir(), Staffed.Concat(new[] { "tap hamburger", "wait 3", "tap lmerchant", "answer Lab Features", "wait 4",
                 "pick listLines CONTROL FEATURES", "wait 1", "pick listLines Warn if Double Booking", "answer Yes", "wait 1", "tap Done", "wait 1", "back", "wait 4" })
                 .Concat(Book("tap Services", "pick listServices Blow Dry", "tap save", "answer Yes", "wait 4",
                 "tap newappt", "wait 1", "type textcustomer carter", "pick listMatchingCustomers James Carter", "wait 1", "tap Services", "pick listServices Men's Haircut", "wait 1",
-                "tap EDIT", "answer Change Employee", "pick listOtherEmployees Emma Lopez", "answer Confirm", "wait 1")).ToArray());
+                "tap EDIT", "answer Change Employee", "pick listOtherEmployees Emma Lopez", "answer Confirm", "wait 1",
+                "pick listServices Blow Dry", "wait 1", "tap EDIT", "answer Make Parallel", "tap duration", "answer 90", "wait 1")).ToArray());
             Assert.Contains("12:00-1:00 by Marcus Reed BOOKED", screen);
             Assert.Contains("Label \"12:00-1:00 by Emma Lopez\"", screen.Substring(screen.LastIndexOf("== ")));
+            Assert.Contains("Label \"12:00-1:30 by Emma Lopez\"", screen.Substring(screen.LastIndexOf("== ")));
         }
 
-        // The wall-clock time picked on the booking screen is stored in UTC with the salon's zone offset (whole and half hours, either side of midnight).
+        // The wall-clock time picked on the booking screen (a time button, or a day on its calendar) is stored in UTC with the salon's zone offset
+        // (whole and half hours, either side of midnight).
         [Theory]
-        [InlineData("Asia/Kolkata", "AM", -1, 18.5)]
-        [InlineData("America/New_York", "btni3", 0, 17.5)]
-        public void BookedTimeIsStoredInUtcForTheSalonsZone(string zone, string tap, int utcDay, double utcHours)
+        [InlineData("Asia/Kolkata", "tap AM", -1, 18.5)]
+        [InlineData("America/New_York", "tap btni3", 0, 17.5)]
+        [InlineData("America/New_York", "tap Calendar\ncalendar 120 click {0:yyyy-MM-dd}", 1, 17)]
+        public void BookedTimeIsStoredInUtcForTheSalonsZone(string zone, string pick, int utcDay, double utcHours)
         {
             string tz = Environment.GetEnvironmentVariable("TZ");
             Environment.SetEnvironmentVariable("TZ", zone);
@@ -128,7 +133,7 @@ namespace SalonScheduler.Tests
             try
             {
                 var dir = AppDriver.NewDataDir();
-                AppDriver.Run(dir, Staffed.Concat(Book("tap Services", "pick listServices Blow Dry", "tap labelDisplayCalendar", "tap " + tap, "tap save", "answer Yes", "wait 2")).ToArray());
+                AppDriver.Run(dir, Staffed.Concat(Book("tap Services", "pick listServices Blow Dry", "tap labelDisplayCalendar", string.Format(pick, DateTime.Now.AddDays(utcDay)), "tap save", "answer Yes", "wait 2")).ToArray());
                 Assert.Equal(DateTime.Now.Date.AddDays(utcDay).AddHours(utcHours), Stored(dir).appts.Single().Start_UTC);
             }
             finally

@@ -704,9 +704,8 @@ namespace SalonScheduler.CustomElements
                     previousBinding = sb;
                     continue;
                 }
-                // After a parallel binding the start time moves only when this binding's duration
-                // + break + finish exceeds the previous one's, and then by this binding's own
-                // duration + break; otherwise both start together.
+                // After a parallel binding the start time does not move: both start together, as
+                // on the schedule.
                 if (previousBinding.IsParallel)
                 {
                     tmpd = (int)(sb.Duration.TotalMinutes + sb.BreakDuration.TotalMinutes + sb.Finish);
@@ -714,7 +713,6 @@ namespace SalonScheduler.CustomElements
                     if (tmpd > maxd)
                     {
                         maxd = tmpd;
-                        tmpTime = tmpTime.Add(sb.Duration + sb.BreakDuration);
                     }
                 }
                 else

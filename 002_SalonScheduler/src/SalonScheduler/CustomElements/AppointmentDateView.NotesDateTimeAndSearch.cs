@@ -456,8 +456,10 @@ namespace SalonScheduler.CustomElements
             DateTime update = new DateTime(e.Date.Year, e.Date.Month, e.Date.Day, 0, 0, 0, DateTimeKind.Utc);
             try
             {
-                // The clicked day keeps the selected hour and minute.
-                App.CurrentAppointment.Start_UTC = new DateTime(update.Year, update.Month, update.Day, currentHour, currentMinute, 0, DateTimeKind.Utc).ToUniversalTime();
+                // The clicked day keeps the selected hour and minute, a wall-clock time moved to
+                // UTC by the local offset as UpdateAllDisplays does.
+                DateTime localtime = new DateTime(update.Year, update.Month, update.Day, currentHour, currentMinute, 0, DateTimeKind.Utc);
+                App.CurrentAppointment.Start_UTC = localtime - (localtime.ToCustomLocalTime() - localtime);
                 SetCalendarText(App.CurrentAppointment.Start_UTC.ToCustomLocalTime());
                 // FilterDate is the start's UTC date at midnight. The header follows it, and the
                 // schedule is given the local start hour.
