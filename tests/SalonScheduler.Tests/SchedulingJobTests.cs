@@ -41,6 +41,10 @@ namespace SalonScheduler.Tests
             var next = AppDriver.Run(dir, "wait 4");
             Assert.DoesNotContain("LoginPage", next);
             Assert.Contains("labelHeader2", next);
+            // A six-digit PIN is tried as typed, and does not turn the test login on.
+            var other = AppDriver.NewDataDir();
+            AppDriver.Run(other, "wait 1", "type usernameEntry MERCHANT00001", "type passwordEntry 341100", "tap loginButton", "answer Yes", "wait 3");
+            Assert.Matches("\"testlogin\":\\[[^]]*\"false\"\\]", File.ReadAllText(Path.Combine(other, "properties.json")));
         }
 
         [Fact]

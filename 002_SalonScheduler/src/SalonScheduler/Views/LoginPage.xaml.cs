@@ -285,10 +285,6 @@ namespace SalonScheduler.Views
             }
             string s1 = this.passwordEntry.Text.Trim();
             ExceptionHelper.Log("Got token:" + this.userName);
-            if (s1.Contains("411") && s1.Length == 6)
-            {
-                s1 = "911119";
-            }
             if (s1 == "911119")
             {
                 App.testLogin = true;
