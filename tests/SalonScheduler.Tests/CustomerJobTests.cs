@@ -35,12 +35,14 @@ namespace SalonScheduler.Tests
         public void CustomerIsAddedEditedKeptInTheCloudWithItsDetailsAndDeleted()
         {
             var screen = AppDriver.Run(AppDriver.NewDataDir(), Steps("tap newappt", "wait 2", "tap New Customer", "type entryFirstName anna",
-                "type entryLastName bell", "type entryPhone 555-1", "tap btnSaveOne", "answer OK", "type entryPhone (555) 010-0777",
+                "type entryLastName bell", "type entryPhone 555-1", "tap btnSaveOne", "answer OK", "type entryPhone 5550100001", "tap btnSaveOne", "answer No",
+                "type entryPhone (555) 010-0777",
                 "type entryEmail anna@example.com", "tap btnSaveOne", "wait 3", "tap dismiss", "type textcustomer anna", "pick listMatchingCustomers Anna Bell", "wait 2",
                 "pick listNotes 1", "answer Marcus Reed", "wait 1", "pick listNotes 2", "answer Friend", "wait 1",
                 "pick listNotes 0", "answer Edit Birthday", "answer 03071985", "wait 1", "tap today", "wait 2",
                 "tap newappt", "wait 2", "type textcustomer anna", "pick listMatchingCustomers Anna Bell", "wait 2", "show",
-                "pick listNotes 0", "answer Edit Customer Name, Phone, Email", "type entryPhone 555 010 0778", "tap btnSaveOne", "wait 2", "tap dismiss", "tap today", "wait 2",
+                "pick listNotes 0", "answer Edit Customer Name, Phone, Email", "type entryLastName Bel", "tap btnSaveOne", "answer No",
+                "type entryLastName Bell", "type entryPhone 555 010 0778", "tap btnSaveOne", "wait 2", "tap dismiss", "tap today", "wait 2",
                 "tap listc.png", "type entrySearchText Annab", "pick listResults 1", "answer Anna Bell", "answer 0778", "wait 2", "answer OK",
                 "tap today", "tap newappt", "wait 2", "type textcustomer anna", "pick listMatchingCustomers Anna Bell", "wait 2",
                 "pick listNotes 0", "answer Edit Customer Name, Phone, Email", "tap btnDelete", "answer Confirm", "wait 3", "tap dismiss", "tap today", "wait 2",

@@ -357,6 +357,8 @@ namespace SalonScheduler.CustomElements
 								bool a = await UserDialogs.Instance.ConfirmAsync(dialog);
 								if (a == false) //if user doesn't want a duplicate number
 								{
+									btnSaveOne.Text = " Add ";
+									btnSaveOne.IsEnabled = true;
 									return;
 								}
                             }
@@ -420,6 +422,11 @@ namespace SalonScheduler.CustomElements
 								{
 									await App.MerchantService.UpdateCustomerAsync(customer, null, null,
 										null, null, null, true, true);
+								}
+								else
+								{
+									btnSaveOne.Text = " Update ";
+									btnSaveOne.IsEnabled = true;
 								}
 							}
 						}
