@@ -36,6 +36,8 @@ namespace SalonScheduler.Tests
                 var back = Customer.Deserialize(stored.JSON, stored.JSON2);
                 Assert.Equal(customer.POSID, back.POSID);
                 Assert.Equal("Ann Lee", back.FullName);
+                var info = new CustomerInfo(stored);
+                Assert.Equal(("Ann Lee", "555-0101"), (info.FullName, info.PhoneNumber));
                 Assert.Equal(customer.Since_UTC, back.Since_UTC);
                 Assert.Equal(customer.Birthday_UTC, back.Birthday_UTC);
                 Assert.Equal(customer.PhoneNumbers.Select(p => p.Key + "=" + p.Value.Number), back.PhoneNumbers.Select(p => p.Key + "=" + p.Value.Number));

@@ -809,8 +809,9 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
             BackEnd.LOG("CustomerInfo[" + FullName + "] = " + PhoneNumber);
         }
         /// <summary>
-        /// Reads the three names by plain text search, not a JSON parser. Each key must be present,
-        /// written as "key":"value" with no spaces around the colon and no quote inside the value.
+        /// Reads the three names and the first phone number by plain text search, not a JSON parser.
+        /// Each name key must be present, written as "key":"value" with no spaces around the colon
+        /// and no quote inside the value.
         /// </summary>
         public CustomerInfo(
             CustomerRecord custRec
@@ -846,6 +847,10 @@ namespace ObdaTra.SalonScheduler.Backend.Shared
             // A blank middle name is left out, so "Jane", "" and "Doe" give "Jane Doe" with one
             // space.
             FullName = string.IsNullOrWhiteSpace(middleName) ? firstName + " " + lastName : firstName + " " + middleName + " " + lastName;
+
+            // The first of the phone numbers, "number":"5550100001"; none gives "".
+            b = custRec.JSON.IndexOf("\"number\":\"", 0);
+            PhoneNumber = b < 0 ? "" : custRec.JSON.Substring(b + 10, custRec.JSON.IndexOf('"', b + 10) - b - 10);
         }
     }
 }
